@@ -1,0 +1,7 @@
+-- The branch, city and user that src/App.config names, so the start works on a fresh database.
+INSERT INTO ciudades (codigociudad, nombre) VALUES ('1', 'San Pedro Sula');
+INSERT INTO localidades (sucursal, descripcion, localidad, codigociudad, rtn, direccion, direccion_factura_dei, telefono, email, correo_cobros, sucursalmatriz)
+VALUES ('01', 'Casa Matriz', 'San Pedro Sula', '1', '05019999000001', 'Barrio El Centro', 'Barrio El Centro, San Pedro Sula', '2550-0000', 'matriz@localhost', 'cobros@localhost', '01');
+INSERT INTO planilla.empleados (codigoempleado, codigopublico, primernombre, primerapellido, numeroidentidad)
+VALUES ('E001', 'P01', 'Usuario', 'Reportes', '0501-1990-00001');
+INSERT INTO usuarios (usuario, codigoempleado) VALUES ('galnelin', 'E001');

@@ -1,0 +1,31 @@
+using System.Data;
+using Devart.Data.PostgreSql;
+
+namespace Galnelin.Core
+{
+	public class Ciudad
+	{
+		private readonly PgSqlConnection psConnection;
+
+		public Ciudad(PgSqlConnection connection)
+		{
+			psConnection = connection;
+		}
+
+		public int CodigoCiudad { get; private set; }
+		public string Nombre { get; private set; }
+
+		public bool RecuperarRegistro(int codigoCiudad)
+		{
+			PgSqlCommand cmd = new PgSqlCommand("select codigociudad, nombre from ciudades where trim(codigociudad) = :codigociudad", psConnection);
+			cmd.Parameters.Add("codigociudad", PgSqlType.VarChar).Value = codigoCiudad.ToString();
+			DataTable dt = new DataTable();
+			new PgSqlDataAdapter(cmd).Fill(dt);
+			if (dt.Rows.Count == 0)
+				return false;
+			CodigoCiudad = int.Parse(dt.Rows[0]["codigociudad"].ToString().Trim());
+			Nombre = dt.Rows[0]["nombre"].ToString();
+			return true;
+		}
+	}
+}

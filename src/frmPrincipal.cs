@@ -1,0 +1,113 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Devart.Data.PostgreSql;
+using Galnelin.Core;
+using Galnelin.Core.Users_Login;
+
+namespace Galnelin.Reportes
+{
+	/// <summary>
+	/// The main window: one menu per area; each item opens the real screen as an MDI child with the
+	/// shared connection, the branch and, where the screen asks, the user. "Documentos" holds the
+	/// reports that only the rest of the program opens: a prompt asks for their values.
+	/// </summary>
+	public class frmPrincipal : Form
+	{
+		private readonly MenuStrip menu = new MenuStrip();
+		private readonly PgSqlConnection conexion;
+		private readonly Sucursal sucursal;
+		private readonly UsersLogin usuario;
+
+		public frmPrincipal(PgSqlConnection conexion, Sucursal sucursal, UsersLogin usuario)
+		{
+			this.conexion = conexion;
+			this.sucursal = sucursal;
+			this.usuario = usuario;
+			Text = "Galnelin Reportes - " + sucursal.Descripcion + " - " + usuario.Usuario;
+			IsMdiContainer = true;
+			StartPosition = FormStartPosition.Manual;
+			Bounds = Screen.PrimaryScreen.WorkingArea;
+			MainMenuStrip = menu;
+			Controls.Add(menu);
+
+			string suc = sucursal.NumSucursal;
+			ToolStripMenuItem comisiones = Area("Comisiones");
+			ToolStripMenuItem ventas = Area("Ventas");
+			ToolStripMenuItem utilidades = Area("Utilidades");
+			ToolStripMenuItem cxc = Area("Cuentas por cobrar");
+			ToolStripMenuItem contabilidad = Area("Contabilidad");
+			ToolStripMenuItem facturacion = Area("Facturación");
+			ToolStripMenuItem cambios = Area("Cambios y devoluciones");
+			ToolStripMenuItem bodega = Area("Bodega");
+			ToolStripMenuItem inventario = Area("Inventario y compras");
+			ToolStripMenuItem documentos = Area("Documentos");
+		}
+
+		private ToolStripMenuItem Area(string texto)
+		{
+			ToolStripMenuItem area = new ToolStripMenuItem(texto);
+			menu.Items.Add(area);
+			return area;
+		}
+
+		/// <summary>A menu item that opens a screen as an MDI child.</summary>
+		private void Item(ToolStripMenuItem area, string texto, Func<Form> crear)
+		{
+			area.DropDownItems.Add(texto, null, delegate { Mostrar(crear()); });
+		}
+
+		/// <summary>A menu item that asks for a document's values, then opens what crear builds of them.</summary>
+		private void Documento(ToolStripMenuItem area, string texto, string[] campos, Func<string[], Form> crear)
+		{
+			area.DropDownItems.Add(texto, null, delegate
+			{
+				string[] valores = frmPedirDatos.Pedir(this, texto, campos);
+				if (valores != null)
+					Mostrar(crear(valores));
+			});
+		}
+
+		private void Mostrar(Form pantalla)
+		{
+			pantalla.MdiParent = this;
+			pantalla.Show();
+		}
+	}
+
+	/// <summary>Asks for one text per field; null when cancelled.</summary>
+	public class frmPedirDatos : Form
+	{
+		private readonly TextBox[] cajas;
+
+		public frmPedirDatos(string titulo, string[] campos)
+		{
+			Text = titulo;
+			FormBorderStyle = FormBorderStyle.FixedDialog;
+			StartPosition = FormStartPosition.CenterParent;
+			MinimizeBox = MaximizeBox = false;
+			ClientSize = new Size(420, 30 * campos.Length + 50);
+			cajas = new TextBox[campos.Length];
+			for (int i = 0; i < campos.Length; i++)
+			{
+				Controls.Add(new Label { Text = campos[i], Location = new Point(10, 13 + 30 * i), Size = new Size(170, 20) });
+				cajas[i] = new TextBox { Location = new Point(185, 10 + 30 * i), Size = new Size(225, 20) };
+				Controls.Add(cajas[i]);
+			}
+			Button ok = new Button { Text = "Aceptar", DialogResult = DialogResult.OK, Location = new Point(250, 30 * campos.Length + 15) };
+			Button cancelar = new Button { Text = "Cancelar", DialogResult = DialogResult.Cancel, Location = new Point(335, 30 * campos.Length + 15) };
+			Controls.Add(ok);
+			Controls.Add(cancelar);
+			AcceptButton = ok;
+			CancelButton = cancelar;
+		}
+
+		public string[] Valores { get { return Array.ConvertAll(cajas, c => c.Text.Trim()); } }
+
+		public static string[] Pedir(IWin32Window dueño, string titulo, string[] campos)
+		{
+			using (frmPedirDatos f = new frmPedirDatos(titulo, campos))
+				return f.ShowDialog(dueño) == DialogResult.OK ? f.Valores : null;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using Devart.Data.PostgreSql;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Galnelin.Reportes.Tests
+{
+	/// <summary>The test database (db/load.sh galnelin_test); tests run one at a time.</summary>
+	public static class TestDb
+	{
+		public static readonly string ConnectionString =
+			"Host=127.0.0.1;Port=5432;Database=" + (Environment.GetEnvironmentVariable("GALNELIN_TEST_DB") ?? "galnelin_test") + ";User Id=galnelin;Password=galnelin";
+
+		public static PgSqlConnection Open()
+		{
+			PgSqlConnection connection = new PgSqlConnection(ConnectionString);
+			connection.Open();
+			return connection;
+		}
+
+		/// <summary>Runs each statement on a fresh connection.</summary>
+		public static void Exec(params string[] sql)
+		{
+			PgSqlConnection connection = Open();
+			try
+			{
+				foreach (string s in sql)
+					new PgSqlCommand(s, connection).ExecuteNonQuery();
+			}
+			finally { connection.Close(); }
+		}
+	}
+}
