@@ -42,3 +42,166 @@ CREATE TABLE usuarios (
     usuario text PRIMARY KEY,
     codigoempleado text
 );
+
+-- Sales, returns, commissions, products and stock: the tables that the reports' own SQL names.
+CREATE TABLE vendedores (
+    codigovendedor text PRIMARY KEY,
+    nombre text NOT NULL
+);
+
+CREATE TABLE mecanicos (
+    codigomecanico text PRIMARY KEY,
+    nombre text NOT NULL,
+    nombretaller text NOT NULL DEFAULT ''
+);
+
+CREATE TABLE clientes (
+    codigocliente text PRIMARY KEY,
+    primernombre text NOT NULL DEFAULT '',
+    segundonombre text NOT NULL DEFAULT '',
+    primerapellido text NOT NULL DEFAULT '',
+    segundoapellido text NOT NULL DEFAULT ''
+);
+
+CREATE TABLE clientescredito (
+    cuentacredito text PRIMARY KEY,
+    codigocliente text,
+    activo boolean NOT NULL DEFAULT true
+);
+
+CREATE TABLE facturas (
+    numerofactura text NOT NULL,
+    sucursal text NOT NULL,
+    codigocliente text,
+    cuentacredito text,
+    nombrecliente text NOT NULL DEFAULT '',
+    atencion text NOT NULL DEFAULT '',
+    fechaemision timestamp NOT NULL,
+    numeroordencompra text NOT NULL DEFAULT '',
+    ordentrabajoid integer NOT NULL DEFAULT 0,
+    carnetexoneracionimpuesto text NOT NULL DEFAULT '',
+    subtotal numeric NOT NULL DEFAULT 0,
+    descuento numeric NOT NULL DEFAULT 0,
+    impuesto numeric NOT NULL DEFAULT 0,
+    total numeric NOT NULL DEFAULT 0,
+    observaciones text NOT NULL DEFAULT '',
+    tipofactura integer NOT NULL DEFAULT 1,
+    tipofacturacion text NOT NULL DEFAULT '',
+    procesadocontablemente boolean NOT NULL DEFAULT false,
+    fechaprocesadocontable timestamp,
+    numeropartida integer,
+    facturapendiente boolean NOT NULL DEFAULT false,
+    nula boolean NOT NULL DEFAULT false,
+    PRIMARY KEY (numerofactura, sucursal)
+);
+
+CREATE TABLE facturasdetalle (
+    numerofactura text NOT NULL,
+    sucursal text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    precioventa numeric NOT NULL DEFAULT 0,
+    descuento numeric NOT NULL DEFAULT 0,
+    descripcion text NOT NULL DEFAULT '',
+    tipoprecioacordado integer NOT NULL DEFAULT 0,
+    PRIMARY KEY (numerofactura, sucursal, numerotransaccion)
+);
+
+CREATE TABLE comisionvendedores (
+    numerofactura text NOT NULL,
+    codigovendedor text NOT NULL
+);
+
+CREATE TABLE comisionmecanicos (
+    codigomecanico text NOT NULL,
+    numerodocumento text NOT NULL DEFAULT '',
+    numerofactura text NOT NULL DEFAULT '',
+    comision numeric NOT NULL DEFAULT 0,
+    fecha timestamp NOT NULL
+);
+
+CREATE TABLE cambiosdevoluciones (
+    numerodocumento text NOT NULL,
+    sucursal text NOT NULL,
+    codigovendedor text,
+    fechaemision timestamp NOT NULL,
+    subtotal numeric NOT NULL DEFAULT 0,
+    descuento numeric NOT NULL DEFAULT 0,
+    impuesto numeric NOT NULL DEFAULT 0,
+    total numeric NOT NULL DEFAULT 0,
+    tipodocumentoref integer NOT NULL DEFAULT 1,
+    cdpendiente boolean NOT NULL DEFAULT false,
+    procesadocontablemente boolean NOT NULL DEFAULT false,
+    fechaprocesadocontable timestamp,
+    numeropartida integer,
+    nula boolean NOT NULL DEFAULT false,
+    PRIMARY KEY (numerodocumento, sucursal)
+);
+
+CREATE TABLE cambiosdevolucionesdetalle (
+    numerodocumento text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    precioventa numeric NOT NULL DEFAULT 0,
+    descuento numeric NOT NULL DEFAULT 0,
+    tipotransaccion text NOT NULL DEFAULT 'D'
+);
+
+CREATE TABLE movimientosclientes (
+    numerodocumento text NOT NULL,
+    fechavencimiento timestamp NOT NULL
+);
+
+-- Column order matters: a report reads columns 1-4 of "select * from producto" by position.
+CREATE TABLE producto (
+    codigoproducto text PRIMARY KEY,
+    codigofamilia text NOT NULL DEFAULT '',
+    codigocategoria text NOT NULL DEFAULT '',
+    codigoclase text NOT NULL DEFAULT '',
+    codigosubclase text NOT NULL DEFAULT '',
+    descripcion text NOT NULL DEFAULT '',
+    foto boolean NOT NULL DEFAULT false
+);
+
+CREATE TABLE subclase (
+    codigofamilia text NOT NULL,
+    codigocategoria text NOT NULL,
+    codigoclase text NOT NULL,
+    codigosubclase text NOT NULL,
+    descripcion text NOT NULL DEFAULT '',
+    PRIMARY KEY (codigofamilia, codigocategoria, codigoclase, codigosubclase)
+);
+
+CREATE TABLE inventario (
+    codigoproducto text NOT NULL,
+    sucursal text NOT NULL,
+    estante text NOT NULL DEFAULT '',
+    PRIMARY KEY (codigoproducto, sucursal)
+);
+
+CREATE TABLE transferencias (
+    numerotransferencia text NOT NULL,
+    sucursal text NOT NULL,
+    tipo integer NOT NULL DEFAULT 1,
+    PRIMARY KEY (numerotransferencia, sucursal, tipo)
+);
+
+CREATE TABLE caja (
+    nombrecorto text NOT NULL,
+    sucursal text NOT NULL,
+    activa boolean NOT NULL DEFAULT true,
+    PRIMARY KEY (nombrecorto, sucursal)
+);
+
+-- The sales tax as a fraction (0.15); localidades.impuesto holds it as a percentage.
+CREATE TABLE utilitarios (
+    impuestosobreventas numeric NOT NULL
+);
+INSERT INTO utilitarios VALUES (0.15);
+
+CREATE TABLE planilla.configuracionciudades (
+    sucursal text PRIMARY KEY,
+    directoriofoto text NOT NULL
+);
