@@ -205,3 +205,12 @@ CREATE TABLE planilla.configuracionciudades (
     sucursal text PRIMARY KEY,
     directoriofoto text NOT NULL
 );
+
+-- Branch lists shared by several screens: the active branches, with a "Todas" row first
+-- for the screens that treat it as "every branch".
+CREATE FUNCTION public.ft_carga_sucursales_tipo_tienda_mas_opcion_todas()
+RETURNS TABLE (codigo text, descripcion text) LANGUAGE sql STABLE AS $$
+    SELECT 'Todas', 'Todas'
+    UNION ALL
+    (SELECT sucursal, descripcion FROM localidades WHERE activa ORDER BY sucursal);
+$$;
