@@ -10,7 +10,7 @@ using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Devart.Data.PostgreSql;
 using Galnelin.Reportes.V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion;
-using Galnelin.Core.Tools;
+using static Galnelin.Core.Tools;
 using Galnelin.Core.Taller;
 
 namespace Galnelin.CuentasxCobrar.Reporte
