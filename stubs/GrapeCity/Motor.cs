@@ -65,7 +65,7 @@ namespace GrapeCity.ActiveReports
                 PageSettings ps = reporte.PageSettings;
                 ancho = ps.PaperWidth;
                 alto = ps.PaperHeight;
-                if ((ps.Orientation == PageOrientation.Landscape) == (ancho < alto))
+                if (ps.Orientation == PageOrientation.Landscape && ancho < alto)
                 {
                     ancho = ps.PaperHeight;
                     alto = ps.PaperWidth;
