@@ -14,4 +14,6 @@ if [ -n "$need" ]; then
 fi
 db/start.sh
 db/load.sh galnelin_test
+# The SMTP sink the mail tests send to (tests/Galnelin.Reportes.Tests/App.config names its port).
+python3 smtp_sink.py 2526 >/dev/null & SINK=$!; trap "kill $SINK 2>/dev/null" EXIT
 MONO_IOMAP=all xvfb-run -a dotnet test tests/Galnelin.Reportes.Tests "$@"

@@ -43,6 +43,77 @@ CREATE TABLE usuarios (
     codigoempleado text
 );
 
+-- The windows each user may open (Galnelin.Core.Usuarios.PermisosVentana).
+CREATE TABLE permisosventanas (
+    usuario text NOT NULL,
+    ventana text NOT NULL,
+    PRIMARY KEY (usuario, ventana)
+);
+
+-- The login of each mail account (Galnelin.Core.Utilidades.MailUserConfiguration); the SMTP host
+-- and port come from App.config.
+CREATE TABLE configuracioncorreo (
+    cuenta text PRIMARY KEY,
+    usuario text NOT NULL DEFAULT '',
+    clave text NOT NULL DEFAULT ''
+);
+
+-- Units of a branch's local currency per unit of the base currency, from fecha on (MonedaCambio).
+CREATE TABLE monedacambio (
+    sucursal text NOT NULL,
+    fecha date NOT NULL,
+    tasabaselocal numeric NOT NULL,
+    PRIMARY KEY (sucursal, fecha)
+);
+
+CREATE TABLE proveedores (
+    codigoproveedor text PRIMARY KEY,
+    nombre text NOT NULL DEFAULT ''
+);
+
+-- cuentacredito is null for a cash customer.
+CREATE TABLE cotizaciones (
+    numerocotizacion text NOT NULL,
+    sucursal text NOT NULL,
+    cuentacredito text,
+    PRIMARY KEY (numerocotizacion, sucursal)
+);
+
+CREATE TABLE ajustesp (
+    numeroajuste text NOT NULL,
+    sucursal text NOT NULL,
+    cantidad_impresiones integer NOT NULL DEFAULT 0,
+    PRIMARY KEY (numeroajuste, sucursal)
+);
+
+CREATE TABLE ordenestrabajo (
+    ordentrabajoid integer PRIMARY KEY,
+    conito text NOT NULL DEFAULT ''
+);
+
+-- Credit-card issuers (facturas.codigoemisorextrafinanciamiento).
+CREATE TABLE emisorestc (
+    codigoemisor integer PRIMARY KEY,
+    descripcion text NOT NULL
+);
+
+-- Phone-sales tickets.
+CREATE TABLE tickets (
+    ticketid integer PRIMARY KEY
+);
+
+-- The addresses and phones of the credit customers in the CRM.
+CREATE TABLE crm_direcciones (
+    iddireccion integer PRIMARY KEY,
+    cuentacredito text NOT NULL,
+    direccion text NOT NULL
+);
+
+CREATE TABLE crm_telefonos (
+    cuentacredito text NOT NULL,
+    telefono text NOT NULL
+);
+
 -- Sales, returns, commissions, products and stock: the tables that the reports' own SQL names.
 CREATE TABLE vendedores (
     codigovendedor text PRIMARY KEY,
@@ -66,7 +137,12 @@ CREATE TABLE clientes (
 CREATE TABLE clientescredito (
     cuentacredito text PRIMARY KEY,
     codigocliente text,
-    activo boolean NOT NULL DEFAULT true
+    activo boolean NOT NULL DEFAULT true,
+    nombrecomercial text NOT NULL DEFAULT '',
+    fax text NOT NULL DEFAULT '',
+    sucursal text,
+    limitecredito numeric NOT NULL DEFAULT 0,
+    direccionpredeterminadaidfacturacion integer
 );
 
 CREATE TABLE facturas (
@@ -92,6 +168,13 @@ CREATE TABLE facturas (
     numeropartida integer,
     facturapendiente boolean NOT NULL DEFAULT false,
     nula boolean NOT NULL DEFAULT false,
+    rtncliente text NOT NULL DEFAULT '',
+    formapago smallint NOT NULL DEFAULT 1,
+    codigoemisorextrafinanciamiento integer NOT NULL DEFAULT 0,
+    nummesesextraf integer NOT NULL DEFAULT 0,
+    -- The till (caja.nombrecorto) and the user that issued it.
+    caja text,
+    usuario text,
     PRIMARY KEY (numerofactura, sucursal)
 );
 
@@ -130,7 +213,11 @@ CREATE TABLE cambiosdevoluciones (
     descuento numeric NOT NULL DEFAULT 0,
     impuesto numeric NOT NULL DEFAULT 0,
     total numeric NOT NULL DEFAULT 0,
+    numerodocumentoref text NOT NULL DEFAULT '',
     tipodocumentoref integer NOT NULL DEFAULT 1,
+    -- The fiscal note issued for it: 1 = credit, 2 = debit (modCambioDevolucion.ENUM_TIPO_NOTA).
+    numerodocumentocorrelativo text,
+    tiponotacorrelativa integer,
     cdpendiente boolean NOT NULL DEFAULT false,
     procesadocontablemente boolean NOT NULL DEFAULT false,
     fechaprocesadocontable timestamp,
@@ -185,12 +272,23 @@ CREATE TABLE transferencias (
     numerotransferencia text NOT NULL,
     sucursal text NOT NULL,
     tipo integer NOT NULL DEFAULT 1,
+    origen text,
+    destino text,
+    -- The fiscal data of the remission guide.
+    cai text NOT NULL DEFAULT '',
+    fecha_limite_autorizacion date,
+    rango_autorizado_inicio bigint NOT NULL DEFAULT 0,
+    rango_autorizado_fin bigint NOT NULL DEFAULT 0,
+    numero_documento text NOT NULL DEFAULT '',
+    piso integer NOT NULL DEFAULT 0,
+    codigoempleadotransportista text,
     PRIMARY KEY (numerotransferencia, sucursal, tipo)
 );
 
 CREATE TABLE caja (
     nombrecorto text NOT NULL,
     sucursal text NOT NULL,
+    descripcion text NOT NULL DEFAULT '',
     activa boolean NOT NULL DEFAULT true,
     PRIMARY KEY (nombrecorto, sucursal)
 );

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using Devart.Data.PostgreSql;
 
 namespace Galnelin.Core
@@ -9,6 +10,14 @@ namespace Galnelin.Core
 		public static DateTime Now(PgSqlConnection connection)
 		{
 			return (DateTime)new PgSqlCommand("select localtimestamp", connection).ExecuteScalar();
+		}
+
+		/// <summary>The first row the command returns, or null when it returns none.</summary>
+		internal static DataRow PrimeraFila(PgSqlCommand cmd)
+		{
+			DataTable dt = new DataTable();
+			new PgSqlDataAdapter(cmd).Fill(dt);
+			return dt.Rows.Count == 0 ? null : dt.Rows[0];
 		}
 	}
 }
