@@ -18,7 +18,14 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void TotalesPorMesDeCadaClienteConSubtotalesAcumuladoYPaginas()
 		{
+			CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
 			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("es-HN");
+			try { TotalesPorMes(); }
+			finally { Thread.CurrentThread.CurrentCulture = cultura; }
+		}
+
+		private static void TotalesPorMes()
+		{
 			TestDb.Exec("DELETE FROM facturas WHERE sucursal IN ('TM', 'TX')",
 				"INSERT INTO facturas (numerofactura, sucursal, nombrecliente, fechaemision, total, nula) VALUES " +
 				"('1', 'TM', 'ANA LOPEZ', '2023-12-10', 50, false), ('2', 'TM', 'ANA LOPEZ', '2024-01-15', 100, false), " +
