@@ -42,6 +42,17 @@ namespace Galnelin.Reportes
 			ToolStripMenuItem bodega = Area("Bodega");
 			ToolStripMenuItem inventario = Area("Inventario y compras");
 			ToolStripMenuItem documentos = Area("Documentos");
+
+			Item(comisiones, "Comisiones mensuales de mecánicos", () => new frmComisionesMensualesMecanicos(conexion, suc));
+			Item(comisiones, "Comisiones mensuales de vendedores", () => new frmComisionesMensualesVendedores(conexion, suc));
+			Item(ventas, "Totales por mes de clientes", () => new frmTotalesMeses(conexion));
+			Item(ventas, "Ventas acumuladas por cliente", () => new frmVentasAcumuladasClientes(conexion, suc));
+			Item(utilidades, "Ventas y utilidades por familia y vendedor", () => new V2.Facturacion.Vendedores.frmUtilidadesFamiliaVendedor(conexion));
+			Item(cxc, "Transacciones diarias de cuentas crédito", () => new frmReporteTransaccionesDiarias(conexion, suc));
+			Item(cxc, "Notas de crédito y débito", () => new frmReporteNCND(conexion, suc));
+			Item(contabilidad, "Partida de ventas", () => new frmRptPartidadeVentas(conexion, suc));
+			Item(cambios, "Devoluciones por sucursal y vendedores", () => new V2.Cambios_Devoluciones.frmReporteDevolucionesPorSucursalVendedores());
+			Item(bodega, "Comparar transferencia", () => new frmrptComparaTransferencia(conexion, suc));
 		}
 
 		private ToolStripMenuItem Area(string texto)
