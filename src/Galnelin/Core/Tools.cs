@@ -19,5 +19,8 @@ namespace Galnelin.Core
 			new PgSqlDataAdapter(cmd).Fill(dt);
 			return dt.Rows.Count == 0 ? null : dt.Rows[0];
 		}
+
+		/// <summary>An invoice's form of payment (facturas.formapago); its name is printed on the receipt.</summary>
+		public enum TiposPago { Efectivo = 1, Cheque = 2, Tarjeta = 3, ExtraFinanciamiento = 4 }
 	}
 }
