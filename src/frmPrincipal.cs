@@ -43,16 +43,33 @@ namespace Galnelin.Reportes
 			ToolStripMenuItem inventario = Area("Inventario y compras");
 			ToolStripMenuItem documentos = Area("Documentos");
 
+			// Comisiones (screens, then its Documentos entries)
 			Item(comisiones, "Comisiones mensuales de mecánicos", () => new frmComisionesMensualesMecanicos(conexion, suc));
 			Item(comisiones, "Comisiones mensuales de vendedores", () => new frmComisionesMensualesVendedores(conexion, suc));
+
+			// Ventas (screens, then its Documentos entries)
 			Item(ventas, "Totales por mes de clientes", () => new frmTotalesMeses(conexion));
 			Item(ventas, "Ventas acumuladas por cliente", () => new frmVentasAcumuladasClientes(conexion, suc));
+
+			// Utilidades (screens, then its Documentos entries)
 			Item(utilidades, "Ventas y utilidades por familia y vendedor", () => new V2.Facturacion.Vendedores.frmUtilidadesFamiliaVendedor(conexion));
+
+			// Cuentas por cobrar (screens, then its Documentos entries)
 			Item(cxc, "Transacciones diarias de cuentas crédito", () => new frmReporteTransaccionesDiarias(conexion, suc));
 			Item(cxc, "Notas de crédito y débito", () => new frmReporteNCND(conexion, suc));
+
+			// Contabilidad (screens, then its Documentos entries)
 			Item(contabilidad, "Partida de ventas", () => new frmRptPartidadeVentas(conexion, suc));
+
+			// Facturación (screens, then its Documentos entries)
+
+			// Cambios y devoluciones (screens, then its Documentos entries)
 			Item(cambios, "Devoluciones por sucursal y vendedores", () => new V2.Cambios_Devoluciones.frmReporteDevolucionesPorSucursalVendedores());
+
+			// Bodega (screens, then its Documentos entries)
 			Item(bodega, "Comparar transferencia", () => new frmrptComparaTransferencia(conexion, suc));
+
+			// Inventario y compras (screens, then its Documentos entries)
 		}
 
 		private ToolStripMenuItem Area(string texto)
