@@ -236,6 +236,16 @@ CREATE TABLE cambiosdevolucionesdetalle (
     tipotransaccion text NOT NULL DEFAULT 'D'
 );
 
+-- Why an exchange or return was made, and who authorized it (one row per document).
+CREATE TABLE motivosdevolucion (
+    numerodocumento text NOT NULL,
+    sucursal text NOT NULL,
+    nombre text NOT NULL DEFAULT '',
+    razon text NOT NULL DEFAULT '',
+    observaciones text NOT NULL DEFAULT '',
+    PRIMARY KEY (numerodocumento, sucursal)
+);
+
 CREATE TABLE movimientosclientes (
     numerodocumento text NOT NULL,
     fechavencimiento timestamp NOT NULL

@@ -65,6 +65,17 @@ namespace Galnelin.Reportes
 
 			// Cambios y devoluciones (screens, then its Documentos entries)
 			Item(cambios, "Devoluciones por sucursal y vendedores", () => new V2.Cambios_Devoluciones.frmReporteDevolucionesPorSucursalVendedores());
+			Item(cambios, "Detalle de devoluciones por vendedor", () => new V2.Cambios_Devoluciones.frmDetalleDevolucionesPorVendedor(conexion, suc));
+			// Documents of the session's branch; "S" in a field picks the constructor that takes the connection string, or the void stamp.
+			Func<string, bool> si = t => t.ToUpper() == "S";
+			Documento(documentos, "Cambio/devolución", new[] { "Número de documento", "Conexión propia (S/N)" }, v => new frmReporteador(si(v[1])
+				? new rptCambioDevolucion(conexion.ConnectionString, v[0], suc) : new rptCambioDevolucion(conexion, v[0], suc)));
+			Documento(documentos, "Cambio/devolución con motivos", new[] { "Número de documento", "Conexión propia (S/N)", "Nulo (S/N)", "Listo para anular (S/N)" }, v => new frmReporteador(si(v[1])
+				? new rptCambioDevolucionNCND3PLG(conexion.ConnectionString, v[0], suc) : v[2] + v[3] == "" ? new rptCambioDevolucionNCND3PLG(conexion, v[0], suc)
+				: new rptCambioDevolucionNCND3PLG(conexion, v[0], suc, si(v[2]), si(v[3]))));
+			Documento(documentos, "Nota de débito/crédito de un cambio", new[] { "Número de documento", "Conexión propia (S/N)", "Nulo (S/N)", "Listo para anular (S/N)" }, v => new frmReporteador(si(v[1])
+				? new rptCambioDevolucion3PLG_nota_debito_credito(conexion.ConnectionString, v[0], suc) : v[2] + v[3] == "" ? new rptCambioDevolucion3PLG_nota_debito_credito(conexion, v[0], suc)
+				: new rptCambioDevolucion3PLG_nota_debito_credito(conexion, v[0], suc, si(v[2]), si(v[3]))));
 
 			// Bodega (screens, then its Documentos entries)
 			Item(bodega, "Comparar transferencia", () => new frmrptComparaTransferencia(conexion, suc));
