@@ -22,6 +22,11 @@ namespace Galnelin.Reportes
 			if (!string.IsNullOrEmpty(cultura))
 				Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo(cultura);
 			Application.EnableVisualStyles();
+			// An error inside a screen is shown and the program goes on, as WinForms does on Windows.
+			Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e)
+			{
+				MessageBox.Show(e.Exception.Message, "Galnelin Reportes", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			};
 			try
 			{
 				PgSqlConnection conexion = new PgSqlConnection(ConfigurationManager.AppSettings["conexion"]);
