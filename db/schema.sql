@@ -83,7 +83,21 @@ CREATE TABLE ajustesp (
     numeroajuste text NOT NULL,
     sucursal text NOT NULL,
     cantidad_impresiones integer NOT NULL DEFAULT 0,
+    fecha timestamp NOT NULL DEFAULT now(),
+    observaciones text NOT NULL DEFAULT '',
     PRIMARY KEY (numeroajuste, sucursal)
+);
+
+-- The lines of a pro-forma adjustment: tipoajuste 'E' adds units, 'S' takes them out; inv is the
+-- stock when it was made, costo the unit cost in the base currency.
+CREATE TABLE ajustespdetalle (
+    numeroajuste text NOT NULL,
+    sucursal text NOT NULL,
+    codigoproducto text NOT NULL,
+    tipoajuste text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    inv numeric NOT NULL DEFAULT 0,
+    costo numeric NOT NULL DEFAULT 0
 );
 
 CREATE TABLE ordenestrabajo (
@@ -259,7 +273,10 @@ CREATE TABLE producto (
     codigoclase text NOT NULL DEFAULT '',
     codigosubclase text NOT NULL DEFAULT '',
     descripcion text NOT NULL DEFAULT '',
-    foto boolean NOT NULL DEFAULT false
+    foto boolean NOT NULL DEFAULT false,
+    -- The maker's part number, and whether the product is a tire (the requisition can print only tires).
+    oem text NOT NULL DEFAULT '',
+    llanta boolean NOT NULL DEFAULT false
 );
 
 CREATE TABLE subclase (
@@ -275,6 +292,8 @@ CREATE TABLE inventario (
     codigoproducto text NOT NULL,
     sucursal text NOT NULL,
     estante text NOT NULL DEFAULT '',
+    -- The units the branch holds now.
+    existencia numeric NOT NULL DEFAULT 0,
     PRIMARY KEY (codigoproducto, sucursal)
 );
 
@@ -292,7 +311,48 @@ CREATE TABLE transferencias (
     numero_documento text NOT NULL DEFAULT '',
     piso integer NOT NULL DEFAULT 0,
     codigoempleadotransportista text,
+    fecha timestamp NOT NULL DEFAULT now(),
+    -- The requisition the transfer fills.
+    numerorequisicion integer,
     PRIMARY KEY (numerotransferencia, sucursal, tipo)
+);
+
+-- The lines of a transfer, under its number and origin branch: the units sent, packed in caja, and
+-- the units the destination received; costo is the unit cost.
+CREATE TABLE transferenciasdetalle (
+    numerotransferencia text NOT NULL,
+    sucursal text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    cantidadrecibida numeric NOT NULL DEFAULT 0,
+    costo numeric NOT NULL DEFAULT 0,
+    caja text NOT NULL DEFAULT '',
+    PRIMARY KEY (numerotransferencia, sucursal, numerotransaccion)
+);
+
+-- A branch's request for goods (sucursal is the branch that supplies them); numeropedido is the
+-- order it came from, if any.
+CREATE TABLE requisiciones (
+    numerorequisicion integer NOT NULL,
+    sucursal text NOT NULL,
+    sucursalsolicita text NOT NULL,
+    numeropedido text,
+    fecha timestamp NOT NULL DEFAULT now(),
+    solicita text NOT NULL DEFAULT '',
+    autoriza text NOT NULL DEFAULT '',
+    razon text NOT NULL DEFAULT '',
+    PRIMARY KEY (numerorequisicion, sucursal)
+);
+
+-- What a requisition asks for, and how much of it has been transferred.
+CREATE TABLE requisicionesdetalle (
+    numerorequisicion integer NOT NULL,
+    sucursal text NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    cantidadtransferida numeric NOT NULL DEFAULT 0,
+    PRIMARY KEY (numerorequisicion, sucursal, codigoproducto)
 );
 
 CREATE TABLE caja (

@@ -331,8 +331,9 @@ namespace Galnelin.Reportes
                     correo.Cc = txtcc.Text.Trim();
                     correo.BodyFormat = MailFormat.Text;
                     // SmtpServer is a static setting, so this host also applies to any later
-                    // SmtpMail send in the process.
-                    SmtpMail.SmtpServer = "mail.company.example";
+                    // SmtpMail send in the process. Host and port come from App.config.
+                    SmtpMail.SmtpServer = ConfigurationManager.AppSettings["servidor_correo"];
+                    correo.Fields["http://schemas.microsoft.com/cdo/configuration/smtpserverport"] = ConfigurationManager.AppSettings["puerto_correo"];
                     SmtpMail.Send(correo);
                     MessageBox.Show("El mensaje se ha enviado al destinatario indicado.", "Envio de Correo Electronico!!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // The form closes only after a successful send; on failure it stays open with

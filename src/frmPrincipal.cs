@@ -79,6 +79,14 @@ namespace Galnelin.Reportes
 
 			// Bodega (screens, then its Documentos entries)
 			Item(bodega, "Comparar transferencia", () => new frmrptComparaTransferencia(conexion, suc));
+			Item(bodega, "Requisición", () => new frmrptrequisicion(conexion, suc));
+			// Its own pooled connection, which closing the screen gives back.
+			Item(bodega, "Reportes de bodega", () => new frmReportes(conexion.ConnectionString, suc));
+			Documento(documentos, "Transferencia (guía de remisión)", new[] { "Número de transferencia", "Original/Copia1/Copia2" }, v => new frmReporteador(
+				new rptTransferencias(conexion, v[0], suc, (rptTransferencias.TipoImpresion)Enum.Parse(typeof(rptTransferencias.TipoImpresion), v[1], true))));
+			Documento(documentos, "Lista de empaque de transferencia", new[] { "Número de transferencia" }, v => new frmReporteador(new V2.Bodega.rptListaEmpaque(conexion, v[0])));
+			Documento(documentos, "Ajuste de inventario pro forma", new[] { "Número de ajuste" }, v => new frmReporteador(new rptAjustesProForma(conexion, v[0], suc)));
+			Documento(documentos, "Toma de inventario de un ajuste", new[] { "Número de ajuste" }, v => new frmReporteador(new rptTomaInventarioAjustesP(conexion, v[0], suc)));
 
 			// Inventario y compras (screens, then its Documentos entries)
 		}

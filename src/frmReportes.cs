@@ -75,10 +75,10 @@ namespace Galnelin.Reportes
             //
             InitializeComponent();
 
-            // This form opens the connection itself, so it owns it and must give it back when
+            // This form takes the connection from the pool, so it owns it and must give it back when
             // disposed.
-            pscConnection = new PgSqlConnection(sConnectionString);
-            pscConnection.Open();
+            cpPool = Galnelin.Core.ConnectionPool.InstanceOf(sConnectionString);
+            pscConnection = cpPool.Open();
             // Tells Dispose that the connection belongs to this form.
             usaPool = true;
 
@@ -548,7 +548,7 @@ namespace Galnelin.Reportes
             {
                 // The report reuses this form's open connection and gets the raw text of both
                 // boxes, including empty strings.
-                acReport = new frpIngresoAjustes(pscConnection, txtNumeroDocumento.Text, txtSucursal.Text);
+                acReport = new rptAjustesProForma(pscConnection, txtNumeroDocumento.Text, txtSucursal.Text);
                 // A new viewer is created on every click, so each preview opens its own window.
                 frmRep = new frmReporteador(acReport);
                 frmRep.Show();

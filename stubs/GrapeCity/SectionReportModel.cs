@@ -31,7 +31,8 @@ namespace GrapeCity.ActiveReports.SectionReportModel
     public abstract class Section
     {
         public string Name { get; set; }
-        public float Height { get; set; }
+        /// <summary>A quarter inch unless the designer code sets it (it leaves the default out).</summary>
+        public float Height { get; set; } = 0.25f;
         public bool Visible { get; set; } = true;
         public bool CanGrow { get; set; } = true;
         public ControlCollection Controls { get; } = new ControlCollection();
