@@ -193,7 +193,9 @@ CREATE TABLE facturasdetalle (
 
 CREATE TABLE comisionvendedores (
     numerofactura text NOT NULL,
-    codigovendedor text NOT NULL
+    codigovendedor text NOT NULL,
+    -- The salesperson's commission on the invoice (db/comisiones.sql).
+    comision numeric NOT NULL DEFAULT 0
 );
 
 CREATE TABLE comisionmecanicos (

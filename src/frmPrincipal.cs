@@ -44,8 +44,21 @@ namespace Galnelin.Reportes
 			ToolStripMenuItem documentos = Area("Documentos");
 
 			// Comisiones (screens, then its Documentos entries)
-			Item(comisiones, "Comisiones mensuales de mecánicos", () => new frmComisionesMensualesMecanicos(conexion, suc));
-			Item(comisiones, "Comisiones mensuales de vendedores", () => new frmComisionesMensualesVendedores(conexion, suc));
+			Item(comisiones, "Comisiones acumuladas por mecánico", () => new frmComisionesAcumuladasMecanicos(conexion, suc));
+			Item(comisiones, "Comisiones acumuladas por vendedor", () => new frmComisionesAcumuladasVendedores(conexion, suc));
+			Item(comisiones, "Comisiones de mecánicos", () => new frmComisionesMecanicos(conexion, suc));
+			Item(comisiones, "Comisiones de vendedores", () => new frmComisionesVendedores(conexion, suc));
+			// These two reports close the connection they are given once loaded: the screens take one of their own.
+			Item(comisiones, "Comisiones mensuales de mecánicos", () => new frmComisionesMensualesMecanicos(conexion.ConnectionString, suc));
+			Item(comisiones, "Comisiones mensuales de vendedores", () => new frmComisionesMensualesVendedores(conexion.ConnectionString, suc));
+			Documento(documentos, "Comprobante de comisiones de mecánico", new[] { "Factura o documento No.", "Factura modificada (CD)", "Cajero", "Caja", "ORIGINAL o COPIA" },
+				v =>
+				{
+					// Anything but COPIA prints the original. With a modified invoice, the voucher of an exchange document.
+					Core.Facturacion.Base.Documento_Contables.TipoDocumento_a_Imprimir_Original_Copia tipo;
+					Enum.TryParse(v[4], true, out tipo);
+					return new frmReporteador(v[1] == "" ? new CrptComisionMecanicoEditD(conexion, v[0], suc, v[2], v[3], tipo) : new CrptComisionMecanicoEditD(conexion, v[0], v[1], suc, tipo));
+				});
 
 			// Ventas (screens, then its Documentos entries)
 			Item(ventas, "Totales por mes de clientes", () => new frmTotalesMeses(conexion));
