@@ -261,7 +261,34 @@ CREATE TABLE producto (
     codigoclase text NOT NULL DEFAULT '',
     codigosubclase text NOT NULL DEFAULT '',
     descripcion text NOT NULL DEFAULT '',
-    foto boolean NOT NULL DEFAULT false
+    foto boolean NOT NULL DEFAULT false,
+    -- The maker's part number, the barcode its labels print (empty: the product code), the units it
+    -- is sold in, and its average unit cost in the base currency.
+    oem text NOT NULL DEFAULT '',
+    codigobarraprincipal text NOT NULL DEFAULT '',
+    unidad_venta integer NOT NULL DEFAULT 1,
+    costo numeric NOT NULL DEFAULT 0
+);
+
+-- The names of the product families, categories and classes (subclase names the subclasses).
+CREATE TABLE familia (
+    codigofamilia text PRIMARY KEY,
+    descripcion text NOT NULL DEFAULT ''
+);
+
+CREATE TABLE categoria (
+    codigofamilia text NOT NULL,
+    codigocategoria text NOT NULL,
+    descripcion text NOT NULL DEFAULT '',
+    PRIMARY KEY (codigofamilia, codigocategoria)
+);
+
+CREATE TABLE clase (
+    codigofamilia text NOT NULL,
+    codigocategoria text NOT NULL,
+    codigoclase text NOT NULL,
+    descripcion text NOT NULL DEFAULT '',
+    PRIMARY KEY (codigofamilia, codigocategoria, codigoclase)
 );
 
 CREATE TABLE subclase (
@@ -277,7 +304,85 @@ CREATE TABLE inventario (
     codigoproducto text NOT NULL,
     sucursal text NOT NULL,
     estante text NOT NULL DEFAULT '',
+    -- The units the branch holds now.
+    existencia numeric NOT NULL DEFAULT 0,
+    -- The stock limits of the branch, and where the product is kept in its storeroom (estante is
+    -- the shelf of the sales floor).
+    minimo numeric NOT NULL DEFAULT 0,
+    maximo numeric NOT NULL DEFAULT 0,
+    bodega text NOT NULL DEFAULT '',
     PRIMARY KEY (codigoproducto, sucursal)
+);
+
+-- Each stock movement of a product in a branch (the stock card): the units in and out, and the unit
+-- cost after it, in the base currency (monedacambio turns it into the branch's). The stock on a day is
+-- the sum of the movements up to it, valued at the cost of the last one.
+CREATE TABLE kardex (
+    codigoproducto text NOT NULL,
+    sucursal text NOT NULL,
+    fecha timestamp NOT NULL,
+    cantidadentrada numeric NOT NULL DEFAULT 0,
+    cantidadsalida numeric NOT NULL DEFAULT 0,
+    costo numeric NOT NULL DEFAULT 0,
+    -- The movement's number, its kind ("SALIDA, VENTA", "ENTRADA, COMPRA"...) and the document behind it.
+    numerotransaccion serial,
+    tipotransaccion text NOT NULL DEFAULT '',
+    numerodocumento text NOT NULL DEFAULT ''
+);
+
+-- The shelves of a branch and the label each takes (tipo_etiqueta: 1 = text, 2 = barcode).
+CREATE TABLE estantes (
+    sucursal text NOT NULL,
+    estante text NOT NULL,
+    tipo_etiqueta integer NOT NULL DEFAULT 1,
+    PRIMARY KEY (sucursal, estante)
+);
+
+-- A product's price in a branch, in the base currency, by kind: S = store, F = fleet, M = wholesale.
+CREATE TABLE precios (
+    codigoproducto text NOT NULL,
+    sucursal text NOT NULL,
+    tipo text NOT NULL,
+    precio numeric NOT NULL,
+    PRIMARY KEY (codigoproducto, sucursal, tipo)
+);
+
+-- The purchases from suppliers, by the supplier's document: numerocompra is null while the purchase
+-- is a pro-forma not yet entered. tipocompra: 1 = cash, 2 = credit; moneda: 1 = the branch's
+-- currency, 2 = the base currency (its prices are turned by monedacambio).
+CREATE TABLE compras (
+    numerodocumento text NOT NULL,
+    codigoproveedor text NOT NULL,
+    sucursal text NOT NULL,
+    numerocompra text,
+    fecha timestamp NOT NULL DEFAULT localtimestamp,
+    tipocompra integer NOT NULL DEFAULT 1,
+    diasplazo integer NOT NULL DEFAULT 0,
+    moneda integer NOT NULL DEFAULT 1,
+    PRIMARY KEY (numerodocumento, codigoproveedor, sucursal)
+);
+
+-- Its lines: the unit price in the purchase's currency, and the product's cost (base currency) before it.
+CREATE TABLE comprasdetalle (
+    numerodocumento text NOT NULL,
+    codigoproveedor text NOT NULL,
+    sucursal text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    preciounitario numeric NOT NULL DEFAULT 0,
+    costoviejo numeric NOT NULL DEFAULT 0,
+    PRIMARY KEY (numerodocumento, codigoproveedor, sucursal, numerotransaccion)
+);
+
+-- What has been ordered from suppliers and not yet received.
+CREATE TABLE pedidosproveedor (
+    numeropedido text NOT NULL,
+    codigoproveedor text NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    recibido boolean NOT NULL DEFAULT false,
+    PRIMARY KEY (numeropedido, codigoproveedor, codigoproducto)
 );
 
 CREATE TABLE transferencias (
@@ -295,6 +400,16 @@ CREATE TABLE transferencias (
     piso integer NOT NULL DEFAULT 0,
     codigoempleadotransportista text,
     PRIMARY KEY (numerotransferencia, sucursal, tipo)
+);
+
+-- The lines of a transfer, under its number and origin branch: the units sent.
+CREATE TABLE transferenciasdetalle (
+    numerotransferencia text NOT NULL,
+    sucursal text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    PRIMARY KEY (numerotransferencia, sucursal, numerotransaccion)
 );
 
 CREATE TABLE caja (

@@ -94,6 +94,36 @@ namespace Galnelin.Reportes
 			Item(bodega, "Comparar transferencia", () => new frmrptComparaTransferencia(conexion, suc));
 
 			// Inventario y compras (screens, then its Documentos entries)
+			Item(inventario, "Impresión de etiquetas", () => new frmImpresiondeEtiquetas(conexion, suc, usuario));
+			Item(inventario, "Productos sin foto", () => new frmRptProductosSinFoto(conexion, suc));
+			// Dates as the session's culture writes them; purchases, kardex, outflows, restocking and prices of the session's branch.
+			Documento(documentos, "Compra", new[] { "Número de compra", "Número de documento", "Código de proveedor", "Conexión propia (S/N)" }, v => new frmReporteador(si(v[3])
+				? new rptCompras(conexion.ConnectionString, v[0], v[1], v[2], suc) : new rptCompras(conexion, v[0], v[1], v[2], suc)));
+			Documento(documentos, "Compra pro-forma", new[] { "Número de documento", "Código de proveedor", "Conexión propia (S/N)" }, v => new frmReporteador(si(v[2])
+				? new rptComprasP(conexion.ConnectionString, v[0], v[1], suc) : new rptComprasP(conexion, v[0], v[1], suc)));
+			Documento(documentos, "Análisis de venta para compra", new[] { "Desde", "Hasta", "Sucursal (vacío: todas)", "Meses del promedio", "Código de producto", "Familias (separadas por comas)" },
+				v =>
+				{
+					// The report reads the family codes from column 0 of this table.
+					System.Data.DataTable familias = new System.Data.DataTable("familias");
+					familias.Columns.Add("codigofamilia");
+					foreach (string f in v[5].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+						familias.Rows.Add(f.Trim());
+					return new frmReporteador(new Rpt_Compras(conexion, DateTime.Parse(v[0]), DateTime.Parse(v[1]), v[2], int.Parse(v[3]), v[4], familias));
+				});
+			Documento(documentos, "Hoja kardex", new[] { "Código de producto", "Desde", "Hasta" }, v => new frmReporteador(new rptHojaKardex(conexion, v[0], suc, DateTime.Parse(v[1]), DateTime.Parse(v[2]))));
+			Documento(documentos, "Salidas resumen", new[] { "Código de producto (vacío: todos)", "Desde", "Hasta", "Conexión propia (S/N)" }, v => new frmReporteador(si(v[3])
+				? new rptSalidasResumen(conexion.ConnectionString, suc, v[0], DateTime.Parse(v[1]), DateTime.Parse(v[2])) : new rptSalidasResumen(conexion, suc, v[0], DateTime.Parse(v[1]), DateTime.Parse(v[2]))));
+			Documento(documentos, "Salidas resumen con detalle", new[] { "Código de producto (vacío: todos)", "Desde", "Hasta" }, v => new frmReporteador(new rptSalidasResumenDetalle(conexion, suc, v[0], DateTime.Parse(v[1]), DateTime.Parse(v[2]))));
+			Documento(documentos, "Hoja de resurtido", new[] { "Fecha" }, v => new frmReporteador(new rptResurtidoProducto1(conexion, suc, DateTime.Parse(v[0]))));
+			// Without a product code, the list of every product (or of those in stock, or with a wholesale price) in catalogue order.
+			Documento(documentos, "Lista de precios", new[] { "Código de producto (vacío: todos)", "Tipo de precio (S, F o M)", "En lempiras (S/N)", "Solo con existencias (S/N)", "Solo mayoreables (S/N)" }, v => new frmReporteador(v[0] != ""
+				? new rptListaPrecios(conexion, v[0], suc, v[1].ToUpper(), si(v[2]))
+				: new rptListaPrecios(conexion, suc, v[1].ToUpper(), si(v[2]), "select p.codigoproducto from producto p where true"
+					+ (si(v[3]) ? " and exists (select 1 from inventario i where i.codigoproducto = p.codigoproducto and i.existencia > 0)" : "")
+					+ (si(v[4]) ? " and exists (select 1 from precios m where m.codigoproducto = p.codigoproducto and m.tipo = 'M')" : "")
+					+ " order by p.codigofamilia, p.codigocategoria, p.codigoclase, p.codigosubclase, p.codigoproducto", si(v[3]), si(v[4]))));
+			Documento(documentos, "Productos en su inventario mínimo", new string[0], v => new frmReporteador(new rptProductosConInventarioLlegandoLimiteMinimo(conexion)));
 		}
 
 		private ToolStripMenuItem Area(string texto)

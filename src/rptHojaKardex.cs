@@ -24,7 +24,7 @@ namespace Galnelin.Reportes
 		DateTime dtFinal;
 		System.Data.DataSet dsData;
 		Galnelin.Core.Sucursal	soSucursal;
-		bool bYa = true;
+		bool bYa = false;
 		#endregion
 		public rptHojaKardex(PgSqlConnection pConnection, String pCodigoProducto, String pSucursal, DateTime pFechaInicio, DateTime pFechaFin )
 		{
@@ -56,9 +56,8 @@ namespace Galnelin.Reportes
 			String sCodigoClase = psReader.GetString(3);
 			String sCodigoSubclase = psReader.GetString(4);
 			psReader.Close();
-			// bYa starts true, so the first ReportStart on an instance only clears the flag and
-			// loads nothing; data is fetched on a later run, after which the flag is set again and
-			// the next run skips once more.
+			// The first ReportStart on an instance loads the data and sets bYa; the next run keeps
+			// that data source and clears the flag, so the one after loads again.
 			if (!bYa)
 			{
 				PgSqlDataAdapter psAdapter = new PgSqlDataAdapter("SELECT * FROM hojakardex(:codigoproducto, :sucursal,:fecha1, :fecha2);", pscConnection);

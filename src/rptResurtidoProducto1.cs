@@ -31,6 +31,7 @@ namespace Galnelin.Reportes
 		public rptResurtidoProducto1(Devart.Data.PostgreSql.PgSqlConnection pConnection,
 			string pSucursal,  System.DateTime pFecha)
 		{
+			InitializeComponent();
 			this.pscConnection = pConnection;
 			this.sSucursal = pSucursal;
 			this.dtFecha = pFecha;
