@@ -38,7 +38,12 @@ namespace Devart.Data.PostgreSql
 
         public ConnectionState State { get { return Npgsql.State; } }
 
-        public void Open() { PgSqlCommand.Wrap(() => { Npgsql.Open(); return 0; }); }
+        /// <summary>Opening an open connection does nothing, as in Devart.</summary>
+        public void Open()
+        {
+            if (Npgsql.State != ConnectionState.Open)
+                PgSqlCommand.Wrap(() => { Npgsql.Open(); return 0; });
+        }
 
         public void Close() { Npgsql.Close(); }
 
