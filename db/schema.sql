@@ -188,6 +188,8 @@ CREATE TABLE facturasdetalle (
     descuento numeric NOT NULL DEFAULT 0,
     descripcion text NOT NULL DEFAULT '',
     tipoprecioacordado integer NOT NULL DEFAULT 0,
+    -- The unit cost of the product when it was sold (the profit reports).
+    costo numeric NOT NULL DEFAULT 0,
     PRIMARY KEY (numerofactura, sucursal, numerotransaccion)
 );
 
@@ -259,6 +261,41 @@ CREATE TABLE subclase (
     codigosubclase text NOT NULL,
     descripcion text NOT NULL DEFAULT '',
     PRIMARY KEY (codigofamilia, codigocategoria, codigoclase, codigosubclase)
+);
+
+-- The names of the upper levels of the product tree (family > category > class > subclass).
+CREATE TABLE familia (
+    codigofamilia text PRIMARY KEY,
+    descripcion text NOT NULL DEFAULT ''
+);
+
+CREATE TABLE categoria (
+    codigofamilia text NOT NULL,
+    codigocategoria text NOT NULL,
+    descripcion text NOT NULL DEFAULT '',
+    PRIMARY KEY (codigofamilia, codigocategoria)
+);
+
+CREATE TABLE clase (
+    codigofamilia text NOT NULL,
+    codigocategoria text NOT NULL,
+    codigoclase text NOT NULL,
+    descripcion text NOT NULL DEFAULT '',
+    PRIMARY KEY (codigofamilia, codigocategoria, codigoclase)
+);
+
+-- Sales lost at the counter, by reason (motivo): 1 no stock, 2 a product the branch does not carry
+-- (codigoproducto is null and descripcion says what was asked for), 3 the price. precio is the unit
+-- price the sale would have had.
+CREATE TABLE ventasperdidas (
+    id serial PRIMARY KEY,
+    sucursal text NOT NULL,
+    fecha timestamp NOT NULL,
+    motivo integer NOT NULL,
+    codigoproducto text,
+    descripcion text NOT NULL DEFAULT '',
+    cantidad numeric NOT NULL DEFAULT 1,
+    precio numeric NOT NULL DEFAULT 0
 );
 
 CREATE TABLE inventario (

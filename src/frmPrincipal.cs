@@ -50,6 +50,18 @@ namespace Galnelin.Reportes
 			// Ventas (screens, then its Documentos entries)
 			Item(ventas, "Totales por mes de clientes", () => new frmTotalesMeses(conexion));
 			Item(ventas, "Ventas acumuladas por cliente", () => new frmVentasAcumuladasClientes(conexion, suc));
+			Item(ventas, "Ventas por vendedor", () => new frmReporte_Vendedor(conexion));
+			Item(ventas, "Ventas por familia por vendedor", () => new frmVentasFamiliasVendedores(conexion, suc));
+			Item(ventas, "Ventas por ítem por vendedor", () => new frmVentasItemsVendedores(conexion, suc));
+			Item(ventas, "Ventas totales por vendedor", () => new frmVentasTotalesVendedores(conexion, suc));
+			Item(ventas, "Ventas perdidas por falta de inventario", () => new frmVentasPerdidas1(conexion, suc));
+			// This screen opens and closes the connection it is given, so it takes its own from the pool.
+			Item(ventas, "Ventas perdidas por no manejar el producto", () => new frmVentasPerdidas2(conexion.ConnectionString, suc));
+			Item(ventas, "Ventas perdidas por precios", () => new frmVentasPerdidas3(conexion, suc));
+			Documento(documentos, "Ventas por tipo de facturación", new[] { "Desde", "Hasta", "Por familia (S/N)", "Por categoría (S/N)", "Por clase (S/N)", "Por subclase (S/N)", "Código de producto" },
+				v => new frmReporteador(new rptVentasXTipo(conexion, suc, DateTime.Parse(v[0]), DateTime.Parse(v[1]), v[2].ToUpper() == "S", v[3].ToUpper() == "S", v[4].ToUpper() == "S", v[5].ToUpper() == "S", v[6])));
+			Documento(documentos, "Utilidades por cliente", new[] { "Código de cliente", "Desde", "Hasta" },
+				v => new frmReporteador(new rpt_utilidades_cliente(conexion, v[0], DateTime.Parse(v[1]), DateTime.Parse(v[2]))));
 
 			// Utilidades (screens, then its Documentos entries)
 			Item(utilidades, "Ventas y utilidades por familia y vendedor", () => new V2.Facturacion.Vendedores.frmUtilidadesFamiliaVendedor(conexion));
