@@ -195,7 +195,9 @@ CREATE TABLE facturasdetalle (
 
 CREATE TABLE comisionvendedores (
     numerofactura text NOT NULL,
-    codigovendedor text NOT NULL
+    codigovendedor text NOT NULL,
+    -- The salesperson's commission on the invoice (db/comisiones.sql).
+    comision numeric NOT NULL DEFAULT 0
 );
 
 CREATE TABLE comisionmecanicos (
@@ -236,6 +238,16 @@ CREATE TABLE cambiosdevolucionesdetalle (
     precioventa numeric NOT NULL DEFAULT 0,
     descuento numeric NOT NULL DEFAULT 0,
     tipotransaccion text NOT NULL DEFAULT 'D'
+);
+
+-- Why an exchange or return was made, and who authorized it (one row per document).
+CREATE TABLE motivosdevolucion (
+    numerodocumento text NOT NULL,
+    sucursal text NOT NULL,
+    nombre text NOT NULL DEFAULT '',
+    razon text NOT NULL DEFAULT '',
+    observaciones text NOT NULL DEFAULT '',
+    PRIMARY KEY (numerodocumento, sucursal)
 );
 
 CREATE TABLE movimientosclientes (
