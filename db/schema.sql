@@ -168,6 +168,8 @@ CREATE TABLE facturas (
     numeropartida integer,
     facturapendiente boolean NOT NULL DEFAULT false,
     nula boolean NOT NULL DEFAULT false,
+    -- Why a void invoice was voided.
+    motivoanulacion text NOT NULL DEFAULT '',
     rtncliente text NOT NULL DEFAULT '',
     formapago smallint NOT NULL DEFAULT 1,
     codigoemisorextrafinanciamiento integer NOT NULL DEFAULT 0,
@@ -186,6 +188,8 @@ CREATE TABLE facturasdetalle (
     cantidad numeric NOT NULL DEFAULT 0,
     precioventa numeric NOT NULL DEFAULT 0,
     descuento numeric NOT NULL DEFAULT 0,
+    -- The unit cost of the product when it was sold, in the invoice's currency.
+    costo numeric NOT NULL DEFAULT 0,
     descripcion text NOT NULL DEFAULT '',
     tipoprecioacordado integer NOT NULL DEFAULT 0,
     PRIMARY KEY (numerofactura, sucursal, numerotransaccion)
@@ -223,6 +227,8 @@ CREATE TABLE cambiosdevoluciones (
     fechaprocesadocontable timestamp,
     numeropartida integer,
     nula boolean NOT NULL DEFAULT false,
+    -- Why the customer returned the goods.
+    razon text NOT NULL DEFAULT '',
     PRIMARY KEY (numerodocumento, sucursal)
 );
 
@@ -252,6 +258,27 @@ CREATE TABLE producto (
     foto boolean NOT NULL DEFAULT false
 );
 
+-- The names of the product families, categories and classes (subclase names the subclasses).
+CREATE TABLE familia (
+    codigofamilia text PRIMARY KEY,
+    descripcion text NOT NULL DEFAULT ''
+);
+
+CREATE TABLE categoria (
+    codigofamilia text NOT NULL,
+    codigocategoria text NOT NULL,
+    descripcion text NOT NULL DEFAULT '',
+    PRIMARY KEY (codigofamilia, codigocategoria)
+);
+
+CREATE TABLE clase (
+    codigofamilia text NOT NULL,
+    codigocategoria text NOT NULL,
+    codigoclase text NOT NULL,
+    descripcion text NOT NULL DEFAULT '',
+    PRIMARY KEY (codigofamilia, codigocategoria, codigoclase)
+);
+
 CREATE TABLE subclase (
     codigofamilia text NOT NULL,
     codigocategoria text NOT NULL,
@@ -266,6 +293,18 @@ CREATE TABLE inventario (
     sucursal text NOT NULL,
     estante text NOT NULL DEFAULT '',
     PRIMARY KEY (codigoproducto, sucursal)
+);
+
+-- Each stock movement of a product in a branch (the stock card): the units in and out, and the unit
+-- cost after it, in the base currency (monedacambio turns it into the branch's). The stock on a day is
+-- the sum of the movements up to it, valued at the cost of the last one.
+CREATE TABLE kardex (
+    codigoproducto text NOT NULL,
+    sucursal text NOT NULL,
+    fecha timestamp NOT NULL,
+    cantidadentrada numeric NOT NULL DEFAULT 0,
+    cantidadsalida numeric NOT NULL DEFAULT 0,
+    costo numeric NOT NULL DEFAULT 0
 );
 
 CREATE TABLE transferencias (

@@ -53,6 +53,11 @@ namespace Galnelin.Reportes
 
 			// Utilidades (screens, then its Documentos entries)
 			Item(utilidades, "Ventas y utilidades por familia y vendedor", () => new V2.Facturacion.Vendedores.frmUtilidadesFamiliaVendedor(conexion));
+			Item(utilidades, "Totales de inventario", () => new V2.Facturacion.Utilidades.frmTotalesInventario(conexion));
+			Item(utilidades, "Utilidad bruta", () => new V2.Facturacion.Utilidades.frmUtilidadBruta(conexion));
+			Item(utilidades, "Ventas y utilidades por vendedor", () => new V2.Facturacion.Vendedores.frmVentasUtilidadesPorVendedor(conexion, "detalle"));
+			Item(utilidades, "Resumen de ventas por sucursal por vendedor", () => new V2.Facturacion.Vendedores.frmVentasUtilidadesPorVendedor(conexion, "resumen"));
+			Documento(documentos, "Calidad de servicio de un vendedor", new[] { "Código del vendedor" }, v => CalidadServicio(v[0]));
 
 			// Cuentas por cobrar (screens, then its Documentos entries)
 			Item(cxc, "Transacciones diarias de cuentas crédito", () => new frmReporteTransaccionesDiarias(conexion, suc));
@@ -94,6 +99,20 @@ namespace Galnelin.Reportes
 				if (valores != null)
 					Mostrar(crear(valores));
 			});
+		}
+
+		/// <summary>The salesperson's service-quality control in a window of its own; F1 reloads it.</summary>
+		private Form CalidadServicio(string codigoVendedor)
+		{
+			PgSqlConnection c = conexion;
+			Vendedor vendedor = new Vendedor(ref c);
+			vendedor.RecuperarRegistro(codigoVendedor);
+			V2.Facturacion.Vendedores.Controles.ctlDetalleCalidadServicioVendedores control = new V2.Facturacion.Vendedores.Controles.ctlDetalleCalidadServicioVendedores { Dock = DockStyle.Fill };
+			Form ventana = new Form { Text = "Calidad de servicio del vendedor", ClientSize = control.Size, KeyPreview = true };
+			ventana.Controls.Add(control);
+			ventana.KeyDown += (s, e) => { if (e.KeyCode == Keys.F1) control.OnCargarDatos(s, e); };
+			control.ConstruirControl(conexion, codigoVendedor, vendedor.Nombre);
+			return ventana;
 		}
 
 		private void Mostrar(Form pantalla)

@@ -362,7 +362,7 @@ namespace Galnelin.Reportes.V2.Facturacion.Vendedores
             }
 			else
 			{
-				oReporte = new rptResumenVentasPorVendedor(this.pscConnection, this.txtVendedor.Text, (DateTime)this.cbxDesde.Value, (DateTime)this.cbxHasta.Value, this.txtParametro.Text.Trim());
+				oReporte = new rptResumenVentasUtilidadesPorVendedor(this.pscConnection, this.txtVendedor.Text, (DateTime)this.cbxDesde.Value, (DateTime)this.cbxHasta.Value, this.txtParametro.Text.Trim());
 			}
 			// The report form is opened under the same MDI parent and is not modal, so this dialog
 			// stays open for more reports.

@@ -1,0 +1,150 @@
+using System;
+using System.Data;
+using GrapeCity.ActiveReports.SectionReportModel;
+using Galnelin.Core;
+using Devart.Data.PostgreSql;
+
+namespace Galnelin.Bodega.reporteBodega
+{
+	/// <summary>
+	/// Resumen del inventario de una sucursal (todas cuando va vacía) hasta una fecha: existencia,
+	/// costo unitario y valor al costo de cada producto, agrupados por familia, con el total de cada
+	/// familia y el gran total, en la moneda en que se guardan los costos.
+	/// </summary>
+	public class rptReporteTotalInventario : GrapeCity.ActiveReports.SectionReport
+	{
+		private PgSqlConnection pscConnection;
+		private string sSucursal;
+		private string sCodigoProducto;
+		private DateTime dtFinal;
+
+		private TextBox txtSucursal;
+		private TextBox txtFechaFinal;
+		private TextBox txtFechaImpresion;
+
+		/// <summary>The caller owns the connection; it must stay open until the report has run.</summary>
+		public rptReporteTotalInventario(PgSqlConnection pConnection, string pSucursal, string pCodigoProducto, DateTime fFinal)
+		{
+			InitializeComponent();
+			pscConnection = pConnection;
+			sSucursal = pSucursal;
+			sCodigoProducto = pCodigoProducto;
+			dtFinal = fFinal;
+		}
+
+		private void rptReporteTotalInventario_ReportStart(object sender, EventArgs eArgs)
+		{
+			// Rows come ordered by family and product, as the family group needs.
+			PgSqlDataAdapter pdaAdapter = new PgSqlDataAdapter("SELECT * FROM funciones.rpt_reporte_total_inventario(:sucursal, :codigoproducto, :hasta);", pscConnection);
+			pdaAdapter.SelectCommand.Parameters.Add("sucursal", PgSqlType.VarChar).Value = sSucursal;
+			pdaAdapter.SelectCommand.Parameters.Add("codigoproducto", PgSqlType.VarChar).Value = sCodigoProducto;
+			pdaAdapter.SelectCommand.Parameters.Add("hasta", PgSqlType.TimeStamp).Value = dtFinal;
+			DataTable dtTable = new DataTable();
+			pdaAdapter.Fill(dtTable);
+			this.DataSource = dtTable;
+
+			txtFechaFinal.Value = dtFinal;
+			Sucursal pSucursal = new Sucursal(pscConnection);
+			txtSucursal.Text = pSucursal.RecuperarRegistro(sSucursal) ? sSucursal + " " + pSucursal.Descripcion : "Todas";
+			txtFechaImpresion.Value = Tools.Now(pscConnection);
+		}
+
+		#region Diseño
+
+		private const string Normal = "font-family: Tahoma; font-size: 9.75pt";
+		private const string Derecha = "font-family: Tahoma; font-size: 9.75pt; text-align: right";
+		private const string Negrita = "font-family: Tahoma; font-size: 9.75pt; font-weight: bold";
+		private const string DerechaNegrita = "font-family: Tahoma; font-size: 9.75pt; font-weight: bold; text-align: right";
+
+		private static TextBox Caja(Section seccion, string campo, float left, float top, float width, string estilo, string formato)
+		{
+			TextBox caja = new TextBox { DataField = campo, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo, OutputFormat = formato };
+			seccion.Controls.Add(caja);
+			return caja;
+		}
+
+		private static void Etiqueta(Section seccion, string texto, float left, float top, float width, string estilo)
+		{
+			seccion.Controls.Add(new Label { Text = texto, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo });
+		}
+
+		/// <summary>The units and the value summed over the group named (or the whole report when null).</summary>
+		private static void Totales(Section seccion, string grupo, float top)
+		{
+			foreach (TextBox caja in new[] { Caja(seccion, "cantidad", 4F, top, 1F, DerechaNegrita, "#,##0.##"), Caja(seccion, "total", 6.1F, top, 1.4F, DerechaNegrita, "#,##0.00") })
+			{
+				caja.SummaryGroup = grupo;
+				caja.SummaryRunning = grupo == null ? SummaryRunning.All : SummaryRunning.Group;
+				caja.SummaryType = grupo == null ? SummaryType.GrandTotal : SummaryType.SubTotal;
+			}
+		}
+
+		private void InitializeComponent()
+		{
+			ReportHeader encabezado = new ReportHeader { Name = "ReportHeader", Height = 0.9375F };
+			PageHeader encabezadoPagina = new PageHeader { Name = "PageHeader", Height = 0.25F };
+			GroupHeader grpFamilia = new GroupHeader { Name = "grpFamilia", DataField = "codigofamilia", Height = 0.25F };
+			Detail detalle = new Detail { Name = "Detail", Height = 0.1875F };
+			GroupFooter pieFamilia = new GroupFooter { Name = "GroupFooter1", Height = 0.3125F };
+			PageFooter piePagina = new PageFooter { Name = "PageFooter", Height = 0.3125F };
+			ReportFooter pie = new ReportFooter { Name = "ReportFooter", Height = 0.3125F };
+
+			encabezado.Controls.Add(new Label { Text = "GALNELIN", Width = 7.5F, Height = 0.375F, Style = "font-family: Tahoma; font-size: 12pt; text-align: center" });
+			encabezado.Controls.Add(new Label { Text = "RESUMEN DE INVENTARIO", Top = 0.375F, Width = 7.5F, Height = 0.1875F, Style = "font-family: Tahoma; font-size: 9.75pt; text-align: center" });
+			Etiqueta(encabezado, "Sucursal:", 0.0625F, 0.625F, 0.75F, Normal);
+			txtSucursal = Caja(encabezado, null, 0.875F, 0.625F, 3F, Normal, null);
+			Etiqueta(encabezado, "Hasta:", 4.5F, 0.625F, 0.5625F, Normal);
+			txtFechaFinal = Caja(encabezado, null, 5.0625F, 0.625F, 1F, Normal, "dd/MM/yyyy");
+
+			Etiqueta(encabezadoPagina, "Código", 0.3125F, 0.03125F, 1.1F, Negrita);
+			Etiqueta(encabezadoPagina, "Descripción", 1.4375F, 0.03125F, 2.5F, Negrita);
+			Etiqueta(encabezadoPagina, "Existencia", 4F, 0.03125F, 1F, DerechaNegrita);
+			Etiqueta(encabezadoPagina, "Costo", 5.05F, 0.03125F, 1F, DerechaNegrita);
+			Etiqueta(encabezadoPagina, "Total", 6.1F, 0.03125F, 1.4F, DerechaNegrita);
+			encabezadoPagina.Controls.Add(new Line { X1 = 0F, X2 = 7.5F, Y1 = 0.234375F, Y2 = 0.234375F });
+
+			Etiqueta(grpFamilia, "Familia:", 0.0625F, 0.03125F, 0.6875F, Negrita);
+			Caja(grpFamilia, "codigofamilia", 0.75F, 0.03125F, 0.5F, Negrita, null);
+			Caja(grpFamilia, "familia", 1.3125F, 0.03125F, 4F, Negrita, null);
+
+			Caja(detalle, "codigoproducto", 0.3125F, 0F, 1.1F, Normal, null);
+			Caja(detalle, "descripcion", 1.4375F, 0F, 2.5F, Normal, null);
+			Caja(detalle, "cantidad", 4F, 0F, 1F, Derecha, "#,##0.##");
+			Caja(detalle, "costo", 5.05F, 0F, 1F, Derecha, "#,##0.00");
+			Caja(detalle, "total", 6.1F, 0F, 1.4F, Derecha, "#,##0.00");
+
+			Etiqueta(pieFamilia, "Total Familia:", 0.3125F, 0.0625F, 3F, Negrita);
+			Totales(pieFamilia, "grpFamilia", 0.0625F);
+			pieFamilia.Controls.Add(new Line { X1 = 4F, X2 = 7.5F, Y1 = 0.03125F, Y2 = 0.03125F });
+
+			Etiqueta(pie, "GRAN TOTAL:", 0.0625F, 0.0625F, 3F, Negrita);
+			Totales(pie, null, 0.0625F);
+
+			txtFechaImpresion = Caja(piePagina, null, 0.0625F, 0.125F, 2.9F, Normal, "dd/MM/yyyy hh:mm tt");
+			Etiqueta(piePagina, "PAGINA ", 5.9F, 0.125F, 0.5625F, Normal);
+			TextBox pagina = Caja(piePagina, null, 6.35F, 0.125F, 0.4F, Derecha, null);
+			pagina.SummaryType = SummaryType.PageCount;
+			pagina.SummaryRunning = SummaryRunning.All;
+			Etiqueta(piePagina, "DE ", 6.8F, 0.125F, 0.25F, Normal);
+			Caja(piePagina, null, 7.05F, 0.125F, 0.4F, Derecha, null).SummaryType = SummaryType.PageCount;
+
+			this.PageSettings.Margins.Top = 0.25F;
+			this.PageSettings.Margins.Bottom = 0.25F;
+			this.PageSettings.Margins.Left = 0.5F;
+			this.PageSettings.Margins.Right = 0.5F;
+			this.PageSettings.PaperHeight = 11F;
+			this.PageSettings.PaperWidth = 8.5F;
+			this.PrintWidth = 7.5F;
+			this.Sections.Add(encabezado);
+			this.Sections.Add(encabezadoPagina);
+			this.Sections.Add(grpFamilia);
+			this.Sections.Add(detalle);
+			this.Sections.Add(pieFamilia);
+			this.Sections.Add(piePagina);
+			this.Sections.Add(pie);
+			this.ReportStart += new EventHandler(this.rptReporteTotalInventario_ReportStart);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,157 @@
+using System;
+using System.Data;
+using GrapeCity.ActiveReports.SectionReportModel;
+using Galnelin.Core;
+using Devart.Data.PostgreSql;
+
+namespace Galnelin.Reportes.V2.Facturacion.Utilidades
+{
+	/// <summary>
+	/// Utilidad bruta de una sucursal entre dos fechas: ventas, costo y utilidad de cada categoría,
+	/// agrupadas por familia, con el total de cada familia y el gran total.
+	/// </summary>
+	public class rptUtilidadBruta : GrapeCity.ActiveReports.SectionReport
+	{
+		private PgSqlConnection pscConnection;
+		private DateTime dtInicial;
+		private DateTime dtFinal;
+		private string sSucursal;
+
+		private TextBox txtFechaInicial;
+		private TextBox txtFechaFinal;
+		private TextBox txtSucursal;
+		private TextBox txtFechaImpresion;
+
+		/// <summary>The caller owns the connection; it must stay open until the report has run.</summary>
+		public rptUtilidadBruta(PgSqlConnection pConnection, DateTime fInicial, DateTime fFinal, string pSucursal)
+		{
+			InitializeComponent();
+			pscConnection = pConnection;
+			dtInicial = fInicial;
+			dtFinal = fFinal;
+			sSucursal = pSucursal;
+		}
+
+		private void rptUtilidadBruta_ReportStart(object sender, EventArgs eArgs)
+		{
+			// Rows come ordered by family and category, as the family group needs.
+			PgSqlDataAdapter pdaAdapter = new PgSqlDataAdapter("SELECT * FROM funciones.rpt_utilidad_bruta(:desde, :hasta, :sucursal);", pscConnection);
+			pdaAdapter.SelectCommand.Parameters.Add("desde", PgSqlType.TimeStamp).Value = dtInicial;
+			pdaAdapter.SelectCommand.Parameters.Add("hasta", PgSqlType.TimeStamp).Value = dtFinal;
+			pdaAdapter.SelectCommand.Parameters.Add("sucursal", PgSqlType.Char).Value = sSucursal;
+			DataTable dtTable = new DataTable();
+			pdaAdapter.Fill(dtTable);
+			this.DataSource = dtTable;
+
+			txtFechaInicial.Value = dtInicial;
+			txtFechaFinal.Value = dtFinal;
+			Sucursal pSucursal = new Sucursal(pscConnection);
+			pSucursal.RecuperarRegistro(sSucursal);
+			txtSucursal.Text = sSucursal + " " + pSucursal.Descripcion;
+			txtFechaImpresion.Value = Tools.Now(pscConnection);
+		}
+
+		#region Diseño
+
+		private const string Normal = "font-family: Tahoma; font-size: 9.75pt";
+		private const string Derecha = "font-family: Tahoma; font-size: 9.75pt; text-align: right";
+		private const string Negrita = "font-family: Tahoma; font-size: 9.75pt; font-weight: bold";
+		private const string DerechaNegrita = "font-family: Tahoma; font-size: 9.75pt; font-weight: bold; text-align: right";
+		private const string Montos = "#,##0.00";
+
+		private static TextBox Caja(Section seccion, string campo, float left, float top, float width, string estilo, string formato)
+		{
+			TextBox caja = new TextBox { DataField = campo, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo, OutputFormat = formato };
+			seccion.Controls.Add(caja);
+			return caja;
+		}
+
+		private static void Etiqueta(Section seccion, string texto, float left, float top, float width, string estilo)
+		{
+			seccion.Controls.Add(new Label { Text = texto, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo });
+		}
+
+		/// <summary>Ventas, costo and utilidad summed over the group named (or the whole report when null).</summary>
+		private static void Totales(Section seccion, string grupo, float top)
+		{
+			foreach (TextBox caja in new[] { Caja(seccion, "ventas", 3.5F, top, 1.1F, DerechaNegrita, Montos),
+				Caja(seccion, "costo", 4.65F, top, 1.1F, DerechaNegrita, Montos), Caja(seccion, "utilidad", 5.8F, top, 1.1F, DerechaNegrita, Montos) })
+			{
+				caja.SummaryGroup = grupo;
+				caja.SummaryRunning = grupo == null ? SummaryRunning.All : SummaryRunning.Group;
+				caja.SummaryType = grupo == null ? SummaryType.GrandTotal : SummaryType.SubTotal;
+			}
+		}
+
+		private void InitializeComponent()
+		{
+			ReportHeader encabezado = new ReportHeader { Name = "ReportHeader", Height = 0.9375F };
+			PageHeader encabezadoPagina = new PageHeader { Name = "PageHeader", Height = 0.25F };
+			GroupHeader grpFamilia = new GroupHeader { Name = "grpFamilia", DataField = "codigofamilia", Height = 0.25F };
+			Detail detalle = new Detail { Name = "Detail", Height = 0.1875F };
+			GroupFooter pieFamilia = new GroupFooter { Name = "GroupFooter1", Height = 0.3125F };
+			PageFooter piePagina = new PageFooter { Name = "PageFooter", Height = 0.3125F };
+			ReportFooter pie = new ReportFooter { Name = "ReportFooter", Height = 0.3125F };
+
+			encabezado.Controls.Add(new Label { Text = "GALNELIN", Width = 7.5F, Height = 0.375F, Style = "font-family: Tahoma; font-size: 12pt; text-align: center" });
+			encabezado.Controls.Add(new Label { Text = "UTILIDAD BRUTA", Top = 0.375F, Width = 7.5F, Height = 0.1875F, Style = "font-family: Tahoma; font-size: 9.75pt; text-align: center" });
+			Etiqueta(encabezado, "Sucursal:", 0.0625F, 0.625F, 0.75F, Normal);
+			txtSucursal = Caja(encabezado, null, 0.875F, 0.625F, 2.5F, Normal, null);
+			Etiqueta(encabezado, "Desde:", 3.5F, 0.625F, 0.5625F, Normal);
+			txtFechaInicial = Caja(encabezado, null, 4.0625F, 0.625F, 1F, Normal, "dd/MM/yyyy");
+			Etiqueta(encabezado, "Hasta:", 5.25F, 0.625F, 0.5625F, Normal);
+			txtFechaFinal = Caja(encabezado, null, 5.8125F, 0.625F, 1F, Normal, "dd/MM/yyyy");
+
+			Etiqueta(encabezadoPagina, "Categoría", 0.3125F, 0.03125F, 3F, Negrita);
+			Etiqueta(encabezadoPagina, "Ventas", 3.5F, 0.03125F, 1.1F, DerechaNegrita);
+			Etiqueta(encabezadoPagina, "Costo", 4.65F, 0.03125F, 1.1F, DerechaNegrita);
+			Etiqueta(encabezadoPagina, "Utilidad", 5.8F, 0.03125F, 1.1F, DerechaNegrita);
+			Etiqueta(encabezadoPagina, "%", 6.95F, 0.03125F, 0.5F, DerechaNegrita);
+			encabezadoPagina.Controls.Add(new Line { X1 = 0F, X2 = 7.5F, Y1 = 0.234375F, Y2 = 0.234375F });
+
+			Etiqueta(grpFamilia, "Familia:", 0.0625F, 0.03125F, 0.6875F, Negrita);
+			Caja(grpFamilia, "codigofamilia", 0.75F, 0.03125F, 0.5F, Negrita, null);
+			Caja(grpFamilia, "familia", 1.3125F, 0.03125F, 4F, Negrita, null);
+
+			Caja(detalle, "codigocategoria", 0.3125F, 0F, 0.5F, Normal, null);
+			Caja(detalle, "categoria", 0.875F, 0F, 2.5625F, Normal, null);
+			Caja(detalle, "ventas", 3.5F, 0F, 1.1F, Derecha, Montos);
+			Caja(detalle, "costo", 4.65F, 0F, 1.1F, Derecha, Montos);
+			Caja(detalle, "utilidad", 5.8F, 0F, 1.1F, Derecha, Montos);
+			Caja(detalle, "porcentaje", 6.95F, 0F, 0.5F, Derecha, "#,##0");
+
+			Etiqueta(pieFamilia, "Total Familia:", 0.3125F, 0.0625F, 3F, Negrita);
+			Totales(pieFamilia, "grpFamilia", 0.0625F);
+			pieFamilia.Controls.Add(new Line { X1 = 3.5F, X2 = 6.9F, Y1 = 0.03125F, Y2 = 0.03125F });
+
+			Etiqueta(pie, "GRAN TOTAL:", 0.0625F, 0.0625F, 3F, Negrita);
+			Totales(pie, null, 0.0625F);
+
+			txtFechaImpresion = Caja(piePagina, null, 0.0625F, 0.125F, 2.9F, Normal, "dd/MM/yyyy hh:mm tt");
+			Etiqueta(piePagina, "PAGINA ", 5.9F, 0.125F, 0.5625F, Normal);
+			TextBox pagina = Caja(piePagina, null, 6.35F, 0.125F, 0.4F, Derecha, null);
+			pagina.SummaryType = SummaryType.PageCount;
+			pagina.SummaryRunning = SummaryRunning.All;
+			Etiqueta(piePagina, "DE ", 6.8F, 0.125F, 0.25F, Normal);
+			Caja(piePagina, null, 7.05F, 0.125F, 0.4F, Derecha, null).SummaryType = SummaryType.PageCount;
+
+			this.PageSettings.Margins.Top = 0.25F;
+			this.PageSettings.Margins.Bottom = 0.25F;
+			this.PageSettings.Margins.Left = 0.5F;
+			this.PageSettings.Margins.Right = 0.5F;
+			this.PageSettings.PaperHeight = 11F;
+			this.PageSettings.PaperWidth = 8.5F;
+			this.PrintWidth = 7.5F;
+			this.Sections.Add(encabezado);
+			this.Sections.Add(encabezadoPagina);
+			this.Sections.Add(grpFamilia);
+			this.Sections.Add(detalle);
+			this.Sections.Add(pieFamilia);
+			this.Sections.Add(piePagina);
+			this.Sections.Add(pie);
+			this.ReportStart += new EventHandler(this.rptUtilidadBruta_ReportStart);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,160 @@
+using System;
+using System.Data;
+using GrapeCity.ActiveReports.SectionReportModel;
+using Galnelin.Core;
+using Devart.Data.PostgreSql;
+
+namespace Galnelin.Reportes.V2.Facturacion.Ventas
+{
+	/// <summary>
+	/// Detalle de ventas y utilidades por vendedor: cada factura válida del vendedor (de todos cuando
+	/// va vacío) entre dos fechas, con su venta, costo, utilidad y porcentaje, el total de cada
+	/// vendedor y el gran total. Una sucursal vacía toma todas.
+	/// </summary>
+	public class rtpVentasUtilidadesPorVendedor : GrapeCity.ActiveReports.SectionReport
+	{
+		private PgSqlConnection pscConnection;
+		private string sVendedor;
+		private DateTime dtInicial;
+		private DateTime dtFinal;
+		private string sSucursal;
+
+		private TextBox txtFechaInicial;
+		private TextBox txtFechaFinal;
+		private TextBox txtFechaImpresion;
+
+		/// <summary>The caller owns the connection; it must stay open until the report has run.</summary>
+		public rtpVentasUtilidadesPorVendedor(PgSqlConnection pConnection, string pVendedor, DateTime fInicial, DateTime fFinal, string pSucursal)
+		{
+			InitializeComponent();
+			pscConnection = pConnection;
+			sVendedor = pVendedor;
+			dtInicial = fInicial;
+			dtFinal = fFinal;
+			sSucursal = pSucursal;
+		}
+
+		private void rtpVentasUtilidadesPorVendedor_ReportStart(object sender, EventArgs eArgs)
+		{
+			// Rows come ordered by salesperson, as the salesperson group needs.
+			PgSqlDataAdapter pdaAdapter = new PgSqlDataAdapter("SELECT * FROM funciones.rpt_ventas_utilidades_por_vendedor(:vendedor, :sucursal, :fechainicial, :fechafinal);", pscConnection);
+			pdaAdapter.SelectCommand.Parameters.Add("vendedor", PgSqlType.VarChar).Value = sVendedor;
+			pdaAdapter.SelectCommand.Parameters.Add("sucursal", PgSqlType.Char).Value = sSucursal;
+			pdaAdapter.SelectCommand.Parameters.Add("fechainicial", PgSqlType.TimeStamp).Value = dtInicial;
+			pdaAdapter.SelectCommand.Parameters.Add("fechafinal", PgSqlType.TimeStamp).Value = dtFinal;
+			DataTable dtTable = new DataTable();
+			pdaAdapter.Fill(dtTable);
+			this.DataSource = dtTable;
+
+			txtFechaInicial.Value = dtInicial;
+			txtFechaFinal.Value = dtFinal;
+			txtFechaImpresion.Value = Tools.Now(pscConnection);
+		}
+
+		#region Diseño
+
+		private const string Normal = "font-family: Tahoma; font-size: 9pt";
+		private const string Derecha = "font-family: Tahoma; font-size: 9pt; text-align: right";
+		private const string Negrita = "font-family: Tahoma; font-size: 9pt; font-weight: bold";
+		private const string DerechaNegrita = "font-family: Tahoma; font-size: 9pt; font-weight: bold; text-align: right";
+		private const string Montos = "#,##0.00";
+
+		private static TextBox Caja(Section seccion, string campo, float left, float top, float width, string estilo, string formato)
+		{
+			TextBox caja = new TextBox { DataField = campo, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo, OutputFormat = formato };
+			seccion.Controls.Add(caja);
+			return caja;
+		}
+
+		private static void Etiqueta(Section seccion, string texto, float left, float top, float width, string estilo)
+		{
+			seccion.Controls.Add(new Label { Text = texto, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo });
+		}
+
+		/// <summary>Ventas, costo and utilidades summed over the group named (or the whole report when null).</summary>
+		private static void Totales(Section seccion, string grupo, float top)
+		{
+			foreach (TextBox caja in new[] { Caja(seccion, "ventas", 4.375F, top, 1F, DerechaNegrita, Montos),
+				Caja(seccion, "costo", 5.4F, top, 1F, DerechaNegrita, Montos), Caja(seccion, "utilidades", 6.425F, top, 1F, DerechaNegrita, Montos) })
+			{
+				caja.SummaryGroup = grupo;
+				caja.SummaryRunning = grupo == null ? SummaryRunning.All : SummaryRunning.Group;
+				caja.SummaryType = grupo == null ? SummaryType.GrandTotal : SummaryType.SubTotal;
+			}
+		}
+
+		private void InitializeComponent()
+		{
+			ReportHeader encabezado = new ReportHeader { Name = "ReportHeader", Height = 0.7694445F };
+			PageHeader encabezadoPagina = new PageHeader { Name = "PageHeader", Height = 0.25F };
+			GroupHeader grpVendedor = new GroupHeader { Name = "grpVendedor", DataField = "codigovendedor", Height = 0.25F };
+			Detail detalle = new Detail { Name = "Detail", Height = 0.1875F };
+			GroupFooter pieVendedor = new GroupFooter { Name = "GroupFooter1", Height = 0.3125F };
+			PageFooter piePagina = new PageFooter { Name = "PageFooter", Height = 0.3222222F };
+			ReportFooter pie = new ReportFooter { Name = "ReportFooter", Height = 0.3125F };
+
+			encabezado.Controls.Add(new Label { Text = "GALNELIN", Width = 7.98F, Height = 0.375F, Style = "font-family: Tahoma; font-size: 12pt; text-align: center" });
+			encabezado.Controls.Add(new Label { Text = "REPORTE DE VENTAS Y UTILIDADES POR VENDEDOR", Top = 0.375F, Width = 7.98F, Height = 0.1875F, Style = "font-family: Tahoma; font-size: 9.75pt; text-align: center" });
+			Etiqueta(encabezado, "Desde:", 2.25F, 0.5625F, 0.5625F, Normal);
+			txtFechaInicial = Caja(encabezado, null, 2.8125F, 0.5625F, 1F, Normal, "dd/MM/yyyy");
+			Etiqueta(encabezado, "Hasta:", 4.125F, 0.5625F, 0.5625F, Normal);
+			txtFechaFinal = Caja(encabezado, null, 4.6875F, 0.5625F, 1F, Normal, "dd/MM/yyyy");
+
+			Etiqueta(encabezadoPagina, "Suc.", 0.25F, 0.03125F, 0.375F, Negrita);
+			Etiqueta(encabezadoPagina, "Factura", 0.625F, 0.03125F, 0.875F, Negrita);
+			Etiqueta(encabezadoPagina, "Fecha", 1.5F, 0.03125F, 0.8F, Negrita);
+			Etiqueta(encabezadoPagina, "Cliente", 2.3F, 0.03125F, 2F, Negrita);
+			Etiqueta(encabezadoPagina, "Ventas", 4.375F, 0.03125F, 1F, DerechaNegrita);
+			Etiqueta(encabezadoPagina, "Costo", 5.4F, 0.03125F, 1F, DerechaNegrita);
+			Etiqueta(encabezadoPagina, "Utilidades", 6.425F, 0.03125F, 1F, DerechaNegrita);
+			Etiqueta(encabezadoPagina, "%", 7.45F, 0.03125F, 0.5F, DerechaNegrita);
+			encabezadoPagina.Controls.Add(new Line { X1 = 0F, X2 = 7.98F, Y1 = 0.234375F, Y2 = 0.234375F });
+
+			Etiqueta(grpVendedor, "Vendedor:", 0.0625F, 0.03125F, 0.75F, Negrita);
+			Caja(grpVendedor, "codigovendedor", 0.9375F, 0.03125F, 0.6F, Negrita, null);
+			Caja(grpVendedor, "nombrevendedor", 1.5625F, 0.03125F, 4F, Negrita, null);
+
+			Caja(detalle, "sucursal", 0.25F, 0F, 0.375F, Normal, null);
+			Caja(detalle, "numerofactura", 0.625F, 0F, 0.875F, Normal, null);
+			Caja(detalle, "fechaemision", 1.5F, 0F, 0.8F, Normal, "dd/MM/yyyy");
+			Caja(detalle, "nombrecliente", 2.3F, 0F, 2F, Normal, null);
+			Caja(detalle, "ventas", 4.375F, 0F, 1F, Derecha, Montos);
+			Caja(detalle, "costo", 5.4F, 0F, 1F, Derecha, Montos);
+			Caja(detalle, "utilidades", 6.425F, 0F, 1F, Derecha, Montos);
+			Caja(detalle, "porcentaje", 7.45F, 0F, 0.5F, Derecha, "#,##0");
+
+			Etiqueta(pieVendedor, "Total Vendedor:", 0.25F, 0.0625F, 3F, Negrita);
+			Totales(pieVendedor, "grpVendedor", 0.0625F);
+			pieVendedor.Controls.Add(new Line { X1 = 4.375F, X2 = 7.425F, Y1 = 0.03125F, Y2 = 0.03125F });
+
+			Etiqueta(pie, "GRAN TOTAL:", 0.0625F, 0.0625F, 3F, Negrita);
+			Totales(pie, null, 0.0625F);
+
+			txtFechaImpresion = Caja(piePagina, null, 0.0625F, 0.125F, 2.9F, Normal, "dd/MM/yyyy hh:mm tt");
+			Etiqueta(piePagina, "PAGINA ", 6.375F, 0.125F, 0.5625F, Normal);
+			TextBox pagina = Caja(piePagina, null, 6.8F, 0.125F, 0.4F, Derecha, null);
+			pagina.SummaryType = SummaryType.PageCount;
+			pagina.SummaryRunning = SummaryRunning.All;
+			Etiqueta(piePagina, "DE ", 7.25F, 0.125F, 0.25F, Normal);
+			Caja(piePagina, null, 7.5F, 0.125F, 0.45F, Derecha, null).SummaryType = SummaryType.PageCount;
+
+			this.PageSettings.Margins.Top = 0.2F;
+			this.PageSettings.Margins.Bottom = 0.2F;
+			this.PageSettings.Margins.Left = 0.2F;
+			this.PageSettings.Margins.Right = 0.2F;
+			this.PageSettings.PaperHeight = 11F;
+			this.PageSettings.PaperWidth = 8.5F;
+			this.PrintWidth = 7.979167F;
+			this.Sections.Add(encabezado);
+			this.Sections.Add(encabezadoPagina);
+			this.Sections.Add(grpVendedor);
+			this.Sections.Add(detalle);
+			this.Sections.Add(pieVendedor);
+			this.Sections.Add(piePagina);
+			this.Sections.Add(pie);
+			this.ReportStart += new EventHandler(this.rtpVentasUtilidadesPorVendedor_ReportStart);
+		}
+
+		#endregion
+	}
+}
