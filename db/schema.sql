@@ -229,8 +229,6 @@ CREATE TABLE cambiosdevoluciones (
     fechaprocesadocontable timestamp,
     numeropartida integer,
     nula boolean NOT NULL DEFAULT false,
-    -- Why the customer returned the goods.
-    razon text NOT NULL DEFAULT '',
     PRIMARY KEY (numerodocumento, sucursal)
 );
 

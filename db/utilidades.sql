@@ -193,9 +193,10 @@ RETURNS TABLE (numerodocumento text, nombrecliente text, fecha timestamp, total_
 LANGUAGE sql STABLE AS $$
     SELECT c.numerodocumento, coalesce(f.nombrecliente, ''), c.fechaemision,
            (SELECT count(*) FROM cambiosdevolucionesdetalle d WHERE d.numerodocumento = c.numerodocumento)::integer,
-           c.total, c.razon
+           c.total, coalesce(m.razon, '')
     FROM cambiosdevoluciones c
     LEFT JOIN facturas f ON f.numerofactura = c.numerodocumentoref AND f.sucursal = c.sucursal
+    LEFT JOIN motivosdevolucion m ON m.numerodocumento = c.numerodocumento AND m.sucursal = c.sucursal
     WHERE NOT c.nula AND c.codigovendedor = p_codigovendedor
       AND c.fechaemision >= p_fecha_desde AND c.fechaemision < p_fecha_hasta + 1
     ORDER BY c.fechaemision, c.numerodocumento;

@@ -33,7 +33,7 @@ namespace Galnelin.Reportes.Tests
 				"DELETE FROM monedacambio WHERE fecha >= '2031-01-01'", "DELETE FROM vendedores WHERE codigovendedor LIKE 'UV%'",
 				"DELETE FROM facturas WHERE numerofactura LIKE 'UF-%'", "DELETE FROM facturasdetalle WHERE numerofactura LIKE 'UF-%'",
 				"DELETE FROM comisionvendedores WHERE numerofactura LIKE 'UF-%'", "DELETE FROM cambiosdevoluciones WHERE numerodocumento LIKE 'UC-%'",
-				"DELETE FROM cambiosdevolucionesdetalle WHERE numerodocumento LIKE 'UC-%'",
+				"DELETE FROM cambiosdevolucionesdetalle WHERE numerodocumento LIKE 'UC-%'", "DELETE FROM motivosdevolucion WHERE numerodocumento LIKE 'UC-%'",
 				"INSERT INTO familia VALUES ('U1', 'LLANTAS UT'), ('U2', 'FRENOS UT')",
 				"INSERT INTO categoria VALUES ('U1', '01', 'AUTO UT'), ('U2', '01', 'DISCOS UT')",
 				"INSERT INTO clase VALUES ('U1', '01', '01', 'RIN UT')",
@@ -58,9 +58,9 @@ namespace Galnelin.Reportes.Tests
 				"('UF-3', 'U2', 1, 'UT-1', 1, 90, 0, 60), ('UF-4', '01', 1, 'UT-1', 5, 100, 0, 60), ('UF-5', '01', 1, 'UT-2', 9, 50, 0, 20), " +
 				"('UF-6', '01', 1, 'UT-2', 1, 50, 0, 20), ('UF-7', '01', 1, 'UT-2', 2, 50, 0, 20)",
 				"INSERT INTO comisionvendedores VALUES ('UF-1', 'UV1'), ('UF-2', 'UV2'), ('UF-3', 'UV1'), ('UF-4', 'UV1'), ('UF-5', 'UV1'), ('UF-6', 'UV1'), ('UF-7', 'UV1')",
-				"INSERT INTO cambiosdevoluciones (numerodocumento, sucursal, codigovendedor, fechaemision, total, numerodocumentoref, razon, nula) VALUES " +
-				"('UC-1', '01', 'UV1', '2031-05-20', 100, 'UF-1', 'DEFECTO', false), ('UC-2', '01', 'UV1', '2031-05-21', 50, 'UF-1', 'DEFECTO', false), " +
-				"('UC-3', '01', 'UV1', '2031-05-22', 30, 'UF-1', 'OTRO MODELO', true)",
+				"INSERT INTO cambiosdevoluciones (numerodocumento, sucursal, codigovendedor, fechaemision, total, numerodocumentoref, nula) VALUES " +
+				"('UC-1', '01', 'UV1', '2031-05-20', 100, 'UF-1', false), ('UC-2', '01', 'UV1', '2031-05-21', 50, 'UF-1', false), ('UC-3', '01', 'UV1', '2031-05-22', 30, 'UF-1', true)",
+				"INSERT INTO motivosdevolucion (numerodocumento, sucursal, razon) VALUES ('UC-1', '01', 'DEFECTO'), ('UC-2', '01', 'DEFECTO'), ('UC-3', '01', 'OTRO MODELO')",
 				"INSERT INTO cambiosdevolucionesdetalle (numerodocumento, numerotransaccion, codigoproducto, cantidad, precioventa) VALUES " +
 				"('UC-1', 1, 'UT-1', 1, 90), ('UC-1', 2, 'UT-2', 1, 10), ('UC-2', 1, 'UT-2', 1, 50)");
 			conexion = TestDb.Open();
