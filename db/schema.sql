@@ -192,8 +192,6 @@ CREATE TABLE facturasdetalle (
     costo numeric NOT NULL DEFAULT 0,
     descripcion text NOT NULL DEFAULT '',
     tipoprecioacordado integer NOT NULL DEFAULT 0,
-    -- The unit cost of the product when it was sold (the profit reports).
-    costo numeric NOT NULL DEFAULT 0,
     PRIMARY KEY (numerofactura, sucursal, numerotransaccion)
 );
 
@@ -298,27 +296,6 @@ CREATE TABLE subclase (
     codigosubclase text NOT NULL,
     descripcion text NOT NULL DEFAULT '',
     PRIMARY KEY (codigofamilia, codigocategoria, codigoclase, codigosubclase)
-);
-
--- The names of the upper levels of the product tree (family > category > class > subclass).
-CREATE TABLE familia (
-    codigofamilia text PRIMARY KEY,
-    descripcion text NOT NULL DEFAULT ''
-);
-
-CREATE TABLE categoria (
-    codigofamilia text NOT NULL,
-    codigocategoria text NOT NULL,
-    descripcion text NOT NULL DEFAULT '',
-    PRIMARY KEY (codigofamilia, codigocategoria)
-);
-
-CREATE TABLE clase (
-    codigofamilia text NOT NULL,
-    codigocategoria text NOT NULL,
-    codigoclase text NOT NULL,
-    descripcion text NOT NULL DEFAULT '',
-    PRIMARY KEY (codigofamilia, codigocategoria, codigoclase)
 );
 
 -- Sales lost at the counter, by reason (motivo): 1 no stock, 2 a product the branch does not carry

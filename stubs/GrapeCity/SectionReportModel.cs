@@ -31,7 +31,8 @@ namespace GrapeCity.ActiveReports.SectionReportModel
     public abstract class Section
     {
         public string Name { get; set; }
-        public float Height { get; set; }
+        /// <summary>Inches; 2 until set, the library's documented default (designer code leaves a default height out).</summary>
+        public float Height { get; set; } = 2f;
         public bool Visible { get; set; } = true;
         public bool CanGrow { get; set; } = true;
         public ControlCollection Controls { get; } = new ControlCollection();

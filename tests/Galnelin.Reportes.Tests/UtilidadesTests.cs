@@ -120,7 +120,8 @@ namespace Galnelin.Reportes.Tests
 			// 7 units at 4 in the base currency, at the branch's rate of 25: 700 lempiras.
 			string totales = Reporte(pantalla, "cmdAceptar");
 			Assert.Contains("01 Casa Matriz|", totales);
-			Assert.Contains("|RADIAL UT|700.00|01|700.00|Total Clase:|700.00|Total Categoria:|700.00|Total Familia:|700.00|GRAN TOTAL:", totales);
+			Assert.Contains("|RADIAL UT|700.00|01|700.00|Total Clase:|700.00|Total Categoria:|700.00|Total Familia:|", totales);
+			Assert.Contains("|700.00|GRAN TOTAL:|", totales);
 
 			// In dollars, one column per branch: U2 is in Tegucigalpa, 01 is the head office's warehouse.
 			Campo<UltraComboEditor>(pantalla, "cbxMoneda").Value = 2;

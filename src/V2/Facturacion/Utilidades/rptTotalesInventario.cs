@@ -313,7 +313,6 @@ namespace Galnelin.Reportes.V2.Facturacion.Utilidades
             this.ReportFooter.Controls.AddRange(new ARControl[] {
                 this.TextBox10,
                 this.Label25});
-            this.ReportFooter.Height = 0.3125F;
             this.ReportFooter.Name = "ReportFooter";
             //
             // TextBox10
@@ -420,7 +419,6 @@ namespace Galnelin.Reportes.V2.Facturacion.Utilidades
                 this.TextBox2,
                 this.TextBox14});
             this.grpFamilia.DataField = "codigofamilia";
-            this.grpFamilia.Height = 0.3125F;
             this.grpFamilia.Name = "grpFamilia";
             //
             // Label16
@@ -462,7 +460,6 @@ namespace Galnelin.Reportes.V2.Facturacion.Utilidades
             this.GroupFooter1.Controls.AddRange(new ARControl[] {
                 this.utilidad1,
                 this.Label28});
-            this.GroupFooter1.Height = 0.25F;
             this.GroupFooter1.Name = "GroupFooter1";
             //
             // utilidad1
@@ -540,7 +537,6 @@ namespace Galnelin.Reportes.V2.Facturacion.Utilidades
             this.GroupFooter2.Controls.AddRange(new ARControl[] {
                 this.TextBox8,
                 this.Label23});
-            this.GroupFooter2.Height = 0.3125F;
             this.GroupFooter2.Name = "GroupFooter2";
             //
             // TextBox8
@@ -630,7 +626,6 @@ namespace Galnelin.Reportes.V2.Facturacion.Utilidades
             this.GroupFooter3.Controls.AddRange(new ARControl[] {
                 this.TextBox7,
                 this.Label22});
-            this.GroupFooter3.Height = 0.25F;
             this.GroupFooter3.Name = "GroupFooter3";
             //
             // TextBox7
