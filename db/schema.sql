@@ -312,3 +312,77 @@ RETURNS TABLE (codigo text, descripcion text) LANGUAGE sql STABLE AS $$
     UNION ALL
     (SELECT sucursal, descripcion FROM localidades WHERE activa ORDER BY sucursal);
 $$;
+
+-- Tax registers and employee deductions.
+-- The fiscal data of sales: the print authorization (CAI) and the electronic emission code (CAEE) of
+-- each invoice and credit note, and the sales tax rate of each line in percent (0 = exempt, 12, 15, 18).
+ALTER TABLE facturas ADD COLUMN cai text NOT NULL DEFAULT '', ADD COLUMN caee text NOT NULL DEFAULT '';
+ALTER TABLE facturasdetalle ADD COLUMN tasaimpuesto numeric NOT NULL DEFAULT 15;
+ALTER TABLE cambiosdevoluciones ADD COLUMN cai text NOT NULL DEFAULT '', ADD COLUMN caee text NOT NULL DEFAULT '';
+ALTER TABLE cambiosdevolucionesdetalle ADD COLUMN tasaimpuesto numeric NOT NULL DEFAULT 15;
+-- tipoproveedor: 1 = national, 2 = foreign.
+ALTER TABLE proveedores ADD COLUMN rtn text NOT NULL DEFAULT '', ADD COLUMN tipoproveedor integer NOT NULL DEFAULT 1;
+ALTER TABLE planilla.empleados ADD COLUMN sucursal text;
+
+-- The invoices received from national suppliers: the exempt amount and the amount taxed at tasaimpuesto.
+CREATE TABLE contabilidad.compras (
+    codigoproveedor text NOT NULL,
+    numerofactura text NOT NULL,
+    fecha date NOT NULL,
+    cai text NOT NULL DEFAULT '',
+    caee text NOT NULL DEFAULT '',
+    importe_exento numeric NOT NULL DEFAULT 0,
+    importe_gravado numeric NOT NULL DEFAULT 0,
+    tasaimpuesto numeric NOT NULL DEFAULT 15,
+    PRIMARY KEY (codigoproveedor, numerofactura)
+);
+
+-- The customs declarations (DUA) of the imports: the CIF value and the import (DAI) and selective
+-- consumption (ISC) duties; the sales tax is paid at tasaimpuesto on their sum.
+CREATE TABLE contabilidad.importaciones (
+    numero_dua text PRIMARY KEY,
+    fecha_dua date NOT NULL,
+    importe_cif numeric NOT NULL DEFAULT 0,
+    importe_dai numeric NOT NULL DEFAULT 0,
+    importe_isc numeric NOT NULL DEFAULT 0,
+    tasaimpuesto numeric NOT NULL DEFAULT 15
+);
+
+-- The withholding receipts given to suppliers: porcentaje of base withheld, of a kind
+-- (tipo_retencion: 1 = income tax, 2 = sales tax).
+CREATE TABLE contabilidad.retenciones (
+    numero_documento text PRIMARY KEY,
+    fecha date NOT NULL,
+    codigoproveedor text NOT NULL,
+    tipo_retencion integer NOT NULL DEFAULT 1,
+    base numeric NOT NULL DEFAULT 0,
+    porcentaje numeric NOT NULL DEFAULT 1
+);
+
+-- What employees owe (loans, advances...), paid back in cuotas by payroll deductions.
+CREATE TABLE planilla.deducciones (
+    iddeduccion serial PRIMARY KEY,
+    codigoempleado text NOT NULL,
+    deduccion text NOT NULL,
+    fecha_otorgado timestamp NOT NULL,
+    monto numeric NOT NULL,
+    cuota numeric NOT NULL DEFAULT 0,
+    deducir_por text NOT NULL DEFAULT 'QUINCENA'
+);
+
+CREATE TABLE planilla.pagosdeducciones (
+    transaccionid serial PRIMARY KEY,
+    iddeduccion integer NOT NULL,
+    fecha timestamp NOT NULL,
+    abono numeric NOT NULL,
+    observacion text NOT NULL DEFAULT ''
+);
+
+-- What payroll withheld from employees for third parties: tipo IHSS, RAP, ISR, IMPUESTO VECINAL,
+-- DAVIVIENDA, EMBARGO or any other.
+CREATE TABLE planilla.retenciones (
+    codigoempleado text NOT NULL,
+    fecha date NOT NULL,
+    tipo text NOT NULL,
+    monto numeric NOT NULL
+);
