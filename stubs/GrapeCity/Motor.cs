@@ -232,7 +232,7 @@ namespace GrapeCity.ActiveReports
             }
             s.AlFormatear();
             s.AntesDeImprimir();
-            if (s.Visible && s.Height > 0)
+            if (s.Visible && (s.Height > 0 || s.Controls.Exists(c => c.Visible)))
                 Colocar(s, fila);
             s.DespuesDeImprimir();
             if (fila != null)
@@ -289,6 +289,11 @@ namespace GrapeCity.ActiveReports
         private float Componer(Section s, List<Item> items)
         {
             float h = s.Height;
+            // A section whose height the designer left unset is as tall as what it holds.
+            if (h == 0)
+                foreach (ARControl c in s.Controls)
+                    if (c.Visible)
+                        h = Math.Max(h, c is Line ? Math.Max(((Line)c).Y1, ((Line)c).Y2) : c.Top + c.Height);
             foreach (ARControl c in s.Controls)
             {
                 if (!c.Visible)
