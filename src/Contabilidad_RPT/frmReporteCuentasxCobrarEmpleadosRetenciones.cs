@@ -37,9 +37,9 @@ namespace Galnelin.Reportes.Contabilidad_RPT
 
         private void cmdCargarDatos_Click(object sender, EventArgs e)
         {
-            // This empties every table in the dataset, including pagos, so payments fetched by
-            // earlier expansions do not carry into the new results.
-            this.dsReporteCXCE_Retenciones_3ros1.Clear();
+            // Payments fetched by earlier expansions are emptied, so they do not carry into the new
+            // results; the branch list the combo shows stays.
+            this.dsReporteCXCE_Retenciones_3ros1.pagos.Clear();
 
             // Which query runs depends on the tab's Name. Renaming a tab makes the button do
             // nothing.
