@@ -60,6 +60,19 @@ namespace Galnelin.Reportes
 
 			// Contabilidad (screens, then its Documentos entries)
 			Item(contabilidad, "Partida de ventas", () => new frmRptPartidadeVentas(conexion, suc));
+			Item(contabilidad, "Reportes fiscales", () => new Contabilidad.frmReportesFiscales(conexion));
+			Item(contabilidad, "Cuentas por cobrar y retenciones de empleados", () => new Contabilidad_RPT.frmReporteCuentasxCobrarEmpleadosRetenciones(conexion, usuario, suc));
+			Documento(documentos, "Reporte de retenciones", new[] { "Desde", "Hasta", "Proveedor (código)", "Tipo de proveedor (1, 2)", "Tipo de retención (1, 2)" }, v =>
+			{
+				// The report adds none of the parameters its query names; an empty value is NULL, which takes all.
+				PgSqlCommand comando = new PgSqlCommand { Connection = conexion };
+				string[] nombres = { "p_fechadesde", "p_fechahasta", "p_proveedor", "p_opc_proveedor", "p_tipo_retencion" };
+				PgSqlType[] tipos = { PgSqlType.Date, PgSqlType.Date, PgSqlType.VarChar, PgSqlType.Int, PgSqlType.Int };
+				for (int i = 0; i < nombres.Length; i++)
+					comando.Parameters.Add(nombres[i], tipos[i]).Value = v[i].Length == 0 ? (object)DBNull.Value : v[i];
+				Func<string, string> todos = s => s.Length == 0 ? "Todos" : s;
+				return new frmReporteador(new Contabilidad.rptReporteRetenciones(comando, v[0], v[1], DateTime.Now.ToString("dd/MM/yyyy HH:mm"), todos(v[2]), todos(v[3]), todos(v[4])));
+			});
 
 			// Facturación (screens, then its Documentos entries)
 
