@@ -289,7 +289,7 @@ namespace GrapeCity.ActiveReports
         private float Componer(Section s, List<Item> items)
         {
             float h = s.Height;
-            // A section whose height the designer left unset is as tall as what it holds.
+            // A section of no height grows to the controls it holds.
             if (h == 0)
                 foreach (ARControl c in s.Controls)
                     if (c.Visible)
