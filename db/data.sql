@@ -5,3 +5,5 @@ VALUES ('01', 'Casa Matriz', 'San Pedro Sula', '1', '05019999000001', 'Barrio El
 INSERT INTO planilla.empleados (codigoempleado, codigopublico, primernombre, primerapellido, numeroidentidad)
 VALUES ('E001', 'P01', 'Usuario', 'Reportes', '0501-1990-00001');
 INSERT INTO usuarios (usuario, codigoempleado) VALUES ('galnelin', 'E001');
+-- The branch's logo, which the till receipt loads.
+UPDATE localidades SET imagen = decode('iVBORw0KGgoAAAANSUhEUgAAADAAAAAQCAAAAAB1xaNtAAAAIElEQVR42mM4AAQJQEAszTAINZCiGEQPRg2j8TAoNAAAqcuwEPx/C7cAAAAASUVORK5CYII=', 'base64') WHERE sucursal = '01';

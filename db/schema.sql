@@ -76,7 +76,28 @@ CREATE TABLE cotizaciones (
     numerocotizacion text NOT NULL,
     sucursal text NOT NULL,
     cuentacredito text,
+    codigocliente text NOT NULL DEFAULT '',
+    nombrecliente text NOT NULL DEFAULT '',
+    atencion text NOT NULL DEFAULT '',
+    codigovendedor text,
+    fechaemision timestamp NOT NULL DEFAULT localtimestamp,
+    telefonos text NOT NULL DEFAULT '',
+    correoelectronico text NOT NULL DEFAULT '',
+    observaciones text NOT NULL DEFAULT '',
     PRIMARY KEY (numerocotizacion, sucursal)
+);
+
+-- descripcion: a text typed for the line instead of the product's.
+CREATE TABLE cotizacionesdetalle (
+    numerocotizacion text NOT NULL,
+    sucursal text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    precioventa numeric NOT NULL DEFAULT 0,
+    descuento numeric NOT NULL DEFAULT 0,
+    descripcion text,
+    PRIMARY KEY (numerocotizacion, sucursal, numerotransaccion)
 );
 
 CREATE TABLE ajustesp (
@@ -97,9 +118,12 @@ CREATE TABLE emisorestc (
     descripcion text NOT NULL
 );
 
--- Phone-sales tickets.
+-- Phone-sales tickets: the invoice delivered, the cash the customer pays with and the route driver.
 CREATE TABLE tickets (
-    ticketid integer PRIMARY KEY
+    ticketid integer PRIMARY KEY,
+    numerofactura text,
+    pagacon numeric NOT NULL DEFAULT 0,
+    codigoempleadorutero text
 );
 
 -- The addresses and phones of the credit customers in the CRM.
@@ -223,6 +247,7 @@ CREATE TABLE cambiosdevoluciones (
     fechaprocesadocontable timestamp,
     numeropartida integer,
     nula boolean NOT NULL DEFAULT false,
+    caja text,
     PRIMARY KEY (numerodocumento, sucursal)
 );
 
@@ -249,7 +274,8 @@ CREATE TABLE producto (
     codigoclase text NOT NULL DEFAULT '',
     codigosubclase text NOT NULL DEFAULT '',
     descripcion text NOT NULL DEFAULT '',
-    foto boolean NOT NULL DEFAULT false
+    foto boolean NOT NULL DEFAULT false,
+    marca text NOT NULL DEFAULT ''
 );
 
 CREATE TABLE subclase (
@@ -298,6 +324,46 @@ CREATE TABLE utilitarios (
     impuestosobreventas numeric NOT NULL
 );
 INSERT INTO utilitarios VALUES (0.15);
+
+-- Promotions applied to an invoice line: the discount per unit sold.
+CREATE TABLE facturaspromociones (
+    numerofactura text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    descripcion text NOT NULL,
+    valorunitario numeric NOT NULL
+);
+
+-- Restrictions (tipo 1) and recommendations (tipo 2) printed on an invoice that holds a product
+-- listed by their query (column 0: product codes).
+CREATE TABLE restriccionesrecomendaciones (
+    id serial PRIMARY KEY,
+    descripcion text NOT NULL,
+    tipo integer NOT NULL,
+    activa boolean NOT NULL DEFAULT true,
+    query text NOT NULL
+);
+
+-- Invoice banners and the branches that show them, between two dates.
+CREATE TABLE publicidades (
+    id_banner serial PRIMARY KEY,
+    descripcion text NOT NULL DEFAULT '',
+    imagen bytea NOT NULL,
+    alto integer NOT NULL DEFAULT 0,
+    ancho integer NOT NULL DEFAULT 0,
+    sexo text NOT NULL DEFAULT '',
+    query text NOT NULL DEFAULT '',
+    tipo_cliente text NOT NULL DEFAULT '',
+    generica boolean NOT NULL DEFAULT false
+);
+
+CREATE TABLE publicidad_detalle_sucursal (
+    id serial PRIMARY KEY,
+    id_banner integer NOT NULL REFERENCES publicidades,
+    sucursal text NOT NULL,
+    activo boolean NOT NULL DEFAULT false,
+    fecha_inicio timestamp NOT NULL DEFAULT current_date,
+    fecha_fin timestamp NOT NULL DEFAULT current_date
+);
 
 CREATE TABLE planilla.configuracionciudades (
     sucursal text PRIMARY KEY,

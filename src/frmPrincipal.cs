@@ -62,6 +62,25 @@ namespace Galnelin.Reportes
 			Item(contabilidad, "Partida de ventas", () => new frmRptPartidadeVentas(conexion, suc));
 
 			// Facturación (screens, then its Documentos entries)
+			Item(facturacion, "Totales de facturas emitidas", () => new frmTotalesFacturasEmitidas(conexion, suc));
+			Item(facturacion, "Publicidad en factura", () => new CuentasxCobrar.Reporte.Nuevo_Reporte_Facturacion.frmMantenimientoPublicidadFactura2(conexion, suc, usuario.Usuario));
+			Documento(documentos, "Factura de crédito", new[] { "Número de factura" }, v => new frmReporteador(new rptFacturaCredito(conexion, v[0], suc)));
+			Documento(documentos, "Factura de contado", new[] { "Número de factura", "Nula (S/N)" }, v => new frmReporteador(v[1].ToUpper() == "S"
+				? new CuentasxCobrar.Reporte.rptFacturacionDinamico3plg2Copia(suc, conexion, v[0], true, false) : new CuentasxCobrar.Reporte.rptFacturacionDinamico3plg2Copia(suc, conexion, v[0])));
+			Documento(documentos, "Detalle de productos de factura", new[] { "Número de factura" }, v => new frmReporteador(new V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion.rptSubReporteFacturaDetalleProductos(conexion, v[0])));
+			Documento(documentos, "Restricciones y recomendaciones de factura", new[] { "Número de factura" }, v => new frmReporteador(new V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion.rptSubReporteRecomendaciones(v[0], suc, conexion)));
+			Documento(documentos, "Cambio que lleva el rutero", new[] { "Número de ticket", "Número de factura" }, v =>
+			{
+				Galnelin.Core.Televentas.Ticket ticket = new Galnelin.Core.Televentas.Ticket(conexion);
+				int id;
+				return new frmReporteador(new V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion.rptSubReporteCambioRutero(conexion, int.TryParse(v[0], out id) && ticket.RecuperarRegistro(id) ? ticket : null, v[1]));
+			});
+			Documento(documentos, "Cotización", new[] { "Número de cotización" }, v =>
+			{
+				frmReporteador visor = new frmReporteador(new rptCotizacion1_copia1(conexion, v[0], suc));
+				visor.toPdf(v[0]);
+				return visor;
+			});
 
 			// Cambios y devoluciones (screens, then its Documentos entries)
 			Item(cambios, "Devoluciones por sucursal y vendedores", () => new V2.Cambios_Devoluciones.frmReporteDevolucionesPorSucursalVendedores());

@@ -289,10 +289,13 @@ namespace GrapeCity.ActiveReports
         private float Componer(Section s, List<Item> items)
         {
             float h = s.Height;
+            // Each shown control, where its items start and how much taller it came out than designed.
+            List<Tuple<ARControl, int, float>> marcas = new List<Tuple<ARControl, int, float>>();
             foreach (ARControl c in s.Controls)
             {
                 if (!c.Visible)
                     continue;
+                marcas.Add(Tuple.Create(c, items.Count, 0F));
                 RectangleF r = new RectangleF(c.Left, c.Top, c.Width, c.Height);
                 if (c is ControlTexto)
                 {
@@ -315,6 +318,7 @@ namespace GrapeCity.ActiveReports
                         totalesPaginas.Add(new KeyValuePair<SectionDocument.TextItem, TextBox>(item, caja));
                     item.Bounds = r;
                     items.Add(item);
+                    marcas[marcas.Count - 1] = Tuple.Create(c, marcas[marcas.Count - 1].Item2, r.Height - c.Height);
                     h = Math.Max(h, r.Bottom > c.Top + c.Height ? r.Bottom : 0);
                 }
                 else if (c is CheckBox)
@@ -361,8 +365,23 @@ namespace GrapeCity.ActiveReports
                     }
                     if (s.CanGrow)
                         h = Math.Max(h, c.Top + alturaSub);
+                    marcas[marcas.Count - 1] = Tuple.Create(c, marcas[marcas.Count - 1].Item2, alturaSub - c.Height);
                 }
                 Bordes(c.Border, r, items);
+            }
+            // As the engine does, a control that grew pushes down the controls that stand below it.
+            for (int k = 0; s.CanGrow && k < marcas.Count; k++)
+            {
+                ARControl c = marcas[k].Item1;
+                float baja = 0;
+                foreach (Tuple<ARControl, int, float> m in marcas)
+                    if (m.Item3 > baja && m.Item1.Top + m.Item1.Height <= c.Top)
+                        baja = m.Item3;
+                if (baja <= 0)
+                    continue;
+                for (int i = marcas[k].Item2; i < (k + 1 < marcas.Count ? marcas[k + 1].Item2 : items.Count); i++)
+                    items[i].Mover(0, baja);
+                h = Math.Max(h, c.Top + c.Height + Math.Max(marcas[k].Item3, 0) + baja);
             }
             PageHeader ph = s as PageHeader;
             PageFooter pf = s as PageFooter;
