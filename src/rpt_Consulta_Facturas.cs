@@ -74,7 +74,7 @@ namespace Galnelin.Reportes
                 Caja("total", 4.75F, 1.25F, "#,##0.00", SummaryType.None) });
             ReportFooter.Controls.AddRange(new ARControl[] {
                 new Line { Left = 1.25F, Top = 0.03125F, Width = 4.75F, X1 = 1.25F, X2 = 6F, Y1 = 0.03125F, Y2 = 0.03125F },
-                Etiqueta("TOTAL DEL DIA", 0.25F, 0.0625F, 1F, Titulo),
+                Etiqueta("TOTALES", 0.25F, 0.0625F, 1F, Titulo),
                 Caja("facturas", 1.25F, 1F, null, SummaryType.GrandTotal),
                 Caja("contado", 2.25F, 1.25F, "#,##0.00", SummaryType.GrandTotal),
                 Caja("credito", 3.5F, 1.25F, "#,##0.00", SummaryType.GrandTotal),

@@ -232,7 +232,7 @@ namespace Galnelin.Reportes.Tests
 					.Where(t => t.ForeColor == System.Drawing.Color.Red).Select(t => t.Text));
 				// The subreport: the day's valid invoices per till.
 				Assert.Contains("|FACTURAS POR CAJA|", textos);
-				Assert.Contains("|C01|2|644.00|1,265.00|1,909.00|C02|3|445.00|0.00|445.00|TOTAL DEL DIA|5|1,089.00|1,265.00|2,354.00", textos);
+				Assert.Contains("|C01|2|644.00|1,265.00|1,909.00|C02|3|445.00|0.00|445.00|TOTALES|5|1,089.00|1,265.00|2,354.00", textos);
 
 				caja.Text = "C02";
 				imprimir.PerformClick();
