@@ -76,7 +76,28 @@ CREATE TABLE cotizaciones (
     numerocotizacion text NOT NULL,
     sucursal text NOT NULL,
     cuentacredito text,
+    codigocliente text NOT NULL DEFAULT '',
+    nombrecliente text NOT NULL DEFAULT '',
+    atencion text NOT NULL DEFAULT '',
+    codigovendedor text,
+    fechaemision timestamp NOT NULL DEFAULT localtimestamp,
+    telefonos text NOT NULL DEFAULT '',
+    correoelectronico text NOT NULL DEFAULT '',
+    observaciones text NOT NULL DEFAULT '',
     PRIMARY KEY (numerocotizacion, sucursal)
+);
+
+-- descripcion: a text typed for the line instead of the product's.
+CREATE TABLE cotizacionesdetalle (
+    numerocotizacion text NOT NULL,
+    sucursal text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    precioventa numeric NOT NULL DEFAULT 0,
+    descuento numeric NOT NULL DEFAULT 0,
+    descripcion text,
+    PRIMARY KEY (numerocotizacion, sucursal, numerotransaccion)
 );
 
 CREATE TABLE ajustesp (
@@ -97,9 +118,12 @@ CREATE TABLE emisorestc (
     descripcion text NOT NULL
 );
 
--- Phone-sales tickets.
+-- Phone-sales tickets: the invoice delivered, the cash the customer pays with and the route driver.
 CREATE TABLE tickets (
-    ticketid integer PRIMARY KEY
+    ticketid integer PRIMARY KEY,
+    numerofactura text,
+    pagacon numeric NOT NULL DEFAULT 0,
+    codigoempleadorutero text
 );
 
 -- The addresses and phones of the credit customers in the CRM.
@@ -168,6 +192,8 @@ CREATE TABLE facturas (
     numeropartida integer,
     facturapendiente boolean NOT NULL DEFAULT false,
     nula boolean NOT NULL DEFAULT false,
+    -- Why a void invoice was voided.
+    motivoanulacion text NOT NULL DEFAULT '',
     rtncliente text NOT NULL DEFAULT '',
     formapago smallint NOT NULL DEFAULT 1,
     codigoemisorextrafinanciamiento integer NOT NULL DEFAULT 0,
@@ -186,6 +212,8 @@ CREATE TABLE facturasdetalle (
     cantidad numeric NOT NULL DEFAULT 0,
     precioventa numeric NOT NULL DEFAULT 0,
     descuento numeric NOT NULL DEFAULT 0,
+    -- The unit cost of the product when it was sold, in the invoice's currency.
+    costo numeric NOT NULL DEFAULT 0,
     descripcion text NOT NULL DEFAULT '',
     tipoprecioacordado integer NOT NULL DEFAULT 0,
     PRIMARY KEY (numerofactura, sucursal, numerotransaccion)
@@ -225,6 +253,7 @@ CREATE TABLE cambiosdevoluciones (
     fechaprocesadocontable timestamp,
     numeropartida integer,
     nula boolean NOT NULL DEFAULT false,
+    caja text,
     PRIMARY KEY (numerodocumento, sucursal)
 );
 
@@ -262,6 +291,7 @@ CREATE TABLE producto (
     codigosubclase text NOT NULL DEFAULT '',
     descripcion text NOT NULL DEFAULT '',
     foto boolean NOT NULL DEFAULT false,
+    marca text NOT NULL DEFAULT '',
     -- The maker's part number, the barcode its labels print (empty: the product code), the units it
     -- is sold in, and its average unit cost in the base currency.
     oem text NOT NULL DEFAULT '',
@@ -298,6 +328,20 @@ CREATE TABLE subclase (
     codigosubclase text NOT NULL,
     descripcion text NOT NULL DEFAULT '',
     PRIMARY KEY (codigofamilia, codigocategoria, codigoclase, codigosubclase)
+);
+
+-- Sales lost at the counter, by reason (motivo): 1 no stock, 2 a product the branch does not carry
+-- (codigoproducto is null and descripcion says what was asked for), 3 the price. precio is the unit
+-- price the sale would have had.
+CREATE TABLE ventasperdidas (
+    id serial PRIMARY KEY,
+    sucursal text NOT NULL,
+    fecha timestamp NOT NULL,
+    motivo integer NOT NULL,
+    codigoproducto text,
+    descripcion text NOT NULL DEFAULT '',
+    cantidad numeric NOT NULL DEFAULT 1,
+    precio numeric NOT NULL DEFAULT 0
 );
 
 CREATE TABLE inventario (
@@ -426,6 +470,46 @@ CREATE TABLE utilitarios (
 );
 INSERT INTO utilitarios VALUES (0.15);
 
+-- Promotions applied to an invoice line: the discount per unit sold.
+CREATE TABLE facturaspromociones (
+    numerofactura text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    descripcion text NOT NULL,
+    valorunitario numeric NOT NULL
+);
+
+-- Restrictions (tipo 1) and recommendations (tipo 2) printed on an invoice that holds a product
+-- listed by their query (column 0: product codes).
+CREATE TABLE restriccionesrecomendaciones (
+    id serial PRIMARY KEY,
+    descripcion text NOT NULL,
+    tipo integer NOT NULL,
+    activa boolean NOT NULL DEFAULT true,
+    query text NOT NULL
+);
+
+-- Invoice banners and the branches that show them, between two dates.
+CREATE TABLE publicidades (
+    id_banner serial PRIMARY KEY,
+    descripcion text NOT NULL DEFAULT '',
+    imagen bytea NOT NULL,
+    alto integer NOT NULL DEFAULT 0,
+    ancho integer NOT NULL DEFAULT 0,
+    sexo text NOT NULL DEFAULT '',
+    query text NOT NULL DEFAULT '',
+    tipo_cliente text NOT NULL DEFAULT '',
+    generica boolean NOT NULL DEFAULT false
+);
+
+CREATE TABLE publicidad_detalle_sucursal (
+    id serial PRIMARY KEY,
+    id_banner integer NOT NULL REFERENCES publicidades,
+    sucursal text NOT NULL,
+    activo boolean NOT NULL DEFAULT false,
+    fecha_inicio timestamp NOT NULL DEFAULT current_date,
+    fecha_fin timestamp NOT NULL DEFAULT current_date
+);
+
 CREATE TABLE planilla.configuracionciudades (
     sucursal text PRIMARY KEY,
     directoriofoto text NOT NULL
@@ -439,3 +523,77 @@ RETURNS TABLE (codigo text, descripcion text) LANGUAGE sql STABLE AS $$
     UNION ALL
     (SELECT sucursal, descripcion FROM localidades WHERE activa ORDER BY sucursal);
 $$;
+
+-- Tax registers and employee deductions.
+-- The fiscal data of sales: the print authorization (CAI) and the electronic emission code (CAEE) of
+-- each invoice and credit note, and the sales tax rate of each line in percent (0 = exempt, 12, 15, 18).
+ALTER TABLE facturas ADD COLUMN cai text NOT NULL DEFAULT '', ADD COLUMN caee text NOT NULL DEFAULT '';
+ALTER TABLE facturasdetalle ADD COLUMN tasaimpuesto numeric NOT NULL DEFAULT 15;
+ALTER TABLE cambiosdevoluciones ADD COLUMN cai text NOT NULL DEFAULT '', ADD COLUMN caee text NOT NULL DEFAULT '';
+ALTER TABLE cambiosdevolucionesdetalle ADD COLUMN tasaimpuesto numeric NOT NULL DEFAULT 15;
+-- tipoproveedor: 1 = national, 2 = foreign.
+ALTER TABLE proveedores ADD COLUMN rtn text NOT NULL DEFAULT '', ADD COLUMN tipoproveedor integer NOT NULL DEFAULT 1;
+ALTER TABLE planilla.empleados ADD COLUMN sucursal text;
+
+-- The invoices received from national suppliers: the exempt amount and the amount taxed at tasaimpuesto.
+CREATE TABLE contabilidad.compras (
+    codigoproveedor text NOT NULL,
+    numerofactura text NOT NULL,
+    fecha date NOT NULL,
+    cai text NOT NULL DEFAULT '',
+    caee text NOT NULL DEFAULT '',
+    importe_exento numeric NOT NULL DEFAULT 0,
+    importe_gravado numeric NOT NULL DEFAULT 0,
+    tasaimpuesto numeric NOT NULL DEFAULT 15,
+    PRIMARY KEY (codigoproveedor, numerofactura)
+);
+
+-- The customs declarations (DUA) of the imports: the CIF value and the import (DAI) and selective
+-- consumption (ISC) duties; the sales tax is paid at tasaimpuesto on their sum.
+CREATE TABLE contabilidad.importaciones (
+    numero_dua text PRIMARY KEY,
+    fecha_dua date NOT NULL,
+    importe_cif numeric NOT NULL DEFAULT 0,
+    importe_dai numeric NOT NULL DEFAULT 0,
+    importe_isc numeric NOT NULL DEFAULT 0,
+    tasaimpuesto numeric NOT NULL DEFAULT 15
+);
+
+-- The withholding receipts given to suppliers: porcentaje of base withheld, of a kind
+-- (tipo_retencion: 1 = income tax, 2 = sales tax).
+CREATE TABLE contabilidad.retenciones (
+    numero_documento text PRIMARY KEY,
+    fecha date NOT NULL,
+    codigoproveedor text NOT NULL,
+    tipo_retencion integer NOT NULL DEFAULT 1,
+    base numeric NOT NULL DEFAULT 0,
+    porcentaje numeric NOT NULL DEFAULT 1
+);
+
+-- What employees owe (loans, advances...), paid back in cuotas by payroll deductions.
+CREATE TABLE planilla.deducciones (
+    iddeduccion serial PRIMARY KEY,
+    codigoempleado text NOT NULL,
+    deduccion text NOT NULL,
+    fecha_otorgado timestamp NOT NULL,
+    monto numeric NOT NULL,
+    cuota numeric NOT NULL DEFAULT 0,
+    deducir_por text NOT NULL DEFAULT 'QUINCENA'
+);
+
+CREATE TABLE planilla.pagosdeducciones (
+    transaccionid serial PRIMARY KEY,
+    iddeduccion integer NOT NULL,
+    fecha timestamp NOT NULL,
+    abono numeric NOT NULL,
+    observacion text NOT NULL DEFAULT ''
+);
+
+-- What payroll withheld from employees for third parties: tipo IHSS, RAP, ISR, IMPUESTO VECINAL,
+-- DAVIVIENDA, EMBARGO or any other.
+CREATE TABLE planilla.retenciones (
+    codigoempleado text NOT NULL,
+    fecha date NOT NULL,
+    tipo text NOT NULL,
+    monto numeric NOT NULL
+);

@@ -63,9 +63,26 @@ namespace Galnelin.Reportes
 			// Ventas (screens, then its Documentos entries)
 			Item(ventas, "Totales por mes de clientes", () => new frmTotalesMeses(conexion));
 			Item(ventas, "Ventas acumuladas por cliente", () => new frmVentasAcumuladasClientes(conexion, suc));
+			Item(ventas, "Ventas por vendedor", () => new frmReporte_Vendedor(conexion));
+			Item(ventas, "Ventas por familia por vendedor", () => new frmVentasFamiliasVendedores(conexion, suc));
+			Item(ventas, "Ventas por ítem por vendedor", () => new frmVentasItemsVendedores(conexion, suc));
+			Item(ventas, "Ventas totales por vendedor", () => new frmVentasTotalesVendedores(conexion, suc));
+			Item(ventas, "Ventas perdidas por falta de inventario", () => new frmVentasPerdidas1(conexion, suc));
+			// This screen opens and closes the connection it is given, so it takes its own from the pool.
+			Item(ventas, "Ventas perdidas por no manejar el producto", () => new frmVentasPerdidas2(conexion.ConnectionString, suc));
+			Item(ventas, "Ventas perdidas por precios", () => new frmVentasPerdidas3(conexion, suc));
+			Documento(documentos, "Ventas por tipo de facturación", new[] { "Desde", "Hasta", "Por familia (S/N)", "Por categoría (S/N)", "Por clase (S/N)", "Por subclase (S/N)", "Código de producto" },
+				v => new frmReporteador(new rptVentasXTipo(conexion, suc, DateTime.Parse(v[0]), DateTime.Parse(v[1]), v[2].ToUpper() == "S", v[3].ToUpper() == "S", v[4].ToUpper() == "S", v[5].ToUpper() == "S", v[6])));
+			Documento(documentos, "Utilidades por cliente", new[] { "Código de cliente", "Desde", "Hasta" },
+				v => new frmReporteador(new rpt_utilidades_cliente(conexion, v[0], DateTime.Parse(v[1]), DateTime.Parse(v[2]))));
 
 			// Utilidades (screens, then its Documentos entries)
 			Item(utilidades, "Ventas y utilidades por familia y vendedor", () => new V2.Facturacion.Vendedores.frmUtilidadesFamiliaVendedor(conexion));
+			Item(utilidades, "Totales de inventario", () => new V2.Facturacion.Utilidades.frmTotalesInventario(conexion));
+			Item(utilidades, "Utilidad bruta", () => new V2.Facturacion.Utilidades.frmUtilidadBruta(conexion));
+			Item(utilidades, "Ventas y utilidades por vendedor", () => new V2.Facturacion.Vendedores.frmVentasUtilidadesPorVendedor(conexion, "detalle"));
+			Item(utilidades, "Resumen de ventas por sucursal por vendedor", () => new V2.Facturacion.Vendedores.frmVentasUtilidadesPorVendedor(conexion, "resumen"));
+			Documento(documentos, "Calidad de servicio de un vendedor", new[] { "Código del vendedor" }, v => CalidadServicio(v[0]));
 
 			// Cuentas por cobrar (screens, then its Documentos entries)
 			Item(cxc, "Transacciones diarias de cuentas crédito", () => new frmReporteTransaccionesDiarias(conexion, suc));
@@ -73,8 +90,40 @@ namespace Galnelin.Reportes
 
 			// Contabilidad (screens, then its Documentos entries)
 			Item(contabilidad, "Partida de ventas", () => new frmRptPartidadeVentas(conexion, suc));
+			Item(contabilidad, "Reportes fiscales", () => new Contabilidad.frmReportesFiscales(conexion));
+			Item(contabilidad, "Cuentas por cobrar y retenciones de empleados", () => new Contabilidad_RPT.frmReporteCuentasxCobrarEmpleadosRetenciones(conexion, usuario, suc));
+			Documento(documentos, "Reporte de retenciones", new[] { "Desde", "Hasta", "Proveedor (código)", "Tipo de proveedor (1, 2)", "Tipo de retención (1, 2)" }, v =>
+			{
+				// The report adds none of the parameters its query names; an empty value is NULL, which takes all.
+				PgSqlCommand comando = new PgSqlCommand { Connection = conexion };
+				string[] nombres = { "p_fechadesde", "p_fechahasta", "p_proveedor", "p_opc_proveedor", "p_tipo_retencion" };
+				PgSqlType[] tipos = { PgSqlType.Date, PgSqlType.Date, PgSqlType.VarChar, PgSqlType.Int, PgSqlType.Int };
+				for (int i = 0; i < nombres.Length; i++)
+					comando.Parameters.Add(nombres[i], tipos[i]).Value = v[i].Length == 0 ? (object)DBNull.Value : v[i];
+				Func<string, string> todos = s => s.Length == 0 ? "Todos" : s;
+				return new frmReporteador(new Contabilidad.rptReporteRetenciones(comando, v[0], v[1], DateTime.Now.ToString("dd/MM/yyyy HH:mm"), todos(v[2]), todos(v[3]), todos(v[4])));
+			});
 
 			// Facturación (screens, then its Documentos entries)
+			Item(facturacion, "Totales de facturas emitidas", () => new frmTotalesFacturasEmitidas(conexion, suc));
+			Item(facturacion, "Publicidad en factura", () => new CuentasxCobrar.Reporte.Nuevo_Reporte_Facturacion.frmMantenimientoPublicidadFactura2(conexion, suc, usuario.Usuario));
+			Documento(documentos, "Factura de crédito", new[] { "Número de factura" }, v => new frmReporteador(new rptFacturaCredito(conexion, v[0], suc)));
+			Documento(documentos, "Factura de contado", new[] { "Número de factura", "Nula (S/N)" }, v => new frmReporteador(v[1].ToUpper() == "S"
+				? new CuentasxCobrar.Reporte.rptFacturacionDinamico3plg2Copia(suc, conexion, v[0], true, false) : new CuentasxCobrar.Reporte.rptFacturacionDinamico3plg2Copia(suc, conexion, v[0])));
+			Documento(documentos, "Detalle de productos de factura", new[] { "Número de factura" }, v => new frmReporteador(new V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion.rptSubReporteFacturaDetalleProductos(conexion, v[0])));
+			Documento(documentos, "Restricciones y recomendaciones de factura", new[] { "Número de factura" }, v => new frmReporteador(new V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion.rptSubReporteRecomendaciones(v[0], suc, conexion)));
+			Documento(documentos, "Cambio que lleva el rutero", new[] { "Número de ticket", "Número de factura" }, v =>
+			{
+				Galnelin.Core.Televentas.Ticket ticket = new Galnelin.Core.Televentas.Ticket(conexion);
+				int id;
+				return new frmReporteador(new V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion.rptSubReporteCambioRutero(conexion, int.TryParse(v[0], out id) && ticket.RecuperarRegistro(id) ? ticket : null, v[1]));
+			});
+			Documento(documentos, "Cotización", new[] { "Número de cotización" }, v =>
+			{
+				frmReporteador visor = new frmReporteador(new rptCotizacion1_copia1(conexion, v[0], suc));
+				visor.toPdf(v[0]);
+				return visor;
+			});
 
 			// Cambios y devoluciones (screens, then its Documentos entries)
 			Item(cambios, "Devoluciones por sucursal y vendedores", () => new V2.Cambios_Devoluciones.frmReporteDevolucionesPorSucursalVendedores());
@@ -148,6 +197,20 @@ namespace Galnelin.Reportes
 				if (valores != null)
 					Mostrar(crear(valores));
 			});
+		}
+
+		/// <summary>The salesperson's service-quality control in a window of its own; F1 reloads it.</summary>
+		private Form CalidadServicio(string codigoVendedor)
+		{
+			PgSqlConnection c = conexion;
+			Vendedor vendedor = new Vendedor(ref c);
+			vendedor.RecuperarRegistro(codigoVendedor);
+			V2.Facturacion.Vendedores.Controles.ctlDetalleCalidadServicioVendedores control = new V2.Facturacion.Vendedores.Controles.ctlDetalleCalidadServicioVendedores { Dock = DockStyle.Fill };
+			Form ventana = new Form { Text = "Calidad de servicio del vendedor", ClientSize = control.Size, KeyPreview = true };
+			ventana.Controls.Add(control);
+			ventana.KeyDown += (s, e) => { if (e.KeyCode == Keys.F1) control.OnCargarDatos(s, e); };
+			control.ConstruirControl(conexion, codigoVendedor, vendedor.Nombre);
+			return ventana;
 		}
 
 		private void Mostrar(Form pantalla)
