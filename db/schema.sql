@@ -76,7 +76,28 @@ CREATE TABLE cotizaciones (
     numerocotizacion text NOT NULL,
     sucursal text NOT NULL,
     cuentacredito text,
+    codigocliente text NOT NULL DEFAULT '',
+    nombrecliente text NOT NULL DEFAULT '',
+    atencion text NOT NULL DEFAULT '',
+    codigovendedor text,
+    fechaemision timestamp NOT NULL DEFAULT localtimestamp,
+    telefonos text NOT NULL DEFAULT '',
+    correoelectronico text NOT NULL DEFAULT '',
+    observaciones text NOT NULL DEFAULT '',
     PRIMARY KEY (numerocotizacion, sucursal)
+);
+
+-- descripcion: a text typed for the line instead of the product's.
+CREATE TABLE cotizacionesdetalle (
+    numerocotizacion text NOT NULL,
+    sucursal text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    precioventa numeric NOT NULL DEFAULT 0,
+    descuento numeric NOT NULL DEFAULT 0,
+    descripcion text,
+    PRIMARY KEY (numerocotizacion, sucursal, numerotransaccion)
 );
 
 CREATE TABLE ajustesp (
@@ -111,9 +132,12 @@ CREATE TABLE emisorestc (
     descripcion text NOT NULL
 );
 
--- Phone-sales tickets.
+-- Phone-sales tickets: the invoice delivered, the cash the customer pays with and the route driver.
 CREATE TABLE tickets (
-    ticketid integer PRIMARY KEY
+    ticketid integer PRIMARY KEY,
+    numerofactura text,
+    pagacon numeric NOT NULL DEFAULT 0,
+    codigoempleadorutero text
 );
 
 -- The addresses and phones of the credit customers in the CRM.
@@ -182,6 +206,8 @@ CREATE TABLE facturas (
     numeropartida integer,
     facturapendiente boolean NOT NULL DEFAULT false,
     nula boolean NOT NULL DEFAULT false,
+    -- Why a void invoice was voided.
+    motivoanulacion text NOT NULL DEFAULT '',
     rtncliente text NOT NULL DEFAULT '',
     formapago smallint NOT NULL DEFAULT 1,
     codigoemisorextrafinanciamiento integer NOT NULL DEFAULT 0,
@@ -200,6 +226,8 @@ CREATE TABLE facturasdetalle (
     cantidad numeric NOT NULL DEFAULT 0,
     precioventa numeric NOT NULL DEFAULT 0,
     descuento numeric NOT NULL DEFAULT 0,
+    -- The unit cost of the product when it was sold, in the invoice's currency.
+    costo numeric NOT NULL DEFAULT 0,
     descripcion text NOT NULL DEFAULT '',
     tipoprecioacordado integer NOT NULL DEFAULT 0,
     PRIMARY KEY (numerofactura, sucursal, numerotransaccion)
@@ -207,7 +235,9 @@ CREATE TABLE facturasdetalle (
 
 CREATE TABLE comisionvendedores (
     numerofactura text NOT NULL,
-    codigovendedor text NOT NULL
+    codigovendedor text NOT NULL,
+    -- The salesperson's commission on the invoice (db/comisiones.sql).
+    comision numeric NOT NULL DEFAULT 0
 );
 
 CREATE TABLE comisionmecanicos (
@@ -237,6 +267,7 @@ CREATE TABLE cambiosdevoluciones (
     fechaprocesadocontable timestamp,
     numeropartida integer,
     nula boolean NOT NULL DEFAULT false,
+    caja text,
     PRIMARY KEY (numerodocumento, sucursal)
 );
 
@@ -274,9 +305,36 @@ CREATE TABLE producto (
     codigosubclase text NOT NULL DEFAULT '',
     descripcion text NOT NULL DEFAULT '',
     foto boolean NOT NULL DEFAULT false,
-    -- The maker's part number, and whether the product is a tire (the requisition can print only tires).
+    marca text NOT NULL DEFAULT '',
+    -- The maker's part number, the barcode its labels print (empty: the product code), the units it
+    -- is sold in, and its average unit cost in the base currency.
     oem text NOT NULL DEFAULT '',
+    codigobarraprincipal text NOT NULL DEFAULT '',
+    unidad_venta integer NOT NULL DEFAULT 1,
+    costo numeric NOT NULL DEFAULT 0,
+    -- Whether the product is a tire (the requisition can print only tires).
     llanta boolean NOT NULL DEFAULT false
+);
+
+-- The names of the product families, categories and classes (subclase names the subclasses).
+CREATE TABLE familia (
+    codigofamilia text PRIMARY KEY,
+    descripcion text NOT NULL DEFAULT ''
+);
+
+CREATE TABLE categoria (
+    codigofamilia text NOT NULL,
+    codigocategoria text NOT NULL,
+    descripcion text NOT NULL DEFAULT '',
+    PRIMARY KEY (codigofamilia, codigocategoria)
+);
+
+CREATE TABLE clase (
+    codigofamilia text NOT NULL,
+    codigocategoria text NOT NULL,
+    codigoclase text NOT NULL,
+    descripcion text NOT NULL DEFAULT '',
+    PRIMARY KEY (codigofamilia, codigocategoria, codigoclase)
 );
 
 CREATE TABLE subclase (
@@ -288,13 +346,103 @@ CREATE TABLE subclase (
     PRIMARY KEY (codigofamilia, codigocategoria, codigoclase, codigosubclase)
 );
 
+-- Sales lost at the counter, by reason (motivo): 1 no stock, 2 a product the branch does not carry
+-- (codigoproducto is null and descripcion says what was asked for), 3 the price. precio is the unit
+-- price the sale would have had.
+CREATE TABLE ventasperdidas (
+    id serial PRIMARY KEY,
+    sucursal text NOT NULL,
+    fecha timestamp NOT NULL,
+    motivo integer NOT NULL,
+    codigoproducto text,
+    descripcion text NOT NULL DEFAULT '',
+    cantidad numeric NOT NULL DEFAULT 1,
+    precio numeric NOT NULL DEFAULT 0
+);
+
 CREATE TABLE inventario (
     codigoproducto text NOT NULL,
     sucursal text NOT NULL,
     estante text NOT NULL DEFAULT '',
     -- The units the branch holds now.
     existencia numeric NOT NULL DEFAULT 0,
+    -- The stock limits of the branch, and where the product is kept in its storeroom (estante is
+    -- the shelf of the sales floor).
+    minimo numeric NOT NULL DEFAULT 0,
+    maximo numeric NOT NULL DEFAULT 0,
+    bodega text NOT NULL DEFAULT '',
     PRIMARY KEY (codigoproducto, sucursal)
+);
+
+-- Each stock movement of a product in a branch (the stock card): the units in and out, and the unit
+-- cost after it, in the base currency (monedacambio turns it into the branch's). The stock on a day is
+-- the sum of the movements up to it, valued at the cost of the last one.
+CREATE TABLE kardex (
+    codigoproducto text NOT NULL,
+    sucursal text NOT NULL,
+    fecha timestamp NOT NULL,
+    cantidadentrada numeric NOT NULL DEFAULT 0,
+    cantidadsalida numeric NOT NULL DEFAULT 0,
+    costo numeric NOT NULL DEFAULT 0,
+    -- The movement's number, its kind ("SALIDA, VENTA", "ENTRADA, COMPRA"...) and the document behind it.
+    numerotransaccion serial,
+    tipotransaccion text NOT NULL DEFAULT '',
+    numerodocumento text NOT NULL DEFAULT ''
+);
+
+-- The shelves of a branch and the label each takes (tipo_etiqueta: 1 = text, 2 = barcode).
+CREATE TABLE estantes (
+    sucursal text NOT NULL,
+    estante text NOT NULL,
+    tipo_etiqueta integer NOT NULL DEFAULT 1,
+    PRIMARY KEY (sucursal, estante)
+);
+
+-- A product's price in a branch, in the base currency, by kind: S = store, F = fleet, M = wholesale.
+CREATE TABLE precios (
+    codigoproducto text NOT NULL,
+    sucursal text NOT NULL,
+    tipo text NOT NULL,
+    precio numeric NOT NULL,
+    PRIMARY KEY (codigoproducto, sucursal, tipo)
+);
+
+-- The purchases from suppliers, by the supplier's document: numerocompra is null while the purchase
+-- is a pro-forma not yet entered. tipocompra: 1 = cash, 2 = credit; moneda: 1 = the branch's
+-- currency, 2 = the base currency (its prices are turned by monedacambio).
+CREATE TABLE compras (
+    numerodocumento text NOT NULL,
+    codigoproveedor text NOT NULL,
+    sucursal text NOT NULL,
+    numerocompra text,
+    fecha timestamp NOT NULL DEFAULT localtimestamp,
+    tipocompra integer NOT NULL DEFAULT 1,
+    diasplazo integer NOT NULL DEFAULT 0,
+    moneda integer NOT NULL DEFAULT 1,
+    PRIMARY KEY (numerodocumento, codigoproveedor, sucursal)
+);
+
+-- Its lines: the unit price in the purchase's currency, and the product's cost (base currency) before it.
+CREATE TABLE comprasdetalle (
+    numerodocumento text NOT NULL,
+    codigoproveedor text NOT NULL,
+    sucursal text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    preciounitario numeric NOT NULL DEFAULT 0,
+    costoviejo numeric NOT NULL DEFAULT 0,
+    PRIMARY KEY (numerodocumento, codigoproveedor, sucursal, numerotransaccion)
+);
+
+-- What has been ordered from suppliers and not yet received.
+CREATE TABLE pedidosproveedor (
+    numeropedido text NOT NULL,
+    codigoproveedor text NOT NULL,
+    codigoproducto text NOT NULL,
+    cantidad numeric NOT NULL DEFAULT 0,
+    recibido boolean NOT NULL DEFAULT false,
+    PRIMARY KEY (numeropedido, codigoproveedor, codigoproducto)
 );
 
 CREATE TABLE transferencias (
@@ -369,6 +517,46 @@ CREATE TABLE utilitarios (
 );
 INSERT INTO utilitarios VALUES (0.15);
 
+-- Promotions applied to an invoice line: the discount per unit sold.
+CREATE TABLE facturaspromociones (
+    numerofactura text NOT NULL,
+    numerotransaccion integer NOT NULL,
+    descripcion text NOT NULL,
+    valorunitario numeric NOT NULL
+);
+
+-- Restrictions (tipo 1) and recommendations (tipo 2) printed on an invoice that holds a product
+-- listed by their query (column 0: product codes).
+CREATE TABLE restriccionesrecomendaciones (
+    id serial PRIMARY KEY,
+    descripcion text NOT NULL,
+    tipo integer NOT NULL,
+    activa boolean NOT NULL DEFAULT true,
+    query text NOT NULL
+);
+
+-- Invoice banners and the branches that show them, between two dates.
+CREATE TABLE publicidades (
+    id_banner serial PRIMARY KEY,
+    descripcion text NOT NULL DEFAULT '',
+    imagen bytea NOT NULL,
+    alto integer NOT NULL DEFAULT 0,
+    ancho integer NOT NULL DEFAULT 0,
+    sexo text NOT NULL DEFAULT '',
+    query text NOT NULL DEFAULT '',
+    tipo_cliente text NOT NULL DEFAULT '',
+    generica boolean NOT NULL DEFAULT false
+);
+
+CREATE TABLE publicidad_detalle_sucursal (
+    id serial PRIMARY KEY,
+    id_banner integer NOT NULL REFERENCES publicidades,
+    sucursal text NOT NULL,
+    activo boolean NOT NULL DEFAULT false,
+    fecha_inicio timestamp NOT NULL DEFAULT current_date,
+    fecha_fin timestamp NOT NULL DEFAULT current_date
+);
+
 CREATE TABLE planilla.configuracionciudades (
     sucursal text PRIMARY KEY,
     directoriofoto text NOT NULL
@@ -382,3 +570,77 @@ RETURNS TABLE (codigo text, descripcion text) LANGUAGE sql STABLE AS $$
     UNION ALL
     (SELECT sucursal, descripcion FROM localidades WHERE activa ORDER BY sucursal);
 $$;
+
+-- Tax registers and employee deductions.
+-- The fiscal data of sales: the print authorization (CAI) and the electronic emission code (CAEE) of
+-- each invoice and credit note, and the sales tax rate of each line in percent (0 = exempt, 12, 15, 18).
+ALTER TABLE facturas ADD COLUMN cai text NOT NULL DEFAULT '', ADD COLUMN caee text NOT NULL DEFAULT '';
+ALTER TABLE facturasdetalle ADD COLUMN tasaimpuesto numeric NOT NULL DEFAULT 15;
+ALTER TABLE cambiosdevoluciones ADD COLUMN cai text NOT NULL DEFAULT '', ADD COLUMN caee text NOT NULL DEFAULT '';
+ALTER TABLE cambiosdevolucionesdetalle ADD COLUMN tasaimpuesto numeric NOT NULL DEFAULT 15;
+-- tipoproveedor: 1 = national, 2 = foreign.
+ALTER TABLE proveedores ADD COLUMN rtn text NOT NULL DEFAULT '', ADD COLUMN tipoproveedor integer NOT NULL DEFAULT 1;
+ALTER TABLE planilla.empleados ADD COLUMN sucursal text;
+
+-- The invoices received from national suppliers: the exempt amount and the amount taxed at tasaimpuesto.
+CREATE TABLE contabilidad.compras (
+    codigoproveedor text NOT NULL,
+    numerofactura text NOT NULL,
+    fecha date NOT NULL,
+    cai text NOT NULL DEFAULT '',
+    caee text NOT NULL DEFAULT '',
+    importe_exento numeric NOT NULL DEFAULT 0,
+    importe_gravado numeric NOT NULL DEFAULT 0,
+    tasaimpuesto numeric NOT NULL DEFAULT 15,
+    PRIMARY KEY (codigoproveedor, numerofactura)
+);
+
+-- The customs declarations (DUA) of the imports: the CIF value and the import (DAI) and selective
+-- consumption (ISC) duties; the sales tax is paid at tasaimpuesto on their sum.
+CREATE TABLE contabilidad.importaciones (
+    numero_dua text PRIMARY KEY,
+    fecha_dua date NOT NULL,
+    importe_cif numeric NOT NULL DEFAULT 0,
+    importe_dai numeric NOT NULL DEFAULT 0,
+    importe_isc numeric NOT NULL DEFAULT 0,
+    tasaimpuesto numeric NOT NULL DEFAULT 15
+);
+
+-- The withholding receipts given to suppliers: porcentaje of base withheld, of a kind
+-- (tipo_retencion: 1 = income tax, 2 = sales tax).
+CREATE TABLE contabilidad.retenciones (
+    numero_documento text PRIMARY KEY,
+    fecha date NOT NULL,
+    codigoproveedor text NOT NULL,
+    tipo_retencion integer NOT NULL DEFAULT 1,
+    base numeric NOT NULL DEFAULT 0,
+    porcentaje numeric NOT NULL DEFAULT 1
+);
+
+-- What employees owe (loans, advances...), paid back in cuotas by payroll deductions.
+CREATE TABLE planilla.deducciones (
+    iddeduccion serial PRIMARY KEY,
+    codigoempleado text NOT NULL,
+    deduccion text NOT NULL,
+    fecha_otorgado timestamp NOT NULL,
+    monto numeric NOT NULL,
+    cuota numeric NOT NULL DEFAULT 0,
+    deducir_por text NOT NULL DEFAULT 'QUINCENA'
+);
+
+CREATE TABLE planilla.pagosdeducciones (
+    transaccionid serial PRIMARY KEY,
+    iddeduccion integer NOT NULL,
+    fecha timestamp NOT NULL,
+    abono numeric NOT NULL,
+    observacion text NOT NULL DEFAULT ''
+);
+
+-- What payroll withheld from employees for third parties: tipo IHSS, RAP, ISR, IMPUESTO VECINAL,
+-- DAVIVIENDA, EMBARGO or any other.
+CREATE TABLE planilla.retenciones (
+    codigoempleado text NOT NULL,
+    fecha date NOT NULL,
+    tipo text NOT NULL,
+    monto numeric NOT NULL
+);

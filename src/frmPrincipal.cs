@@ -44,15 +44,45 @@ namespace Galnelin.Reportes
 			ToolStripMenuItem documentos = Area("Documentos");
 
 			// Comisiones (screens, then its Documentos entries)
-			Item(comisiones, "Comisiones mensuales de mecánicos", () => new frmComisionesMensualesMecanicos(conexion, suc));
-			Item(comisiones, "Comisiones mensuales de vendedores", () => new frmComisionesMensualesVendedores(conexion, suc));
+			Item(comisiones, "Comisiones acumuladas por mecánico", () => new frmComisionesAcumuladasMecanicos(conexion, suc));
+			Item(comisiones, "Comisiones acumuladas por vendedor", () => new frmComisionesAcumuladasVendedores(conexion, suc));
+			Item(comisiones, "Comisiones de mecánicos", () => new frmComisionesMecanicos(conexion, suc));
+			Item(comisiones, "Comisiones de vendedores", () => new frmComisionesVendedores(conexion, suc));
+			// These two reports close the connection they are given once loaded: the screens take one of their own.
+			Item(comisiones, "Comisiones mensuales de mecánicos", () => new frmComisionesMensualesMecanicos(conexion.ConnectionString, suc));
+			Item(comisiones, "Comisiones mensuales de vendedores", () => new frmComisionesMensualesVendedores(conexion.ConnectionString, suc));
+			Documento(documentos, "Comprobante de comisiones de mecánico", new[] { "Factura o documento No.", "Factura modificada (CD)", "Cajero", "Caja", "ORIGINAL o COPIA" },
+				v =>
+				{
+					// Anything but COPIA prints the original. With a modified invoice, the voucher of an exchange document.
+					Core.Facturacion.Base.Documento_Contables.TipoDocumento_a_Imprimir_Original_Copia tipo;
+					Enum.TryParse(v[4], true, out tipo);
+					return new frmReporteador(v[1] == "" ? new CrptComisionMecanicoEditD(conexion, v[0], suc, v[2], v[3], tipo) : new CrptComisionMecanicoEditD(conexion, v[0], v[1], suc, tipo));
+				});
 
 			// Ventas (screens, then its Documentos entries)
 			Item(ventas, "Totales por mes de clientes", () => new frmTotalesMeses(conexion));
 			Item(ventas, "Ventas acumuladas por cliente", () => new frmVentasAcumuladasClientes(conexion, suc));
+			Item(ventas, "Ventas por vendedor", () => new frmReporte_Vendedor(conexion));
+			Item(ventas, "Ventas por familia por vendedor", () => new frmVentasFamiliasVendedores(conexion, suc));
+			Item(ventas, "Ventas por ítem por vendedor", () => new frmVentasItemsVendedores(conexion, suc));
+			Item(ventas, "Ventas totales por vendedor", () => new frmVentasTotalesVendedores(conexion, suc));
+			Item(ventas, "Ventas perdidas por falta de inventario", () => new frmVentasPerdidas1(conexion, suc));
+			// This screen opens and closes the connection it is given, so it takes its own from the pool.
+			Item(ventas, "Ventas perdidas por no manejar el producto", () => new frmVentasPerdidas2(conexion.ConnectionString, suc));
+			Item(ventas, "Ventas perdidas por precios", () => new frmVentasPerdidas3(conexion, suc));
+			Documento(documentos, "Ventas por tipo de facturación", new[] { "Desde", "Hasta", "Por familia (S/N)", "Por categoría (S/N)", "Por clase (S/N)", "Por subclase (S/N)", "Código de producto" },
+				v => new frmReporteador(new rptVentasXTipo(conexion, suc, DateTime.Parse(v[0]), DateTime.Parse(v[1]), v[2].ToUpper() == "S", v[3].ToUpper() == "S", v[4].ToUpper() == "S", v[5].ToUpper() == "S", v[6])));
+			Documento(documentos, "Utilidades por cliente", new[] { "Código de cliente", "Desde", "Hasta" },
+				v => new frmReporteador(new rpt_utilidades_cliente(conexion, v[0], DateTime.Parse(v[1]), DateTime.Parse(v[2]))));
 
 			// Utilidades (screens, then its Documentos entries)
 			Item(utilidades, "Ventas y utilidades por familia y vendedor", () => new V2.Facturacion.Vendedores.frmUtilidadesFamiliaVendedor(conexion));
+			Item(utilidades, "Totales de inventario", () => new V2.Facturacion.Utilidades.frmTotalesInventario(conexion));
+			Item(utilidades, "Utilidad bruta", () => new V2.Facturacion.Utilidades.frmUtilidadBruta(conexion));
+			Item(utilidades, "Ventas y utilidades por vendedor", () => new V2.Facturacion.Vendedores.frmVentasUtilidadesPorVendedor(conexion, "detalle"));
+			Item(utilidades, "Resumen de ventas por sucursal por vendedor", () => new V2.Facturacion.Vendedores.frmVentasUtilidadesPorVendedor(conexion, "resumen"));
+			Documento(documentos, "Calidad de servicio de un vendedor", new[] { "Código del vendedor" }, v => CalidadServicio(v[0]));
 
 			// Cuentas por cobrar (screens, then its Documentos entries)
 			Item(cxc, "Transacciones diarias de cuentas crédito", () => new frmReporteTransaccionesDiarias(conexion, suc));
@@ -60,8 +90,40 @@ namespace Galnelin.Reportes
 
 			// Contabilidad (screens, then its Documentos entries)
 			Item(contabilidad, "Partida de ventas", () => new frmRptPartidadeVentas(conexion, suc));
+			Item(contabilidad, "Reportes fiscales", () => new Contabilidad.frmReportesFiscales(conexion));
+			Item(contabilidad, "Cuentas por cobrar y retenciones de empleados", () => new Contabilidad_RPT.frmReporteCuentasxCobrarEmpleadosRetenciones(conexion, usuario, suc));
+			Documento(documentos, "Reporte de retenciones", new[] { "Desde", "Hasta", "Proveedor (código)", "Tipo de proveedor (1, 2)", "Tipo de retención (1, 2)" }, v =>
+			{
+				// The report adds none of the parameters its query names; an empty value is NULL, which takes all.
+				PgSqlCommand comando = new PgSqlCommand { Connection = conexion };
+				string[] nombres = { "p_fechadesde", "p_fechahasta", "p_proveedor", "p_opc_proveedor", "p_tipo_retencion" };
+				PgSqlType[] tipos = { PgSqlType.Date, PgSqlType.Date, PgSqlType.VarChar, PgSqlType.Int, PgSqlType.Int };
+				for (int i = 0; i < nombres.Length; i++)
+					comando.Parameters.Add(nombres[i], tipos[i]).Value = v[i].Length == 0 ? (object)DBNull.Value : v[i];
+				Func<string, string> todos = s => s.Length == 0 ? "Todos" : s;
+				return new frmReporteador(new Contabilidad.rptReporteRetenciones(comando, v[0], v[1], DateTime.Now.ToString("dd/MM/yyyy HH:mm"), todos(v[2]), todos(v[3]), todos(v[4])));
+			});
 
 			// Facturación (screens, then its Documentos entries)
+			Item(facturacion, "Totales de facturas emitidas", () => new frmTotalesFacturasEmitidas(conexion, suc));
+			Item(facturacion, "Publicidad en factura", () => new CuentasxCobrar.Reporte.Nuevo_Reporte_Facturacion.frmMantenimientoPublicidadFactura2(conexion, suc, usuario.Usuario));
+			Documento(documentos, "Factura de crédito", new[] { "Número de factura" }, v => new frmReporteador(new rptFacturaCredito(conexion, v[0], suc)));
+			Documento(documentos, "Factura de contado", new[] { "Número de factura", "Nula (S/N)" }, v => new frmReporteador(v[1].ToUpper() == "S"
+				? new CuentasxCobrar.Reporte.rptFacturacionDinamico3plg2Copia(suc, conexion, v[0], true, false) : new CuentasxCobrar.Reporte.rptFacturacionDinamico3plg2Copia(suc, conexion, v[0])));
+			Documento(documentos, "Detalle de productos de factura", new[] { "Número de factura" }, v => new frmReporteador(new V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion.rptSubReporteFacturaDetalleProductos(conexion, v[0])));
+			Documento(documentos, "Restricciones y recomendaciones de factura", new[] { "Número de factura" }, v => new frmReporteador(new V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion.rptSubReporteRecomendaciones(v[0], suc, conexion)));
+			Documento(documentos, "Cambio que lleva el rutero", new[] { "Número de ticket", "Número de factura" }, v =>
+			{
+				Galnelin.Core.Televentas.Ticket ticket = new Galnelin.Core.Televentas.Ticket(conexion);
+				int id;
+				return new frmReporteador(new V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion.rptSubReporteCambioRutero(conexion, int.TryParse(v[0], out id) && ticket.RecuperarRegistro(id) ? ticket : null, v[1]));
+			});
+			Documento(documentos, "Cotización", new[] { "Número de cotización" }, v =>
+			{
+				frmReporteador visor = new frmReporteador(new rptCotizacion1_copia1(conexion, v[0], suc));
+				visor.toPdf(v[0]);
+				return visor;
+			});
 
 			// Cambios y devoluciones (screens, then its Documentos entries)
 			Item(cambios, "Devoluciones por sucursal y vendedores", () => new V2.Cambios_Devoluciones.frmReporteDevolucionesPorSucursalVendedores());
@@ -89,6 +151,36 @@ namespace Galnelin.Reportes
 			Documento(documentos, "Toma de inventario de un ajuste", new[] { "Número de ajuste" }, v => new frmReporteador(new rptTomaInventarioAjustesP(conexion, v[0], suc)));
 
 			// Inventario y compras (screens, then its Documentos entries)
+			Item(inventario, "Impresión de etiquetas", () => new frmImpresiondeEtiquetas(conexion, suc, usuario));
+			Item(inventario, "Productos sin foto", () => new frmRptProductosSinFoto(conexion, suc));
+			// Dates as the session's culture writes them; purchases, kardex, outflows, restocking and prices of the session's branch.
+			Documento(documentos, "Compra", new[] { "Número de compra", "Número de documento", "Código de proveedor", "Conexión propia (S/N)" }, v => new frmReporteador(si(v[3])
+				? new rptCompras(conexion.ConnectionString, v[0], v[1], v[2], suc) : new rptCompras(conexion, v[0], v[1], v[2], suc)));
+			Documento(documentos, "Compra pro-forma", new[] { "Número de documento", "Código de proveedor", "Conexión propia (S/N)" }, v => new frmReporteador(si(v[2])
+				? new rptComprasP(conexion.ConnectionString, v[0], v[1], suc) : new rptComprasP(conexion, v[0], v[1], suc)));
+			Documento(documentos, "Análisis de venta para compra", new[] { "Desde", "Hasta", "Sucursal (vacío: todas)", "Meses del promedio", "Código de producto", "Familias (separadas por comas)" },
+				v =>
+				{
+					// The report reads the family codes from column 0 of this table.
+					System.Data.DataTable familias = new System.Data.DataTable("familias");
+					familias.Columns.Add("codigofamilia");
+					foreach (string f in v[5].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+						familias.Rows.Add(f.Trim());
+					return new frmReporteador(new Rpt_Compras(conexion, DateTime.Parse(v[0]), DateTime.Parse(v[1]), v[2], int.Parse(v[3]), v[4], familias));
+				});
+			Documento(documentos, "Hoja kardex", new[] { "Código de producto", "Desde", "Hasta" }, v => new frmReporteador(new rptHojaKardex(conexion, v[0], suc, DateTime.Parse(v[1]), DateTime.Parse(v[2]))));
+			Documento(documentos, "Salidas resumen", new[] { "Código de producto (vacío: todos)", "Desde", "Hasta", "Conexión propia (S/N)" }, v => new frmReporteador(si(v[3])
+				? new rptSalidasResumen(conexion.ConnectionString, suc, v[0], DateTime.Parse(v[1]), DateTime.Parse(v[2])) : new rptSalidasResumen(conexion, suc, v[0], DateTime.Parse(v[1]), DateTime.Parse(v[2]))));
+			Documento(documentos, "Salidas resumen con detalle", new[] { "Código de producto (vacío: todos)", "Desde", "Hasta" }, v => new frmReporteador(new rptSalidasResumenDetalle(conexion, suc, v[0], DateTime.Parse(v[1]), DateTime.Parse(v[2]))));
+			Documento(documentos, "Hoja de resurtido", new[] { "Fecha" }, v => new frmReporteador(new rptResurtidoProducto1(conexion, suc, DateTime.Parse(v[0]))));
+			// Without a product code, the list of every product (or of those in stock, or with a wholesale price) in catalogue order.
+			Documento(documentos, "Lista de precios", new[] { "Código de producto (vacío: todos)", "Tipo de precio (S, F o M)", "En lempiras (S/N)", "Solo con existencias (S/N)", "Solo mayoreables (S/N)" }, v => new frmReporteador(v[0] != ""
+				? new rptListaPrecios(conexion, v[0], suc, v[1].ToUpper(), si(v[2]))
+				: new rptListaPrecios(conexion, suc, v[1].ToUpper(), si(v[2]), "select p.codigoproducto from producto p where true"
+					+ (si(v[3]) ? " and exists (select 1 from inventario i where i.codigoproducto = p.codigoproducto and i.existencia > 0)" : "")
+					+ (si(v[4]) ? " and exists (select 1 from precios m where m.codigoproducto = p.codigoproducto and m.tipo = 'M')" : "")
+					+ " order by p.codigofamilia, p.codigocategoria, p.codigoclase, p.codigosubclase, p.codigoproducto", si(v[3]), si(v[4]))));
+			Documento(documentos, "Productos en su inventario mínimo", new string[0], v => new frmReporteador(new rptProductosConInventarioLlegandoLimiteMinimo(conexion)));
 		}
 
 		private ToolStripMenuItem Area(string texto)
@@ -113,6 +205,20 @@ namespace Galnelin.Reportes
 				if (valores != null)
 					Mostrar(crear(valores));
 			});
+		}
+
+		/// <summary>The salesperson's service-quality control in a window of its own; F1 reloads it.</summary>
+		private Form CalidadServicio(string codigoVendedor)
+		{
+			PgSqlConnection c = conexion;
+			Vendedor vendedor = new Vendedor(ref c);
+			vendedor.RecuperarRegistro(codigoVendedor);
+			V2.Facturacion.Vendedores.Controles.ctlDetalleCalidadServicioVendedores control = new V2.Facturacion.Vendedores.Controles.ctlDetalleCalidadServicioVendedores { Dock = DockStyle.Fill };
+			Form ventana = new Form { Text = "Calidad de servicio del vendedor", ClientSize = control.Size, KeyPreview = true };
+			ventana.Controls.Add(control);
+			ventana.KeyDown += (s, e) => { if (e.KeyCode == Keys.F1) control.OnCargarDatos(s, e); };
+			control.ConstruirControl(conexion, codigoVendedor, vendedor.Nombre);
+			return ventana;
 		}
 
 		private void Mostrar(Form pantalla)
