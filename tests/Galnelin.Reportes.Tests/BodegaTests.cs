@@ -308,10 +308,10 @@ namespace Galnelin.Reportes.Tests
 				Assert.Contains("CONTEO CICLICO PASILLO 3", textos);
 				// The costs at the branch's rate of 2; entries before exits, each type with its subtotal, then the grand total.
 				Assert.True(textos.IndexOf("ENTRADA") < textos.IndexOf("SALIDA"));
-				Assert.Contains("BP2|3|FILTRO DE ACEITE|L540. 000000|17|L180. 000000", textos);
-				Assert.Contains("L540. 000000|TOTAL |ENTRADA", textos);
-				Assert.Contains("L3020. 000000|TOTAL |SALIDA", textos);
-				Assert.Contains("GRAN TOTAL |L3560. 000000", textos);
+				Assert.Contains("BP2|3|FILTRO DE ACEITE|L. 540.00|17|L. 180.00", textos);
+				Assert.Contains("L. 540.00|TOTAL |ENTRADA", textos);
+				Assert.Contains("L. 3,020.00|TOTAL |SALIDA", textos);
+				Assert.Contains("GRAN TOTAL |L. 3,560.00", textos);
 				// The times it was printed, from the adjustment's record.
 				Assert.Contains("AJUSTE DE INVENTARIO PRO FORMA|3|", textos);
 			}
