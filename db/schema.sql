@@ -68,7 +68,24 @@ CREATE TABLE monedacambio (
 
 CREATE TABLE proveedores (
     codigoproveedor text PRIMARY KEY,
-    nombre text NOT NULL DEFAULT ''
+    nombre text NOT NULL DEFAULT '',
+    direccion text NOT NULL DEFAULT '',
+    telefono text NOT NULL DEFAULT '',
+    diascredito integer NOT NULL DEFAULT 30,
+    extranjero boolean NOT NULL DEFAULT false
+);
+
+-- The supplier's account (payables), kept like movimientosclientes.
+CREATE TABLE movimientosproveedores (
+    codigoproveedor text NOT NULL,
+    tipodocumento text NOT NULL,
+    numerodocumento text NOT NULL,
+    fechaemision timestamp NOT NULL,
+    fechavencimiento timestamp,
+    cargo numeric NOT NULL DEFAULT 0,
+    credito numeric NOT NULL DEFAULT 0,
+    numeroorden text NOT NULL DEFAULT '',
+    numerodocumentoref text NOT NULL
 );
 
 -- cuentacredito is null for a cash customer.
@@ -142,7 +159,13 @@ CREATE TABLE clientescredito (
     fax text NOT NULL DEFAULT '',
     sucursal text,
     limitecredito numeric NOT NULL DEFAULT 0,
-    direccionpredeterminadaidfacturacion integer
+    direccionpredeterminadaidfacturacion integer,
+    codigociudad text,
+    rtn text NOT NULL DEFAULT '',
+    responsable text NOT NULL DEFAULT '',
+    correoelectronico text NOT NULL DEFAULT '',
+    diascredito integer NOT NULL DEFAULT 30,
+    incobrable boolean NOT NULL DEFAULT false
 );
 
 CREATE TABLE facturas (
@@ -236,9 +259,45 @@ CREATE TABLE cambiosdevolucionesdetalle (
     tipotransaccion text NOT NULL DEFAULT 'D'
 );
 
+-- The credit accounts' documents: charges (FACT invoices, N/D debit notes) refer to themselves in
+-- numerodocumentoref; credits (REC receipts, N/C credit notes) to the charge they settle.
 CREATE TABLE movimientosclientes (
     numerodocumento text NOT NULL,
-    fechavencimiento timestamp NOT NULL
+    fechavencimiento timestamp NOT NULL,
+    cuentacredito text,
+    sucursal text,
+    tipodocumento text NOT NULL DEFAULT 'FACT',
+    fechaemision timestamp,
+    cargo numeric NOT NULL DEFAULT 0,
+    credito numeric NOT NULL DEFAULT 0,
+    numeroorden text NOT NULL DEFAULT '',
+    numerodocumentoref text
+);
+
+-- Cash receipts; the documents each one pays are its REC rows in movimientosclientes.
+CREATE TABLE recibos (
+    numerorecibo text NOT NULL,
+    sucursal text NOT NULL,
+    fechaemision timestamp NOT NULL,
+    cuentacredito text,
+    nombrecliente text NOT NULL DEFAULT '',
+    concepto text NOT NULL DEFAULT '',
+    monto numeric NOT NULL DEFAULT 0,
+    nulo boolean NOT NULL DEFAULT false,
+    PRIMARY KEY (numerorecibo, sucursal)
+);
+
+-- Loyalty points earned (puntos_original) and taken back on returns (puntos_deducidos) per invoice line.
+CREATE TABLE lealtad.movimientos_puntos (
+    id serial PRIMARY KEY,
+    clienteid integer NOT NULL,
+    factura text NOT NULL,
+    fecha timestamp NOT NULL,
+    codigo_facturado text NOT NULL DEFAULT '',
+    codigo_devuelto text NOT NULL DEFAULT '',
+    puntos_original integer NOT NULL DEFAULT 0,
+    puntos_deducidos integer NOT NULL DEFAULT 0,
+    marcado boolean NOT NULL DEFAULT false
 );
 
 -- Column order matters: a report reads columns 1-4 of "select * from producto" by position.

@@ -57,6 +57,18 @@ namespace Galnelin.Reportes
 			// Cuentas por cobrar (screens, then its Documentos entries)
 			Item(cxc, "Transacciones diarias de cuentas crédito", () => new frmReporteTransaccionesDiarias(conexion, suc));
 			Item(cxc, "Notas de crédito y débito", () => new frmReporteNCND(conexion, suc));
+			Item(cxc, "Clientes crédito por ciudad", () => new frmReporteCodigosClientes(conexion, suc));
+			Item(cxc, "Estado de cuenta de cliente o proveedor", () => new frmReporteEstadoCuentaCliente(conexion, suc));
+			Item(cxc, "Movimientos de cuenta de cliente", () => new frmReporteMovimientosCuentaCliente(conexion, suc));
+			Item(cxc, "Notas de crédito de clientes de contado", () => new frmReporteNCC(conexion, suc));
+			Item(cxc, "Saldos de clientes", () => new frmReporteSaldosClientes(conexion, suc));
+			Item(cxc, "Saldos vencidos de clientes", () => new frmReporteSaldosVencidosClientes(conexion, suc));
+			Item(cxc, "Saldos vencidos de cuentas por pagar", () => new frmReporteSaldosVencidosClientes(conexion));
+			Item(cxc, "Consulta de cuentas crédito", () => new Cuentas_Credito.frmConsultaCuentasCreditoReporte(conexion, usuario, suc));
+			Documento(documentos, "Recibo de caja", new[] { "Número de recibo", "Sucursal", "Cuenta crédito", "Original o Copia (O/C)" },
+				v => new frmReporteador(new rptRecibos(v[0], v[1], v[2], conexion, v[3].ToUpper().StartsWith("C") ? Galnelin.Core.Utilidades.Caja.Original_Copia_Documento_Caja.Copia : Galnelin.Core.Utilidades.Caja.Original_Copia_Documento_Caja.Original)));
+			Documento(documentos, "Estado de cuenta de puntos (lealtad)", new[] { "Cliente (id)", "Fecha inicio (dd/mm/aaaa)", "Fecha fin (dd/mm/aaaa)", "Marcados para actualizar (S/N)", "Nombre" },
+				v => new frmReporteador(new Lealtad.rptDetalleEstadoCuenta(conexion, v[0], v[1], v[2], v[3].ToUpper().StartsWith("S"), v[4])));
 
 			// Contabilidad (screens, then its Documentos entries)
 			Item(contabilidad, "Partida de ventas", () => new frmRptPartidadeVentas(conexion, suc));

@@ -208,7 +208,7 @@ namespace Galnelin.Reportes
 
 
 
-                        System.Web.Mail.SmtpMail.SmtpServer = "mail.empresa.example";
+                        System.Web.Mail.SmtpMail.SmtpServer = System.Configuration.ConfigurationManager.AppSettings["servidor_correo"];
 
                         // The branch is read again by number to get its Correo_Cobros value, which
                         // selects the mail account settings that config loads.

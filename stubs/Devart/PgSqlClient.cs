@@ -10,7 +10,8 @@ using Npgsql;
 using NpgsqlTypes;
 
 namespace Devart.Data { }
-namespace Devart.Common { }
+// Imported and unused by a screen; a namespace of a referenced assembly exists only through a type in it.
+namespace Devart.Common { internal static class Vacio { } }
 
 namespace Devart.Data.PostgreSql
 {
