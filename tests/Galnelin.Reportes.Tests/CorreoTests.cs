@@ -44,14 +44,14 @@ namespace Galnelin.Reportes.Tests
 			}
 		}
 
-		private static bool Escucha(int puerto)
+		internal static bool Escucha(int puerto)
 		{
 			try { new TcpClient("127.0.0.1", puerto).Close(); return true; }
 			catch (SocketException) { return false; }
 		}
 
 		/// <summary>Starts smtp_sink.py from the checkout's root when test.sh has not.</summary>
-		private static Process IniciarSink(int puerto)
+		internal static Process IniciarSink(int puerto)
 		{
 			DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
 			while (!File.Exists(Path.Combine(dir.FullName, "smtp_sink.py")))
@@ -62,7 +62,7 @@ namespace Galnelin.Reportes.Tests
 			return sink;
 		}
 
-		private static string Recibido(string carpeta, string asunto)
+		internal static string Recibido(string carpeta, string asunto)
 		{
 			for (int i = 0; i < 50; i++, Thread.Sleep(100))
 			{
