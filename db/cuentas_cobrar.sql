@@ -182,7 +182,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Aging of the accounts that have an overdue amount (rptSaldosVencidosClientes): customers of a city,
--- collectable or not, or suppliers, national or foreign. Same buckets as the account statement.
+-- collectable or not, or suppliers of one kind (proveedores.tipoproveedor: 1 national, 2 foreign). Same buckets as the account statement.
 CREATE FUNCTION public.ft_saldos_vencidos_clientes(p_codigociudad text, p_incobrables boolean)
 RETURNS TABLE (codigo text, nombre text, corriente numeric, dias60 numeric, dias90 numeric, dias120 numeric,
                mas120 numeric, total numeric, vencido numeric)
@@ -198,7 +198,7 @@ LANGUAGE sql STABLE AS $$
     ORDER BY c.cuentacredito;
 $$;
 
-CREATE FUNCTION public.ft_saldos_vencidos_proveedores(p_extranjeros boolean)
+CREATE FUNCTION public.ft_saldos_vencidos_proveedores(p_tipoproveedor integer)
 RETURNS TABLE (codigo text, nombre text, corriente numeric, dias60 numeric, dias90 numeric, dias120 numeric,
                mas120 numeric, total numeric, vencido numeric)
 LANGUAGE sql STABLE AS $$
@@ -207,7 +207,7 @@ LANGUAGE sql STABLE AS $$
            coalesce(sum(s.monto) FILTER (WHERE s.dias BETWEEN 61 AND 90), 0), coalesce(sum(s.monto) FILTER (WHERE s.dias BETWEEN 91 AND 120), 0),
            coalesce(sum(s.monto) FILTER (WHERE s.dias > 120), 0), sum(s.monto), coalesce(sum(s.monto) FILTER (WHERE s.dias > s.diascredito), 0)
     FROM proveedores p, saldos_pendientes_function_(p.codigoproveedor) s
-    WHERE p.extranjero = p_extranjeros
+    WHERE p.tipoproveedor = p_tipoproveedor
     GROUP BY p.codigoproveedor, p.nombre
     HAVING sum(s.monto) FILTER (WHERE s.dias > s.diascredito) > 0
     ORDER BY p.codigoproveedor;

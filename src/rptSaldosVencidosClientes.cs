@@ -22,16 +22,15 @@ namespace Galnelin.Reportes
 		private TextBox txtHoraActual;
 		private PgSqlConnection db;
 
-		/// <summary>Suppliers: opcionProveedores 1 = national, 2 = foreign.</summary>
+		/// <summary>Suppliers of one kind (proveedores.tipoproveedor): 1 = national, 2 = foreign.</summary>
 		public rptSaldosVencidosClientes(PgSqlConnection ppscConnection, int piOpcionProveedores)
 		{
 			InitializeComponent();
 			db = ppscConnection;
-			bool bExtranjeros = piOpcionProveedores == 2;
-			lblTitulo.Text = "SALDOS VENCIDOS DE CUENTAS POR PAGAR - PROVEEDORES " + ( bExtranjeros ? "EXTRANJEROS" : "NACIONALES" );
+			lblTitulo.Text = "SALDOS VENCIDOS DE CUENTAS POR PAGAR - PROVEEDORES " + ( piOpcionProveedores == 2 ? "EXTRANJEROS" : "NACIONALES" );
 			lblCodigo.Text = "PROVEEDOR";
-			PgSqlCommand cmd = new PgSqlCommand( "SELECT * FROM public.ft_saldos_vencidos_proveedores( :extranjeros );", db );
-			cmd.Parameters.Add( "extranjeros", PgSqlType.Boolean ).Value = bExtranjeros;
+			PgSqlCommand cmd = new PgSqlCommand( "SELECT * FROM public.ft_saldos_vencidos_proveedores( :tipoproveedor );", db );
+			cmd.Parameters.Add( "tipoproveedor", PgSqlType.Int ).Value = piOpcionProveedores;
 			CargarDatos( cmd );
 		}
 

@@ -49,7 +49,7 @@ namespace Galnelin.Reportes.Tests
 				"('T9-B', 'T9', 'FACT', 'T9F3', current_date - 130, current_date - 70, 2000, 0, '', 'T9F3'), ('T9-B', 'T9', 'REC', 'T9R3', current_date - 5, current_date - 5, 0, 500, '', 'T9F3'), " +
 				"('T9-C', 'T9', 'FACT', 'T9F4', current_date - 400, current_date - 370, 900, 0, '', 'T9F4')",
 			"insert into recibos values ('T9R1', 'T9', current_date - 80, 'T9-A', 'ANA ALFA', 'ABONO A T9F1', 400, false), ('T9R3', 'T9', current_date - 5, 'T9-B', 'BETO', 'ABONO', 500, true)",
-			"insert into proveedores values ('T9P1', 'IMPORTADORA PRUEBA', '', '', 45, true), ('T9P2', 'NACIONAL PRUEBA', '', '', 30, false)",
+			"insert into proveedores (codigoproveedor, nombre, diascredito, tipoproveedor) values ('T9P1', 'IMPORTADORA PRUEBA', 45, 2), ('T9P2', 'NACIONAL PRUEBA', 30, 1)",
 			"insert into movimientosproveedores values ('T9P1', 'FACT', 'T9PF1', current_date - 95, null, 1200, 0, '', 'T9PF1'), " +
 				"('T9P1', 'FACT', 'T9PF2', current_date - 10, null, 700, 0, '', 'T9PF2'), ('T9P2', 'FACT', 'T9PF3', current_date - 95, null, 800, 0, '', 'T9PF3')",
 			"insert into facturas (numerofactura, sucursal, nombrecliente, fechaemision, total, tipofactura) values " +
