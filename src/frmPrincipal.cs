@@ -236,7 +236,13 @@ namespace Galnelin.Reportes
 		private void Mostrar(Form pantalla)
 		{
 			pantalla.MdiParent = this;
+			// Mono fires Leave on the control a new MDI child has just focused when it activates the
+			// child, which set off the screens' checks of an empty first field; the screen takes
+			// its focus once shown.
+			pantalla.Enabled = false;
 			pantalla.Show();
+			pantalla.Enabled = true;
+			pantalla.SelectNextControl(null, true, true, true, true);
 		}
 	}
 

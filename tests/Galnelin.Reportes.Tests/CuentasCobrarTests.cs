@@ -115,22 +115,6 @@ namespace Galnelin.Reportes.Tests
 			return Textos(principal.MdiChildren.OfType<frmReporteador>().Last().viewer1.Document);
 		}
 
-		/// <summary>
-		/// Closes every message box while it runs: under Mono, showing an MDI child fires Leave on its
-		/// first box, and the account box of the movements screen answers a blank code with a message.
-		/// </summary>
-		private static System.Windows.Forms.Timer CerrarMensajes()
-		{
-			System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 100 };
-			reloj.Tick += delegate
-			{
-				foreach (Form mensaje in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-					mensaje.Close();
-			};
-			reloj.Start();
-			return reloj;
-		}
-
 		private static string Fecha(int dias)
 		{
 			return DateTime.Today.AddDays(dias).ToString("dd/MM/yyyy");
@@ -194,9 +178,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void MovimientosDeCuentaDesdeElSaldoAnterior()
 		{
-			System.Windows.Forms.Timer mensajes = CerrarMensajes();
 			frmReporteMovimientosCuentaCliente pantalla = Abrir<frmReporteMovimientosCuentaCliente>("Cuentas por cobrar", "Movimientos de cuenta de cliente");
-			mensajes.Dispose();
 			Campo<UltraMaskedEdit>(pantalla, "txtCuentaCredito").Text = "T9-A";
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = DateTime.Today.AddDays(-60);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = DateTime.Today;
@@ -309,9 +291,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void LaBusquedaDeF2AcotaLaListaPorPalabrasYDevuelveLaCuenta()
 		{
-			System.Windows.Forms.Timer mensajes = CerrarMensajes();
 			frmReporteMovimientosCuentaCliente pantalla = Abrir<frmReporteMovimientosCuentaCliente>("Cuentas por cobrar", "Movimientos de cuenta de cliente");
-			mensajes.Dispose();
 			string listados = null;
 			int vueltas = 0;
 			System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 100 };
