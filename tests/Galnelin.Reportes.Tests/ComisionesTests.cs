@@ -187,9 +187,7 @@ namespace Galnelin.Reportes.Tests
 				texto = Convert.ToString(caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caja));
 				caja.Close();
 			};
-			// Messages that earlier tests left in the queue are handled first: under Mono one of them
-			// could end the message box's modal loop before it shows.
-			Application.DoEvents();
+			TestDb.ModalVacio();
 			reloj.Start();
 			try { accion(); }
 			finally { reloj.Stop(); }

@@ -312,6 +312,7 @@ namespace Galnelin.Reportes.Tests
 					Campo<UltraButton>(busqueda, "cmdOk").PerformClick();
 				}
 			};
+			TestDb.ModalVacio();
 			reloj.Start();
 			Llamar(pantalla, "frmReporteMovimientosCuentaCliente_KeyDown", pantalla, new KeyEventArgs(Keys.F2));
 			reloj.Dispose();

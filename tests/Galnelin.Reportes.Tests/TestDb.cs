@@ -30,5 +30,18 @@ namespace Galnelin.Reportes.Tests
 			}
 			finally { connection.Close(); }
 		}
+
+		/// <summary>Opens and closes one empty modal window. Under Mono the first modal loop a test starts
+		/// after other screens could end at once, before a tick of the test's timer; one run first lets
+		/// the next stay open.</summary>
+		public static void ModalVacio()
+		{
+			System.Windows.Forms.Application.DoEvents();
+			using (System.Windows.Forms.Form vacio = new System.Windows.Forms.Form { ShowInTaskbar = false })
+			{
+				vacio.Shown += delegate { vacio.Close(); };
+				vacio.ShowDialog();
+			}
+		}
 	}
 }
