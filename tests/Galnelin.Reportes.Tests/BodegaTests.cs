@@ -16,6 +16,7 @@ using GrapeCity.ActiveReports.Document;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
+using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -53,19 +54,9 @@ namespace Galnelin.Reportes.Tests
 				"INSERT INTO ajustespdetalle VALUES ('BA1', 'B2', 'BP2', 'E', 3, 17, 90), ('BA1', 'B2', 'BP3', 'S', 2, 12, 55), ('BA1', 'B2', 'BP1', 'S', 1, 40, 1400)");
 		}
 
-		private static string Textos(SectionDocument documento)
-		{
-			return string.Join("|", documento.Pages.SelectMany(p => p.Items.OfType<SectionDocument.TextItem>()).Select(t => t.Text));
-		}
-
 		private static string Correr(SectionReport reporte)
 		{
 			return Textos(new frmReporteador(reporte).viewer1.Document);
-		}
-
-		private static T Campo<T>(object pantalla, string nombre)
-		{
-			return (T)pantalla.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(pantalla);
 		}
 
 		private static frmPrincipal Principal(PgSqlConnection conexion)

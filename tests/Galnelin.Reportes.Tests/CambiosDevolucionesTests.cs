@@ -11,6 +11,7 @@ using Galnelin.Reportes.V2.Cambios_Devoluciones;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 using Xunit;
+using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -41,11 +42,6 @@ namespace Galnelin.Reportes.Tests
 				"('X1', 1, 'XP1', 2, 100, 10, 'D'), ('X1', 2, 'XP2', 1, 50, 0, 'D'), ('X1', 3, 'XP3', 1, 250, 0, 'L'), " +
 				"('X2', 1, 'XP3', 1, 250, 0, 'D'), ('X2', 2, 'XP2', 5, 50, 0, 'L'), ('X3', 1, 'XP2', 2, 50, 0, 'D'), ('X4', 1, 'XP2', 9, 111, 0, 'D'), ('X5', 1, 'XP2', 9, 111, 0, 'D')",
 				"INSERT INTO motivosdevolucion VALUES ('X1', '01', 'CARLOS MEJIA', 'PRODUCTO EQUIVOCADO', 'TRAJO LA FACTURA')");
-		}
-
-		private static string Textos(SectionDocument documento)
-		{
-			return string.Join("|", documento.Pages.SelectMany(p => p.Items.OfType<SectionDocument.TextItem>()).Select(t => t.Text));
 		}
 
 		private static string Correr(SectionReport reporte)
@@ -128,11 +124,6 @@ namespace Galnelin.Reportes.Tests
 		{
 			ToolStripMenuItem cambios = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Cambios y devoluciones");
 			cambios.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
-		}
-
-		private static T Campo<T>(object pantalla, string nombre)
-		{
-			return (T)pantalla.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pantalla);
 		}
 
 		[Fact]

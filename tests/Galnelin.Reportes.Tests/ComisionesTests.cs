@@ -12,6 +12,7 @@ using Galnelin.Core.Users_Login;
 using GrapeCity.ActiveReports.Document;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
+using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -44,16 +45,6 @@ namespace Galnelin.Reportes.Tests
 				"INSERT INTO comisionvendedores (numerofactura, codigovendedor, comision) VALUES ('KF1', 'KV1', 30), ('KF2', 'KV1', 60), ('KF3', 'KV2', 15), ('KF4', 'KV2', 999), ('KF6', 'KV2', 999)",
 				"INSERT INTO cambiosdevoluciones (numerodocumento, sucursal, codigovendedor, fechaemision, subtotal, descuento, impuesto, total, numerodocumentoref, tipodocumentoref) VALUES " +
 				"('KCD1', 'K1', 'KV1', '2024-03-20', 200, 0, 30, 230, 'KF1', 1)");
-		}
-
-		private static T Campo<T>(object pantalla, string nombre)
-		{
-			return (T)pantalla.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pantalla);
-		}
-
-		private static string Textos(SectionDocument documento)
-		{
-			return string.Join("|", documento.Pages.SelectMany(p => p.Items.OfType<SectionDocument.TextItem>()).Select(t => t.Text));
 		}
 
 		/// <summary>
@@ -187,7 +178,7 @@ namespace Galnelin.Reportes.Tests
 				texto = Convert.ToString(caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caja));
 				caja.Close();
 			};
-			TestDb.ModalVacio();
+			ModalVacio();
 			reloj.Start();
 			try { accion(); }
 			finally { reloj.Stop(); }

@@ -10,6 +10,7 @@ using Galnelin.Core;
 using Galnelin.Core.Users_Login;
 using GrapeCity.ActiveReports.Document;
 using Xunit;
+using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -41,21 +42,11 @@ namespace Galnelin.Reportes.Tests
 			Thread.CurrentThread.CurrentCulture = cultura;
 		}
 
-		private static T Campo<T>(object pantalla, string nombre)
-		{
-			return (T)pantalla.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pantalla);
-		}
-
 		private T Abrir<T>(string texto) where T : Form
 		{
 			ToolStripMenuItem area = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Contabilidad");
 			area.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
 			return principal.MdiChildren.OfType<T>().Last();
-		}
-
-		private static string Textos(SectionDocument documento)
-		{
-			return string.Join("|", documento.Pages.SelectMany(p => p.Items.OfType<SectionDocument.TextItem>()).Select(t => t.Text));
 		}
 
 		[Fact]

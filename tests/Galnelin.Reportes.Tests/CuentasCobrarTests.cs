@@ -18,6 +18,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinSchedule;
 using Xunit;
+using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -86,11 +87,6 @@ namespace Galnelin.Reportes.Tests
 			Thread.CurrentThread.CurrentCulture = cultura;
 		}
 
-		private static T Campo<T>(object objeto, string nombre)
-		{
-			return (T)objeto.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objeto);
-		}
-
 		private static void Llamar(object objeto, string metodo, params object[] argumentos)
 		{
 			objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
@@ -102,11 +98,6 @@ namespace Galnelin.Reportes.Tests
 			ToolStripMenuItem menu = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == area);
 			menu.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
 			return principal.MdiChildren.OfType<T>().Last();
-		}
-
-		private static string Textos(SectionDocument documento)
-		{
-			return string.Join("|", documento.Pages.SelectMany(p => p.Items.OfType<SectionDocument.TextItem>()).Select(t => t.Text));
 		}
 
 		/// <summary>The texts of the last report viewer the screens opened.</summary>
@@ -312,7 +303,7 @@ namespace Galnelin.Reportes.Tests
 					Campo<UltraButton>(busqueda, "cmdOk").PerformClick();
 				}
 			};
-			TestDb.ModalVacio();
+			ModalVacio();
 			reloj.Start();
 			Llamar(pantalla, "frmReporteMovimientosCuentaCliente_KeyDown", pantalla, new KeyEventArgs(Keys.F2));
 			reloj.Dispose();

@@ -14,6 +14,7 @@ using Galnelin.CuentasxCobrar.Reporte.Nuevo_Reporte_Facturacion;
 using Galnelin.Reportes.V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion;
 using GrapeCity.ActiveReports.Document;
 using Xunit;
+using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -100,12 +101,7 @@ namespace Galnelin.Reportes.Tests
 		/// <summary>Every text the viewer shows, in the order the report placed them, joined by '|'.</summary>
 		private static string Textos(frmReporteador visor)
 		{
-			return string.Join("|", visor.viewer1.Document.Pages.SelectMany(p => p.Items.OfType<SectionDocument.TextItem>()).Select(t => t.Text));
-		}
-
-		private static T Campo<T>(object objeto, string nombre)
-		{
-			return (T)objeto.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objeto);
+			return Pantalla.Textos(visor.viewer1.Document);
 		}
 
 		[Fact]

@@ -9,16 +9,12 @@ using Galnelin.Core;
 using Galnelin.Core.Users_Login;
 using GrapeCity.ActiveReports.Document;
 using Xunit;
+using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
 	public class FrmTotalesMesesTests
 	{
-		private static T Campo<T>(object pantalla, string nombre)
-		{
-			return (T)pantalla.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pantalla);
-		}
-
 		[Fact]
 		public void LaPantallaDelMenuVentasMuestraLosTotalesDelClienteEnElVisor()
 		{

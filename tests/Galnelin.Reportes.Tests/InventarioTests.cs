@@ -12,6 +12,7 @@ using Galnelin.Core.Users_Login;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 using Xunit;
+using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -66,11 +67,6 @@ namespace Galnelin.Reportes.Tests
 				"('" + P1 + "', '01', '2024-05-10', 0, 7, 4.10, 'SALIDA, VENTA', 'Z9F7')" }).ToArray());
 		}
 
-		private static string Textos(SectionDocument documento)
-		{
-			return string.Join("|", documento.Pages.SelectMany(p => p.Items.OfType<SectionDocument.TextItem>()).Select(t => t.Text));
-		}
-
 		/// <summary>Shows the report as the Documentos entries do, and returns the texts of its pages.</summary>
 		private static string Correr(SectionReport reporte)
 		{
@@ -80,11 +76,6 @@ namespace Galnelin.Reportes.Tests
 		private static int Veces(string textos, string texto)
 		{
 			return textos.Split('|').Count(t => t == texto);
-		}
-
-		private static T Campo<T>(object pantalla, string nombre)
-		{
-			return (T)pantalla.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pantalla);
 		}
 
 		/// <summary>The main window of branch 01 with the screen of the Inventario y compras menu open.</summary>

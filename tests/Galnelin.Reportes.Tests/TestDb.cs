@@ -1,5 +1,8 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using Devart.Data.PostgreSql;
+using GrapeCity.ActiveReports.Document;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -29,6 +32,22 @@ namespace Galnelin.Reportes.Tests
 					new PgSqlCommand(s, connection).ExecuteNonQuery();
 			}
 			finally { connection.Close(); }
+		}
+	}
+
+	/// <summary>What the tests read off the screens and the reports.</summary>
+	public static class Pantalla
+	{
+		/// <summary>A screen's or a report's field by its name.</summary>
+		public static T Campo<T>(object objeto, string nombre)
+		{
+			return (T)objeto.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(objeto);
+		}
+
+		/// <summary>The texts of every page of a report, in order, joined by |.</summary>
+		public static string Textos(SectionDocument documento)
+		{
+			return string.Join("|", documento.Pages.SelectMany(p => p.Items.OfType<SectionDocument.TextItem>()).Select(t => t.Text));
 		}
 
 		/// <summary>Opens and closes one empty modal window. Under Mono the first modal loop a test starts

@@ -12,6 +12,7 @@ using GrapeCity.ActiveReports.Document;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
+using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -77,11 +78,6 @@ namespace Galnelin.Reportes.Tests
 			principal.Close();
 			conexion.Close();
 			Thread.CurrentThread.CurrentCulture = cultura;
-		}
-
-		private static T Campo<T>(object objeto, string nombre)
-		{
-			return (T)objeto.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objeto);
 		}
 
 		/// <summary>Opens the Utilidades menu item as the user does and returns the screen it shows.</summary>

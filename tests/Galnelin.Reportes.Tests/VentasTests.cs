@@ -10,6 +10,7 @@ using Galnelin.Core;
 using Galnelin.Core.Users_Login;
 using GrapeCity.ActiveReports.Document;
 using Xunit;
+using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -76,15 +77,10 @@ namespace Galnelin.Reportes.Tests
 			return principal.MdiChildren.OfType<T>().Single();
 		}
 
-		private static object Campo(object pantalla, string nombre)
-		{
-			return pantalla.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pantalla);
-		}
-
 		/// <summary>Types a text into a box, or sets a date editor's Value.</summary>
 		private static void Fijar(object pantalla, string nombre, object valor)
 		{
-			object control = Campo(pantalla, nombre);
+			object control = Campo<object>(pantalla, nombre);
 			if (valor is DateTime)
 				control.GetType().GetProperty("Value").SetValue(control, valor);
 			else
@@ -99,13 +95,8 @@ namespace Galnelin.Reportes.Tests
 			Fijar(pantalla, final, new DateTime(2024, 5, 31));
 			for (int i = 0; i < otros.Length; i += 2)
 				Fijar(pantalla, otros[i], otros[i + 1]);
-			((Button)Campo(pantalla, boton)).PerformClick();
+			Campo<Button>(pantalla, boton).PerformClick();
 			return Textos(principal.MdiChildren.OfType<frmReporteador>().Single().viewer1.Document);
-		}
-
-		private static string Textos(SectionDocument documento)
-		{
-			return string.Join("|", documento.Pages.SelectMany(p => p.Items.OfType<SectionDocument.TextItem>()).Select(t => t.Text));
 		}
 
 		[Fact]
