@@ -20,7 +20,6 @@ namespace GrapeCity.ActiveReports
 
         public class FetchEventArgs : EventArgs
         {
-            public bool EOF { get; set; }
         }
 
         public event EventHandler ReportStart;
