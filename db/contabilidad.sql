@@ -24,13 +24,13 @@ LANGUAGE sql STABLE AS $$
                  l.signo * round(coalesce(sum(l.importe) FILTER (WHERE l.tasa = 18), 0) * 0.18, 2) AS isv_dieciocho
           FROM (SELECT false AS nota, f.fechaemision::date AS fecha, f.sucursal, f.rtncliente AS rtn, f.nombrecliente AS nombre,
                        f.cai, f.numerofactura AS numero, f.caee, 1 AS signo, d.tasaimpuesto AS tasa,
-                       d.cantidad * d.precioventa - d.descuento AS importe
+                       (d.precioventa - d.descuento) * d.cantidad AS importe
                 FROM facturas f
                 JOIN facturasdetalle d ON d.numerofactura = f.numerofactura AND d.sucursal = f.sucursal
                 WHERE NOT f.nula
                 UNION ALL
                 SELECT true, c.fechaemision::date, c.sucursal, coalesce(f.rtncliente, ''), coalesce(f.nombrecliente, ''),
-                       c.cai, c.numerodocumentocorrelativo, c.caee, -1, d.tasaimpuesto, d.cantidad * d.precioventa - d.descuento
+                       c.cai, c.numerodocumentocorrelativo, c.caee, -1, d.tasaimpuesto, (d.precioventa - d.descuento) * d.cantidad
                 FROM cambiosdevoluciones c
                 JOIN cambiosdevolucionesdetalle d ON d.numerodocumento = c.numerodocumento
                 LEFT JOIN facturas f ON f.numerofactura = c.numerodocumentoref AND f.sucursal = c.sucursal

@@ -59,7 +59,7 @@ namespace Galnelin.Reportes.Tests
 				"('F-03', 'FX', 'BETO', '', '2030-05-06 11:00', 'CAI-X', false), ('F-04', 'FX', 'NULA', '', '2030-05-06 12:00', 'CAI-X', true), " +
 				"('F-05', 'FY', 'OTRA SUCURSAL', '', '2030-05-06 12:00', 'CAI-Y', false)",
 				"INSERT INTO facturasdetalle (numerofactura, sucursal, numerotransaccion, codigoproducto, cantidad, precioventa, descuento, tasaimpuesto) VALUES " +
-				"('F-01', 'FX', 1, 'A', 2, 100, 0, 15), ('F-01', 'FX', 2, 'B', 1, 50, 0, 0), ('F-02', 'FX', 1, 'A', 1, 200, 0, 15), " +
+				"('F-01', 'FX', 1, 'A', 2, 100, 10, 15), ('F-01', 'FX', 2, 'B', 1, 50, 0, 0), ('F-02', 'FX', 1, 'A', 1, 200, 0, 15), " +
 				"('F-03', 'FX', 1, 'C', 1, 80, 0, 18), ('F-04', 'FX', 1, 'A', 1, 999, 0, 15), ('F-05', 'FY', 1, 'A', 1, 999, 0, 15)",
 				"INSERT INTO cambiosdevoluciones (numerodocumento, sucursal, fechaemision, numerodocumentoref, numerodocumentocorrelativo, tiponotacorrelativa) " +
 				"VALUES ('FXN1', 'FX', '2030-05-07 08:00', 'F-01', 'NC-01', 1)",
@@ -73,8 +73,8 @@ namespace Galnelin.Reportes.Tests
 			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "btnRegistroVentas").PerformClick();
 
 			Contabilidad.ds_reportes_fiscales_contabilidad datos = Campo<Contabilidad.ds_reportes_fiscales_contabilidad>(pantalla, "ds_reportes_fiscales_contabilidad1");
-			// The buyer with an RTN on a row of its own, the day's consumers in one, the credit note with negative amounts.
-			Assert.Equal(new[] { "TALLER LOPEZ|280.00", "CONSUMIDOR FINAL|324.40", "NOTAS DE CREDITO|-115.00" },
+			// The buyer with an RTN on a row of its own (its discount taken per unit), the day's consumers in one, the credit note with negative amounts.
+			Assert.Equal(new[] { "TALLER LOPEZ|257.00", "CONSUMIDOR FINAL|324.40", "NOTAS DE CREDITO|-115.00" },
 				datos.registro_ventas.Rows.Cast<DataRow>().Select(r => r["nombre_razon_comprador"] + "|" + ((decimal)r["importe_total"]).ToString("0.00")));
 			Assert.Equal("F-02 - F-03", datos.registro_ventas.Rows[1]["numero_correlatico"]);
 			// The consumers' invoices and the credit note under their rows; nothing under the buyer with an RTN.
@@ -86,7 +86,7 @@ namespace Galnelin.Reportes.Tests
 			string textos = Textos(Application.OpenForms.OfType<frmReporteador>().Single().viewer1.Document);
 			Assert.Contains("REGISTRO DE VENTAS|Sucursal: Sucursal FX|", textos);
 			Assert.Contains("|2|06/05/2030||CONSUMIDOR FINAL|CAI-X|F-02 - F-03||324.40|0.00|0.00|200.00|80.00|0.00|30.00|14.40|44.40|", textos);
-			Assert.Contains("|TOTALES|489.40|50.00|0.00|300.00|80.00|0.00|45.00|14.40|59.40|", textos);
+			Assert.Contains("|TOTALES|466.40|50.00|0.00|280.00|80.00|0.00|42.00|14.40|56.40|", textos);
 			Assert.Contains("|Página|1|de|1", textos);
 		}
 
