@@ -1,10 +1,19 @@
 -- Functions of the accounting reports: the tax registers, the supplier withholdings and the employees'
 -- receivables and withholdings.
 
+-- Branch lists shared by several screens: the active branches, with a "Todas" row first
+-- for the screens that treat it as "every branch".
+CREATE OR REPLACE FUNCTION public.ft_carga_sucursales_tipo_tienda_mas_opcion_todas()
+RETURNS TABLE (codigo text, descripcion text) LANGUAGE sql STABLE AS $$
+    SELECT 'Todas', 'Todas'
+    UNION ALL
+    (SELECT sucursal, descripcion FROM localidades WHERE activa ORDER BY sucursal);
+$$;
+
 -- The sales documents of the branch (NULL, '' or 'Todas': every branch) issued between the two dates:
 -- each valid invoice and each valid credit note (nota, with negative amounts), with the amounts of its
 -- lines by tax rate (0 = exempt, 12, 15, 18 percent), the tax on each and their totals.
-CREATE FUNCTION contabilidad.ft_documentos_ventas(p_fechainicio date, p_fechafin date, p_sucursal text)
+CREATE OR REPLACE FUNCTION contabilidad.ft_documentos_ventas(p_fechainicio date, p_fechafin date, p_sucursal text)
 RETURNS TABLE (nota boolean, fecha date, sucursal text, rtn_comprador text, nombre_razon_comprador text, cai text,
                numero_correlatico text, caee text, importe_total numeric, importe_ex numeric, importe_doce_porciento numeric,
                importe_quince_porciento numeric, importe_dieciocho_porciento numeric, isv_doce numeric, isv_quince numeric,
@@ -44,7 +53,7 @@ $$;
 -- The sales register: a row for each invoice to a buyer with an RTN; the day's invoices to final
 -- consumers in one row, and the day's credit notes in another (their numbers from first to last).
 -- numero runs through the rows; the detail functions hand it back on the documents of a row.
-CREATE FUNCTION contabilidad.ft_reporte_registro_ventas(p_fechainicio date, p_fechafin date, p_sucursal text)
+CREATE OR REPLACE FUNCTION contabilidad.ft_reporte_registro_ventas(p_fechainicio date, p_fechafin date, p_sucursal text)
 RETURNS TABLE (numero integer, fecha date, rtn_comprador text, nombre_razon_comprador text, cai text, numero_correlatico text,
                caee text, importe_total numeric, importe_ex numeric, importe_doce_porciento numeric, importe_quince_porciento numeric,
                importe_dieciocho_porciento numeric, isv_doce numeric, isv_quince numeric, isv_dieciocho numeric, total_isv numeric)
@@ -64,7 +73,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- The final-consumer invoices of a day, under register row p_numero.
-CREATE FUNCTION contabilidad.ft_reporte_ventas_detalle_consumidor(p_fechaemision date, p_sucursal text, p_numero integer)
+CREATE OR REPLACE FUNCTION contabilidad.ft_reporte_ventas_detalle_consumidor(p_fechaemision date, p_sucursal text, p_numero integer)
 RETURNS TABLE (numero integer, fecha date, rtn_comprador text, nombre_razon_comprador text, cai text, numero_correlatico text,
                caee text, importe_total numeric, importe_ex numeric, importe_doce_porciento numeric, importe_quince_porciento numeric,
                importe_dieciocho_porciento numeric, isv_doce numeric, isv_quince numeric, isv_dieciocho numeric, total_isv numeric)
@@ -77,7 +86,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- The credit notes of a day, under register row p_numero.
-CREATE FUNCTION contabilidad.ft_registro_ventas_detalle_notascedito(p_fechaemision date, p_sucursal text, p_numero integer)
+CREATE OR REPLACE FUNCTION contabilidad.ft_registro_ventas_detalle_notascedito(p_fechaemision date, p_sucursal text, p_numero integer)
 RETURNS TABLE (numero integer, fecha date, rtn_comprador text, nombre_razon_comprador text, cai text, numero_correlatico text,
                caee text, importe_total numeric, importe_ex numeric, importe_doce_porciento numeric, importe_quince_porciento numeric,
                importe_dieciocho_porciento numeric, isv_doce numeric, isv_quince numeric, isv_dieciocho numeric, total_isv numeric)
@@ -91,7 +100,7 @@ $$;
 
 -- The domestic purchases register, in the columns of the sales register: a row for each supplier
 -- invoice received between the dates, its taxed amount under its rate and the tax on it.
-CREATE FUNCTION contabilidad.ft_reporte_compras_internas(p_fechainicio date, p_fechafin date)
+CREATE OR REPLACE FUNCTION contabilidad.ft_reporte_compras_internas(p_fechainicio date, p_fechafin date)
 RETURNS TABLE (numero integer, fecha date, rtn_comprador text, nombre_razon_comprador text, cai text, numero_correlatico text,
                caee text, importe_total numeric, importe_ex numeric, importe_doce_porciento numeric, importe_quince_porciento numeric,
                importe_dieciocho_porciento numeric, isv_doce numeric, isv_quince numeric, isv_dieciocho numeric, total_isv numeric)
@@ -113,7 +122,7 @@ $$;
 
 -- The imports register: a row for each customs declaration of the dates; the sales tax is paid on
 -- the CIF value plus the duties (importe_isv).
-CREATE FUNCTION contabilidad.ft_reporte_compras_importacion(p_fechainicio date, p_fechafin date)
+CREATE OR REPLACE FUNCTION contabilidad.ft_reporte_compras_importacion(p_fechainicio date, p_fechafin date)
 RETURNS TABLE (numero integer, fecha_dua date, numero_dua text, importe_cif numeric, importe_dai numeric, importe_isc numeric,
                importe_isv numeric, isv numeric)
 LANGUAGE sql STABLE AS $$
@@ -127,7 +136,7 @@ $$;
 
 -- The withholding receipts given to suppliers between the dates, of one supplier (empty: all), of
 -- one supplier type (0: all) and of one withholding type (0: all), with what was withheld.
-CREATE FUNCTION public.ft_reporte_retenciones_impreso(p_fechadesde date, p_fechahasta date, p_proveedor text,
+CREATE OR REPLACE FUNCTION public.ft_reporte_retenciones_impreso(p_fechadesde date, p_fechahasta date, p_proveedor text,
                                                       p_opc_proveedor integer, p_tipo_retencion integer)
 RETURNS TABLE (fecha text, numero_documento text, rtn text, nombre_codigo text, base numeric, total numeric)
 LANGUAGE sql STABLE AS $$
@@ -145,7 +154,7 @@ $$;
 -- The employees of the branch (NULL, '' or 'Todas': every branch) who owed something before the
 -- dates or whose account moved between them: the balance before, the deductions granted (cargo) and
 -- the payments (credito) between the dates, and the balance at the end.
-CREATE FUNCTION public.ft_consulta_cuentas_por_cobrar_empleados(p_fecha_iinicial timestamp, p_fecha_final timestamp, p_sucursal text)
+CREATE OR REPLACE FUNCTION public.ft_consulta_cuentas_por_cobrar_empleados(p_fecha_iinicial timestamp, p_fecha_final timestamp, p_sucursal text)
 RETURNS TABLE (codigo text, nombre text, saldo_anterior numeric, cargo numeric, credito numeric, saldo_actual numeric)
 LANGUAGE sql STABLE AS $$
     SELECT e.codigoempleado, trim(e.primernombre || ' ' || e.primerapellido),
@@ -170,7 +179,7 @@ $$;
 
 -- An employee's deductions owed at the start of the dates or granted between them, each with its
 -- balance at the end.
-CREATE FUNCTION public.ft_devuelve_detalle_cuentas_por_cobrar_empleado_v2(p_codigo_empleado text, p_fechai date, p_fechaf date)
+CREATE OR REPLACE FUNCTION public.ft_devuelve_detalle_cuentas_por_cobrar_empleado_v2(p_codigo_empleado text, p_fechai date, p_fechaf date)
 RETURNS TABLE (codigo text, deduccion text, fecha_otorgado timestamp, cargo numeric, cuota numeric, deducir_por text,
                iddeduccion integer, saldo numeric)
 LANGUAGE sql STABLE AS $$
@@ -186,7 +195,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- The payments of a deduction between the dates.
-CREATE FUNCTION planilla.sp_devuelve_pagos_deducciones(id integer, desde date, hasta date)
+CREATE OR REPLACE FUNCTION planilla.sp_devuelve_pagos_deducciones(id integer, desde date, hasta date)
 RETURNS TABLE (iddeduccion integer, transaccionid integer, fecha timestamp, abono numeric, observacion text)
 LANGUAGE sql STABLE AS $$
     SELECT p.iddeduccion, p.transaccionid, p.fecha, p.abono, p.observacion
@@ -198,7 +207,7 @@ $$;
 
 -- What was withheld between the dates from each employee of the branch (NULL, '' or 'Todas': every
 -- branch) for each third party, the kinds not named in "otros", and in all.
-CREATE FUNCTION public.ft_devuelve_detalle_retenciones(p_fechai timestamp, p_fechaf timestamp, p_sucursal text)
+CREATE OR REPLACE FUNCTION public.ft_devuelve_detalle_retenciones(p_fechai timestamp, p_fechaf timestamp, p_sucursal text)
 RETURNS TABLE (codigo text, nombre text, ihss numeric, rap numeric, isr numeric, impuesto_vecinal numeric, davivienda numeric,
                otros numeric, embargo numeric, total numeric)
 LANGUAGE sql STABLE AS $$

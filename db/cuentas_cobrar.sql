@@ -4,19 +4,19 @@
 -- settles, so a charge's pending amount is the sum of cargo - credito over its reference.
 
 -- The search lists (frmBusquedaCadena): code, then name. "all" takes inactive accounts too.
-CREATE FUNCTION public.ft_get_all_clientescredito()
+CREATE OR REPLACE FUNCTION public.ft_get_all_clientescredito()
 RETURNS TABLE (cuentacredito text, nombre text) LANGUAGE sql STABLE AS $$
     SELECT c.cuentacredito, c.nombrecomercial FROM clientescredito c ORDER BY c.nombrecomercial, c.cuentacredito;
 $$;
 
-CREATE FUNCTION public.ft_get_clientecredito_nombre()
+CREATE OR REPLACE FUNCTION public.ft_get_clientecredito_nombre()
 RETURNS TABLE (cuentacredito text, nombre text) LANGUAGE sql STABLE AS $$
     SELECT c.cuentacredito, c.nombrecomercial FROM clientescredito c WHERE c.activo ORDER BY c.nombrecomercial, c.cuentacredito;
 $$;
 
 -- The heading data of a credit account: its name, billing address (CRM), first two CRM phones, fax,
 -- contact and mail.
-CREATE FUNCTION public.ft_datos_cuenta_credito(p_cuenta text)
+CREATE OR REPLACE FUNCTION public.ft_datos_cuenta_credito(p_cuenta text)
 RETURNS TABLE (nombrecliente text, cuentacredito text, direccion text, telefono1 text, telefono2 text,
                fax text, responsable text, correoelectronico text)
 LANGUAGE sql STABLE AS $$
@@ -30,7 +30,7 @@ $$;
 
 -- Account statement at a cut-off: the documents up to it of every charge still pending then, in
 -- date order (rptEstadoCuentaCliente copies the 16 columns by position).
-CREATE FUNCTION public.ft_view_estado_cuenta_cliente(p_cuentacredito text, p_fechacorte timestamp)
+CREATE OR REPLACE FUNCTION public.ft_view_estado_cuenta_cliente(p_cuentacredito text, p_fechacorte timestamp)
 RETURNS TABLE (nombrecliente text, cuentacredito text, direccion text, telefono1 text, telefono2 text, fax text,
                responsable text, correoelectronico text, tipodocumento text, fechaemision timestamp, numerodocumento text,
                fechavencimiento timestamp, cargo numeric, credito numeric, numeroorden text, numerodocumentoref text)
@@ -46,7 +46,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- The pending charges of an account today: days since issue, pending amount, the account's credit days.
-CREATE FUNCTION public.saldos_pendientes_function(cuenta text)
+CREATE OR REPLACE FUNCTION public.saldos_pendientes_function(cuenta text)
 RETURNS TABLE (dias integer, monto numeric, diascredito integer) LANGUAGE sql STABLE AS $$
     SELECT current_date - f.fechaemision::date, p.monto, c.diascredito
     FROM (SELECT m.numerodocumentoref, sum(m.cargo - m.credito) AS monto FROM movimientosclientes m
@@ -56,13 +56,13 @@ RETURNS TABLE (dias integer, monto numeric, diascredito integer) LANGUAGE sql ST
     JOIN clientescredito c ON c.cuentacredito = cuenta;
 $$;
 
-CREATE FUNCTION public.ft_view_saldos_pendientes_cuenta_credito(p_cuentacredito text)
+CREATE OR REPLACE FUNCTION public.ft_view_saldos_pendientes_cuenta_credito(p_cuentacredito text)
 RETURNS TABLE (dias integer, monto numeric, diascredito integer) LANGUAGE sql STABLE AS $$
     SELECT * FROM saldos_pendientes_function(p_cuentacredito);
 $$;
 
 -- The movements of an account in a period (rptMovimientosCuentaCliente copies the 15 columns by position).
-CREATE FUNCTION public.movimientos_cuenta_cliente_function(cuenta text, fechainicio timestamp, fechafinal timestamp)
+CREATE OR REPLACE FUNCTION public.movimientos_cuenta_cliente_function(cuenta text, fechainicio timestamp, fechafinal timestamp)
 RETURNS TABLE (nombrecliente text, cuentacredito text, direccion text, telefono1 text, telefono2 text, fax text,
                responsable text, correoelectronico text, tipodocumento text, numerodocumento text, fechaemision timestamp,
                cargo numeric, credito numeric, numeroorden text, numerodocumentoref text)
@@ -74,14 +74,14 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- The balance of an account before a date (the opening balance of a period).
-CREATE FUNCTION public.saldo_fecha_function(cuenta text, fecha timestamp)
+CREATE OR REPLACE FUNCTION public.saldo_fecha_function(cuenta text, fecha timestamp)
 RETURNS numeric LANGUAGE sql STABLE AS $$
     SELECT coalesce(sum(m.cargo - m.credito), 0) FROM movimientosclientes m
     WHERE m.cuentacredito = cuenta AND m.fechaemision < fecha;
 $$;
 
 -- The same for a customer (tipo 1) or a supplier (tipo 2).
-CREATE FUNCTION public.sp_saldo_anterior_rpt_cxc_cxp(cuenta text, desde date, tipo integer)
+CREATE OR REPLACE FUNCTION public.sp_saldo_anterior_rpt_cxc_cxp(cuenta text, desde date, tipo integer)
 RETURNS numeric LANGUAGE sql STABLE AS $$
     SELECT CASE WHEN tipo = 2
         THEN (SELECT coalesce(sum(m.cargo - m.credito), 0) FROM movimientosproveedores m
@@ -90,14 +90,14 @@ RETURNS numeric LANGUAGE sql STABLE AS $$
 $$;
 
 -- Suppliers: the same statement, pending charges and movements over movimientosproveedores.
-CREATE FUNCTION public.ft_datos_proveedor(p_codigo text)
+CREATE OR REPLACE FUNCTION public.ft_datos_proveedor(p_codigo text)
 RETURNS TABLE (nombrecliente text, cuentacredito text, direccion text, telefono1 text, telefono2 text,
                fax text, responsable text, correoelectronico text)
 LANGUAGE sql STABLE AS $$
     SELECT p.nombre, p.codigoproveedor, p.direccion, p.telefono, '', '', '', '' FROM proveedores p WHERE p.codigoproveedor = p_codigo;
 $$;
 
-CREATE FUNCTION public.estado_cuenta_proveedor_function(codigo text, fecha timestamp)
+CREATE OR REPLACE FUNCTION public.estado_cuenta_proveedor_function(codigo text, fecha timestamp)
 RETURNS TABLE (nombrecliente text, cuentacredito text, direccion text, telefono1 text, telefono2 text, fax text,
                responsable text, correoelectronico text, tipodocumento text, fechaemision timestamp, numerodocumento text,
                fechavencimiento timestamp, cargo numeric, credito numeric, numeroorden text, numerodocumentoref text)
@@ -112,7 +112,7 @@ LANGUAGE sql STABLE AS $$
     ORDER BY m.fechaemision, m.numerodocumento;
 $$;
 
-CREATE FUNCTION public.saldos_pendientes_function_(codigo text)
+CREATE OR REPLACE FUNCTION public.saldos_pendientes_function_(codigo text)
 RETURNS TABLE (dias integer, monto numeric, diascredito integer) LANGUAGE sql STABLE AS $$
     SELECT current_date - f.fechaemision::date, p.monto, pr.diascredito
     FROM (SELECT m.numerodocumentoref, sum(m.cargo - m.credito) AS monto FROM movimientosproveedores m
@@ -122,7 +122,7 @@ RETURNS TABLE (dias integer, monto numeric, diascredito integer) LANGUAGE sql ST
     JOIN proveedores pr ON pr.codigoproveedor = codigo;
 $$;
 
-CREATE FUNCTION public.movimientos_cuenta_cliente_function_(cuenta text, fechainicio timestamp, fechafinal timestamp)
+CREATE OR REPLACE FUNCTION public.movimientos_cuenta_cliente_function_(cuenta text, fechainicio timestamp, fechafinal timestamp)
 RETURNS TABLE (nombrecliente text, cuentacredito text, direccion text, telefono1 text, telefono2 text, fax text,
                responsable text, correoelectronico text, tipodocumento text, numerodocumento text, fechaemision timestamp,
                cargo numeric, credito numeric, numeroorden text, numerodocumentoref text)
@@ -134,7 +134,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Daily transactions of the credit accounts at a branch, both days included.
-CREATE FUNCTION public.transacciones_diarias_cuentas_credito_functionv2(numsucursal text, fechainicio timestamp, fechafinal timestamp)
+CREATE OR REPLACE FUNCTION public.transacciones_diarias_cuentas_credito_functionv2(numsucursal text, fechainicio timestamp, fechafinal timestamp)
 RETURNS TABLE (numerofactura text, nombrecliente text, codigocliente text, monto numeric, fecha timestamp,
                numerodocumento text, tipotransaccion text, cargo numeric, credito numeric)
 LANGUAGE sql STABLE AS $$
@@ -146,7 +146,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Credit (N/C) and debit (N/D) notes of the credit accounts of a city; a debit note's invoice is blank.
-CREATE FUNCTION public.listado_notas_credito_notas_debito_function(codigociudad integer, fechainicio timestamp, fechafinal timestamp)
+CREATE OR REPLACE FUNCTION public.listado_notas_credito_notas_debito_function(codigociudad integer, fechainicio timestamp, fechafinal timestamp)
 RETURNS TABLE (tipodocumento text, cuentacredito text, nombrecliente text, numerodocumento text, numerofactura text,
                fechaemision timestamp, monto numeric)
 LANGUAGE sql STABLE AS $$
@@ -159,7 +159,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Credit customers of a city (rptCodigosClientes).
-CREATE FUNCTION public.ft_clientes_credito_ciudad(p_codigociudad text)
+CREATE OR REPLACE FUNCTION public.ft_clientes_credito_ciudad(p_codigociudad text)
 RETURNS TABLE (cuentacredito text, nombrecliente text, rtn text, telefono text, limitecredito numeric, diascredito integer)
 LANGUAGE sql STABLE AS $$
     SELECT c.cuentacredito, c.nombrecomercial, c.rtn, d.telefono1, c.limitecredito, c.diascredito
@@ -169,7 +169,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Balances of the credit accounts of a branch that owe something (rptSaldosClientes).
-CREATE FUNCTION public.ft_saldos_clientes(p_sucursal text)
+CREATE OR REPLACE FUNCTION public.ft_saldos_clientes(p_sucursal text)
 RETURNS TABLE (cuentacredito text, nombrecliente text, limitecredito numeric, saldo numeric, disponible numeric)
 LANGUAGE sql STABLE AS $$
     SELECT c.cuentacredito, c.nombrecomercial, c.limitecredito, sum(m.cargo - m.credito),
@@ -183,7 +183,7 @@ $$;
 
 -- Aging of the accounts that have an overdue amount (rptSaldosVencidosClientes): customers of a city,
 -- collectable or not, or suppliers of one kind (proveedores.tipoproveedor: 1 national, 2 foreign). Same buckets as the account statement.
-CREATE FUNCTION public.ft_saldos_vencidos_clientes(p_codigociudad text, p_incobrables boolean)
+CREATE OR REPLACE FUNCTION public.ft_saldos_vencidos_clientes(p_codigociudad text, p_incobrables boolean)
 RETURNS TABLE (codigo text, nombre text, corriente numeric, dias60 numeric, dias90 numeric, dias120 numeric,
                mas120 numeric, total numeric, vencido numeric)
 LANGUAGE sql STABLE AS $$
@@ -198,7 +198,7 @@ LANGUAGE sql STABLE AS $$
     ORDER BY c.cuentacredito;
 $$;
 
-CREATE FUNCTION public.ft_saldos_vencidos_proveedores(p_tipoproveedor integer)
+CREATE OR REPLACE FUNCTION public.ft_saldos_vencidos_proveedores(p_tipoproveedor integer)
 RETURNS TABLE (codigo text, nombre text, corriente numeric, dias60 numeric, dias90 numeric, dias120 numeric,
                mas120 numeric, total numeric, vencido numeric)
 LANGUAGE sql STABLE AS $$
@@ -215,7 +215,7 @@ $$;
 
 -- Credit notes of a branch's cash customers (returns on cash invoices issued as a credit note),
 -- optionally only those still pending to be paid out (rptListadoNCC).
-CREATE FUNCTION public.ft_listado_notas_credito_contado(p_sucursal text, p_fechainicio timestamp, p_fechafinal timestamp, p_solo_pendientes boolean)
+CREATE OR REPLACE FUNCTION public.ft_listado_notas_credito_contado(p_sucursal text, p_fechainicio timestamp, p_fechafinal timestamp, p_solo_pendientes boolean)
 RETURNS TABLE (numerodocumento text, notacredito text, fechaemision timestamp, numerofactura text, nombrecliente text,
                total numeric, pendiente text)
 LANGUAGE sql STABLE AS $$
@@ -232,7 +232,7 @@ $$;
 -- Credit accounts consultation (frmConsultaCuentasCreditoReporte): per account of a branch (NULL =
 -- all), active only unless asked, the balance before the period, its charges and credits, and the
 -- balance at its end; then each account's documents of the period.
-CREATE FUNCTION public.ft_carga_cuentas_credito_encabezado_reporte_consulta_v2(p_mostrar_todas_las_ctas boolean, p_sucursal text,
+CREATE OR REPLACE FUNCTION public.ft_carga_cuentas_credito_encabezado_reporte_consulta_v2(p_mostrar_todas_las_ctas boolean, p_sucursal text,
                                                                               p_fechai date, p_fechaf date)
 RETURNS TABLE (cuenta text, nombre text, saldo_anterior numeric, cargo numeric, credito numeric, saldo_actual numeric,
                sucursal text, activa boolean, rtn text)
@@ -248,7 +248,7 @@ LANGUAGE sql STABLE AS $$
     ORDER BY c.cuentacredito;
 $$;
 
-CREATE FUNCTION public.ft_detalle_documentos_cuentas_credito_reportev2(p_cuenta_credito text, p_fechai date, p_fechaf date, p_sucursal text)
+CREATE OR REPLACE FUNCTION public.ft_detalle_documentos_cuentas_credito_reportev2(p_cuenta_credito text, p_fechai date, p_fechaf date, p_sucursal text)
 RETURNS TABLE (cuenta text, tipo_documento text, numero_documento text, fecha_emision timestamp, cargo numeric,
                credito numeric, sucursal_liberado text)
 LANGUAGE sql STABLE AS $$
@@ -261,12 +261,12 @@ $$;
 
 -- A cash receipt: its heading, and per document it pays the amount and the document's balance
 -- after it (rptRecibos).
-CREATE FUNCTION public.recibo_esnulo(p_numerorecibo text)
+CREATE OR REPLACE FUNCTION public.recibo_esnulo(p_numerorecibo text)
 RETURNS boolean LANGUAGE sql STABLE AS $$
     SELECT coalesce(bool_or(r.nulo), false) FROM recibos r WHERE r.numerorecibo = p_numerorecibo;
 $$;
 
-CREATE FUNCTION contabilidad.ft_devuelve_recibos(p_numerorecibo text, p_sucursal text)
+CREATE OR REPLACE FUNCTION contabilidad.ft_devuelve_recibos(p_numerorecibo text, p_sucursal text)
 RETURNS TABLE (numerorecibo text, fechaemision timestamp, cuentacredito text, nombrecliente text, nombre text,
                sucursal_cuenta text, concepto text, monto numeric, numerodocumento text, montoabonado numeric, valor numeric)
 LANGUAGE sql STABLE AS $$
@@ -283,7 +283,7 @@ $$;
 
 -- A loyalty customer's points per invoice line in a period, marked or not for updating; nuevo_saldo
 -- is the customer's balance after the line, counting every earlier line.
-CREATE FUNCTION lealtad.ft_devuelve_detalle_estado_cuenta(p_clienteid integer, p_fechainicio date, p_fechafin date, p_marcados boolean)
+CREATE OR REPLACE FUNCTION lealtad.ft_devuelve_detalle_estado_cuenta(p_clienteid integer, p_fechainicio date, p_fechafin date, p_marcados boolean)
 RETURNS TABLE (factura text, fecha timestamp, codigos_facturados text, codigos_devuelto text, puntos_original integer,
                puntos_deducidos integer, nuevo_saldo integer)
 LANGUAGE sql STABLE AS $$

@@ -35,7 +35,8 @@ CREATE TABLE planilla.empleados (
     codigopublico text NOT NULL DEFAULT '',
     primernombre text NOT NULL DEFAULT '',
     primerapellido text NOT NULL DEFAULT '',
-    numeroidentidad text NOT NULL DEFAULT ''
+    numeroidentidad text NOT NULL DEFAULT '',
+    sucursal text
 );
 
 CREATE TABLE usuarios (
@@ -71,7 +72,10 @@ CREATE TABLE proveedores (
     nombre text NOT NULL DEFAULT '',
     direccion text NOT NULL DEFAULT '',
     telefono text NOT NULL DEFAULT '',
-    diascredito integer NOT NULL DEFAULT 30
+    diascredito integer NOT NULL DEFAULT 30,
+    rtn text NOT NULL DEFAULT '',
+    -- 1 = national, 2 = foreign.
+    tipoproveedor integer NOT NULL DEFAULT 1
 );
 
 -- The supplier's account (payables), kept like movimientosclientes.
@@ -237,6 +241,9 @@ CREATE TABLE facturas (
     -- The till (caja.nombrecorto) and the user that issued it.
     caja text,
     usuario text,
+    -- The fiscal data: the print authorization (CAI) and the electronic emission code (CAEE).
+    cai text NOT NULL DEFAULT '',
+    caee text NOT NULL DEFAULT '',
     PRIMARY KEY (numerofactura, sucursal)
 );
 
@@ -252,6 +259,8 @@ CREATE TABLE facturasdetalle (
     costo numeric NOT NULL DEFAULT 0,
     descripcion text NOT NULL DEFAULT '',
     tipoprecioacordado integer NOT NULL DEFAULT 0,
+    -- The sales tax rate of the line in percent (0 = exempt, 12, 15, 18).
+    tasaimpuesto numeric NOT NULL DEFAULT 15,
     PRIMARY KEY (numerofactura, sucursal, numerotransaccion)
 );
 
@@ -290,6 +299,9 @@ CREATE TABLE cambiosdevoluciones (
     numeropartida integer,
     nula boolean NOT NULL DEFAULT false,
     caja text,
+    -- The fiscal note's print authorization (CAI) and electronic emission code (CAEE).
+    cai text NOT NULL DEFAULT '',
+    caee text NOT NULL DEFAULT '',
     PRIMARY KEY (numerodocumento, sucursal)
 );
 
@@ -300,7 +312,9 @@ CREATE TABLE cambiosdevolucionesdetalle (
     cantidad numeric NOT NULL DEFAULT 0,
     precioventa numeric NOT NULL DEFAULT 0,
     descuento numeric NOT NULL DEFAULT 0,
-    tipotransaccion text NOT NULL DEFAULT 'D'
+    tipotransaccion text NOT NULL DEFAULT 'D',
+    -- The sales tax rate of the line in percent (0 = exempt, 12, 15, 18).
+    tasaimpuesto numeric NOT NULL DEFAULT 15
 );
 
 -- Why an exchange or return was made, and who authorized it (one row per document).
@@ -620,25 +634,7 @@ CREATE TABLE planilla.configuracionciudades (
     directoriofoto text NOT NULL
 );
 
--- Branch lists shared by several screens: the active branches, with a "Todas" row first
--- for the screens that treat it as "every branch".
-CREATE FUNCTION public.ft_carga_sucursales_tipo_tienda_mas_opcion_todas()
-RETURNS TABLE (codigo text, descripcion text) LANGUAGE sql STABLE AS $$
-    SELECT 'Todas', 'Todas'
-    UNION ALL
-    (SELECT sucursal, descripcion FROM localidades WHERE activa ORDER BY sucursal);
-$$;
-
 -- Tax registers and employee deductions.
--- The fiscal data of sales: the print authorization (CAI) and the electronic emission code (CAEE) of
--- each invoice and credit note, and the sales tax rate of each line in percent (0 = exempt, 12, 15, 18).
-ALTER TABLE facturas ADD COLUMN cai text NOT NULL DEFAULT '', ADD COLUMN caee text NOT NULL DEFAULT '';
-ALTER TABLE facturasdetalle ADD COLUMN tasaimpuesto numeric NOT NULL DEFAULT 15;
-ALTER TABLE cambiosdevoluciones ADD COLUMN cai text NOT NULL DEFAULT '', ADD COLUMN caee text NOT NULL DEFAULT '';
-ALTER TABLE cambiosdevolucionesdetalle ADD COLUMN tasaimpuesto numeric NOT NULL DEFAULT 15;
--- tipoproveedor: 1 = national, 2 = foreign.
-ALTER TABLE proveedores ADD COLUMN rtn text NOT NULL DEFAULT '', ADD COLUMN tipoproveedor integer NOT NULL DEFAULT 1;
-ALTER TABLE planilla.empleados ADD COLUMN sucursal text;
 
 -- The invoices received from national suppliers: the exempt amount and the amount taxed at tasaimpuesto.
 CREATE TABLE contabilidad.compras (
