@@ -62,6 +62,8 @@ RETURNS TABLE (dias integer, monto numeric, diascredito integer) LANGUAGE sql ST
 $$;
 
 -- The movements of an account in a period (rptMovimientosCuentaCliente copies the 15 columns by position).
+-- The report prints a document's group only under its charge (FACT, N/D) row: a charge of before the
+-- period that the period's credits settle comes too, with no amounts.
 CREATE FUNCTION public.movimientos_cuenta_cliente_function(cuenta text, fechainicio timestamp, fechafinal timestamp)
 RETURNS TABLE (nombrecliente text, cuentacredito text, direccion text, telefono1 text, telefono2 text, fax text,
                responsable text, correoelectronico text, tipodocumento text, numerodocumento text, fechaemision timestamp,
@@ -70,14 +72,24 @@ LANGUAGE sql STABLE AS $$
     SELECT d.*, m.tipodocumento, m.numerodocumento, m.fechaemision, m.cargo, m.credito, m.numeroorden, m.numerodocumentoref
     FROM ft_datos_cuenta_credito(cuenta) d, movimientosclientes m
     WHERE m.cuentacredito = cuenta AND m.fechaemision BETWEEN fechainicio AND fechafinal
-    ORDER BY m.fechaemision, m.numerodocumento;
+    UNION ALL
+    SELECT d.*, f.tipodocumento, f.numerodocumento, f.fechaemision, 0, 0, f.numeroorden, f.numerodocumentoref
+    FROM ft_datos_cuenta_credito(cuenta) d, movimientosclientes f
+    WHERE f.cuentacredito = cuenta AND f.tipodocumento IN ('FACT', 'N/D') AND f.fechaemision < fechainicio
+      AND EXISTS (SELECT 1 FROM movimientosclientes m WHERE m.cuentacredito = cuenta AND m.numerodocumentoref = f.numerodocumentoref
+                  AND m.fechaemision BETWEEN fechainicio AND fechafinal)
+    ORDER BY 11, 10;
 $$;
 
--- The balance of an account before a date (the opening balance of a period).
+-- The balance of an account before a date (the opening balance of a period). The report's supplier
+-- movements call it with a supplier's code: a code that is no credit account is a supplier's.
 CREATE FUNCTION public.saldo_fecha_function(cuenta text, fecha timestamp)
 RETURNS numeric LANGUAGE sql STABLE AS $$
-    SELECT coalesce(sum(m.cargo - m.credito), 0) FROM movimientosclientes m
-    WHERE m.cuentacredito = cuenta AND m.fechaemision < fecha;
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM clientescredito c WHERE c.cuentacredito = cuenta)
+        THEN (SELECT coalesce(sum(m.cargo - m.credito), 0) FROM movimientosclientes m
+              WHERE m.cuentacredito = cuenta AND m.fechaemision < fecha)
+        ELSE (SELECT coalesce(sum(m.cargo - m.credito), 0) FROM movimientosproveedores m
+              WHERE m.codigoproveedor = cuenta AND m.fechaemision < fecha) END;
 $$;
 
 -- The same for a customer (tipo 1) or a supplier (tipo 2).
@@ -130,7 +142,13 @@ LANGUAGE sql STABLE AS $$
     SELECT d.*, m.tipodocumento, m.numerodocumento, m.fechaemision, m.cargo, m.credito, m.numeroorden, m.numerodocumentoref
     FROM ft_datos_proveedor(cuenta) d, movimientosproveedores m
     WHERE m.codigoproveedor = cuenta AND m.fechaemision BETWEEN fechainicio AND fechafinal
-    ORDER BY m.fechaemision, m.numerodocumento;
+    UNION ALL
+    SELECT d.*, f.tipodocumento, f.numerodocumento, f.fechaemision, 0, 0, f.numeroorden, f.numerodocumentoref
+    FROM ft_datos_proveedor(cuenta) d, movimientosproveedores f
+    WHERE f.codigoproveedor = cuenta AND f.tipodocumento IN ('FACT', 'N/D') AND f.fechaemision < fechainicio
+      AND EXISTS (SELECT 1 FROM movimientosproveedores m WHERE m.codigoproveedor = cuenta AND m.numerodocumentoref = f.numerodocumentoref
+                  AND m.fechaemision BETWEEN fechainicio AND fechafinal)
+    ORDER BY 11, 10;
 $$;
 
 -- Daily transactions of the credit accounts at a branch, both days included.
@@ -282,12 +300,13 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- A loyalty customer's points per invoice line in a period, marked or not for updating; nuevo_saldo
--- is the customer's balance after the line, counting every earlier line.
+-- is the customer's balance after the line, counting every earlier line. The report's date field has
+-- no format: the date comes as its text, day first.
 CREATE FUNCTION lealtad.ft_devuelve_detalle_estado_cuenta(p_clienteid integer, p_fechainicio date, p_fechafin date, p_marcados boolean)
-RETURNS TABLE (factura text, fecha timestamp, codigos_facturados text, codigos_devuelto text, puntos_original integer,
+RETURNS TABLE (factura text, fecha text, codigos_facturados text, codigos_devuelto text, puntos_original integer,
                puntos_deducidos integer, nuevo_saldo integer)
 LANGUAGE sql STABLE AS $$
-    SELECT s.factura, s.fecha, s.codigo_facturado, s.codigo_devuelto, s.puntos_original, s.puntos_deducidos, s.saldo::integer
+    SELECT s.factura, to_char(s.fecha, 'DD/MM/YYYY'), s.codigo_facturado, s.codigo_devuelto, s.puntos_original, s.puntos_deducidos, s.saldo::integer
     FROM (SELECT p.*, sum(p.puntos_original - p.puntos_deducidos) OVER (ORDER BY p.fecha, p.id) AS saldo
           FROM lealtad.movimientos_puntos p WHERE p.clienteid = p_clienteid) s
     WHERE s.fecha >= p_fechainicio AND s.fecha < p_fechafin + 1 AND s.marcado = p_marcados

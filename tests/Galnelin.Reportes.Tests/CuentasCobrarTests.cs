@@ -169,16 +169,22 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void MovimientosDeCuentaDesdeElSaldoAnterior()
 		{
+			// A receipt of the period on T9F1, an invoice of before it.
+			TestDb.Exec("insert into movimientosclientes (cuentacredito, sucursal, tipodocumento, numerodocumento, fechaemision, fechavencimiento, cargo, credito, numeroorden, numerodocumentoref) " +
+				"values ('T9-A', 'T9', 'REC', 'T9R5', current_date - 20, current_date - 20, 0, 100, '', 'T9F1')");
 			frmReporteMovimientosCuentaCliente pantalla = Abrir<frmReporteMovimientosCuentaCliente>("Cuentas por cobrar", "Movimientos de cuenta de cliente");
 			Campo<UltraMaskedEdit>(pantalla, "txtCuentaCredito").Text = "T9-A";
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = DateTime.Today.AddDays(-60);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = DateTime.Today;
 			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
 			string textos = Visor();
-			// Before the period T9F1 still owes 600; the period's documents run from there.
+			// Before the period T9F1 still owes 600; the period's documents run from there, the receipt
+			// under T9F1 with no charge, and end at 600 + 575 - 150.
 			Assert.Contains("|600.00|SALDO ANT:|", textos);
-			Assert.Contains("FACT|" + Fecha(-40) + "|T9F2|500.00||1,100.00||N/C|" + Fecha(-35) + "|T9N1||50.00|1,050.00||N/D|" + Fecha(-10) + "|T9D1|75.00||1,125.00|", textos);
-			Assert.DoesNotContain("T9F1|", textos);
+			Assert.Contains("FACT|" + Fecha(-100) + "|T9F1|||600.00|OC-1|REC|" + Fecha(-20) + "|T9R5||100.00|500.00||FACT|" + Fecha(-40) + "|T9F2|500.00||1,000.00||N/C|" +
+				Fecha(-35) + "|T9N1||50.00|950.00||N/D|" + Fecha(-10) + "|T9D1|75.00||1,025.00|", textos);
+			Assert.DoesNotContain("T9R1", textos);
+			Assert.DoesNotContain("T9F0", textos);
 		}
 
 		[Fact]
@@ -337,9 +343,9 @@ namespace Galnelin.Reportes.Tests
 			Assert.Contains("Marcados para actualizar", textos);
 			// The unmarked 120 points are left out but still count in the balance.
 			Assert.Contains("L-1|", textos);
-			Assert.Contains("|ACEITE||50|0|50|", textos);
+			Assert.Contains("|01/03/2024|ACEITE||50|0|50|", textos);
 			Assert.Contains("|FILTRO||20|0|70|", textos);
-			Assert.Contains("|LLANTA|0|120|70|", textos);
+			Assert.Contains("|15/03/2024||LLANTA|0|120|70|", textos);
 			Assert.DoesNotContain("BATERIA", textos);
 		}
 	}
