@@ -88,13 +88,17 @@ namespace Galnelin.Reportes
 			Item(cxc, "Transacciones diarias de cuentas crédito", () => new frmReporteTransaccionesDiarias(conexion, suc));
 			Item(cxc, "Notas de crédito y débito", () => new frmReporteNCND(conexion, suc));
 			Item(cxc, "Clientes crédito por ciudad", () => new frmReporteCodigosClientes(conexion, suc));
-			Item(cxc, "Estado de cuenta de cliente o proveedor", () => new frmReporteEstadoCuentaCliente(conexion, suc));
+			Item(cxc, "Estado de cuenta de cliente", () => new frmReporteEstadoCuentaCliente(conexion, suc));
 			Item(cxc, "Movimientos de cuenta de cliente", () => new frmReporteMovimientosCuentaCliente(conexion, suc));
 			Item(cxc, "Notas de crédito de clientes de contado", () => new frmReporteNCC(conexion, suc));
 			Item(cxc, "Saldos de clientes", () => new frmReporteSaldosClientes(conexion, suc));
 			Item(cxc, "Saldos vencidos de clientes", () => new frmReporteSaldosVencidosClientes(conexion, suc));
 			Item(cxc, "Saldos vencidos de cuentas por pagar", () => new frmReporteSaldosVencidosClientes(conexion));
 			Item(cxc, "Consulta de cuentas crédito", () => new Cuentas_Credito.frmConsultaCuentasCreditoReporte(conexion, usuario, suc));
+			Documento(documentos, "Estado de cuenta de proveedor", new[] { "Código de proveedor", "Fecha de corte" },
+				v => new frmReporteador(new rptEstadoCuentaCliente(conexion, DateTime.Parse(v[1]), suc, v[0])));
+			Documento(documentos, "Movimientos de cuenta de proveedor", new[] { "Código de proveedor", "Desde", "Hasta" },
+				v => new frmReporteador(new rptMovimientosCuentaCliente(conexion, suc, DateTime.Parse(v[1]), DateTime.Parse(v[2]), v[0])));
 			Documento(documentos, "Recibo de caja", new[] { "Número de recibo", "Sucursal", "Cuenta crédito", "Original o Copia (O/C)" },
 				v => new frmReporteador(new rptRecibos(v[0], v[1], v[2], conexion, v[3].ToUpper().StartsWith("C") ? Galnelin.Core.Utilidades.Caja.Original_Copia_Documento_Caja.Copia : Galnelin.Core.Utilidades.Caja.Original_Copia_Documento_Caja.Original)));
 			Documento(documentos, "Estado de cuenta de puntos (lealtad)", new[] { "Cliente (id)", "Fecha inicio (dd/mm/aaaa)", "Fecha fin (dd/mm/aaaa)", "Marcados para actualizar (S/N)", "Nombre" },

@@ -127,7 +127,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void EstadoDeCuentaConLosDocumentosPendientesSuSaldoYLaAntiguedad()
 		{
-			frmReporteEstadoCuentaCliente pantalla = Abrir<frmReporteEstadoCuentaCliente>("Cuentas por cobrar", "Estado de cuenta de cliente o proveedor");
+			frmReporteEstadoCuentaCliente pantalla = Abrir<frmReporteEstadoCuentaCliente>("Cuentas por cobrar", "Estado de cuenta de cliente");
 			Campo<UltraTextEditor>(pantalla, "txtCuentaCredito").Text = "T9-A";
 			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
 			string textos = Visor();
@@ -145,7 +145,7 @@ namespace Galnelin.Reportes.Tests
 		public void EstadoDeCuentaEnviadoEnPdfPorElServidorDeCorreoDeLaConfiguracion()
 		{
 			TestDb.Exec("update localidades set correo_cobros = 'cobros@prueba' where sucursal = 'T9'");
-			frmReporteEstadoCuentaCliente pantalla = Abrir<frmReporteEstadoCuentaCliente>("Cuentas por cobrar", "Estado de cuenta de cliente o proveedor");
+			frmReporteEstadoCuentaCliente pantalla = Abrir<frmReporteEstadoCuentaCliente>("Cuentas por cobrar", "Estado de cuenta de cliente");
 			string asunto = "Estado de cuenta T9-B " + Guid.NewGuid().ToString("N");
 			Campo<UltraTextEditor>(pantalla, "txtCuentaCredito").Text = "T9-B";
 			Campo<UltraTextEditor>(pantalla, "txtCorreoElectronico").Text = "beta@example.com";
