@@ -11,10 +11,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win
 {
-	/// <summary>
-	/// The date held in a TextBox: shown in the editor's format, read back from what is typed, and
-	/// chosen from a month calendar that F4, Alt+Down or the small button at the right drops down.
-	/// </summary>
+	/// <summary>The date held in a TextBox: shown in the editor's format, read back from what is typed.</summary>
 	internal class FechaEnCaja
 	{
 		private readonly TextBox caja;
@@ -29,16 +26,6 @@ namespace Infragistics.Win
 			valor = inicial;
 			caja.TextChanged += delegate { if (!mostrando) Leer(); };
 			caja.Leave += delegate { Leer(); Mostrar(); };
-			caja.KeyDown += Tecla;
-			Button boton = new Button { Dock = DockStyle.Right, Width = 16, TabStop = false, Cursor = Cursors.Default, FlatStyle = FlatStyle.Flat };
-			boton.FlatAppearance.BorderSize = 0;
-			boton.Click += delegate { Desplegar(); };
-			boton.Paint += delegate (object s, PaintEventArgs e)
-			{
-				int x = boton.Width / 2, y = boton.Height / 2;
-				e.Graphics.FillPolygon(Brushes.Black, new[] { new Point(x - 4, y - 2), new Point(x + 4, y - 2), new Point(x, y + 2) });
-			};
-			caja.Controls.Add(boton);
 			Mostrar();
 		}
 
@@ -67,30 +54,6 @@ namespace Infragistics.Win
 			else if ((!string.IsNullOrEmpty(Formato) && DateTime.TryParseExact(texto, Formato, Cultura, DateTimeStyles.None, out leida))
 				|| DateTime.TryParse(texto, Cultura, DateTimeStyles.None, out leida))
 				valor = leida;
-		}
-
-		private void Tecla(object sender, KeyEventArgs e)
-		{
-			if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down))
-			{
-				Desplegar();
-				e.Handled = true;
-			}
-		}
-
-		private void Desplegar()
-		{
-			MonthCalendar calendario = new MonthCalendar { MaxSelectionCount = 1 };
-			if (Valor.HasValue) calendario.SetDate(valor.Value);
-			ToolStripDropDown desplegable = new ToolStripDropDown { Padding = Padding.Empty };
-			desplegable.Items.Add(new ToolStripControlHost(calendario) { Margin = Padding.Empty, Padding = Padding.Empty });
-			calendario.DateSelected += delegate (object s, DateRangeEventArgs e)
-			{
-				Valor = e.Start.Date;
-				desplegable.Close();
-				caja.Focus();
-			};
-			desplegable.Show(caja, new Point(0, caja.Height));
 		}
 	}
 }
@@ -405,7 +368,7 @@ namespace Infragistics.Win.UltraWinEditors
 
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
-	public enum EditAsType { Default, Integer, Double, String }
+	public enum EditAsType { Default, Integer }
 
 	public class UltraMaskedEdit : TextBox
 	{

@@ -16,19 +16,19 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinGrid
 {
 	public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }
-	public enum AllowAddNew { Default, Yes, No }
+	public enum AllowAddNew { No }
 	public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
-	public enum CellClickAction { Default, Edit, EditAndSelectText, RowSelect, CellSelect }
-	public enum ColumnAutoSizeMode { Default, None, VisibleRows, AllRowsInBand }
+	public enum CellClickAction { Default, EditAndSelectText, RowSelect, CellSelect }
+	public enum ColumnAutoSizeMode { VisibleRows }
 	public enum ColumnStyle { Default, CheckBox, Button }
-	public enum HeaderClickAction { Default, Select, SortSingle, SortMulti }
-	public enum RowLayoutStyle { None, ColumnLayout, GroupLayout }
-	public enum ScrollBounds { ScrollToLastItem, ScrollToFill }
-	public enum ScrollStyle { Deferred, Immediate }
-	public enum SummaryDisplayAreas { Default, None, Top, Bottom, BottomFixed }
+	public enum HeaderClickAction { SortMulti }
+	public enum RowLayoutStyle { ColumnLayout }
+	public enum ScrollBounds { ScrollToFill }
+	public enum ScrollStyle { Immediate }
+	public enum SummaryDisplayAreas { BottomFixed }
 	public enum SummaryType { Sum }
-	public enum UltraComboStyle { Default, DropDown, DropDownList, Standard }
-	public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy }
+	public enum UltraComboStyle { Default, DropDownList, Standard }
+	public enum ViewStyleBand { OutlookGroupBy }
 
 	public delegate void CellEventHandler(object sender, CellEventArgs e);
 	public delegate void CancelableRowEventHandler(object sender, CancelableRowEventArgs e);
@@ -134,9 +134,6 @@ namespace Infragistics.Win.UltraWinGrid
 			c.Orden = columnas.Count;
 			columnas.Add(c);
 		}
-
-		public int Count { get { return columnas.Count; } }
-		public UltraGridColumn this[int index] { get { return columnas[index]; } }
 
 		public UltraGridColumn this[string key]
 		{
@@ -261,7 +258,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public RowLayoutStyle RowLayoutStyle { get; set; }
 		public UltraGridOverride Override { get { return over; } }
 		public int Index { get; internal set; }
-		public UltraGridBand ParentBand { get; internal set; }
 
 		internal UltraGridLayout Layout;
 		internal DataTable Tabla;
@@ -302,7 +298,7 @@ namespace Infragistics.Win.UltraWinGrid
 				UltraGridRow fila;
 				if (!filas.TryGetValue(dr, out fila))
 				{
-					fila = new UltraGridRow(this, dr, padre);
+					fila = new UltraGridRow(this, dr);
 					filas[dr] = fila;
 				}
 				lista.Add(fila);
@@ -395,21 +391,20 @@ namespace Infragistics.Win.UltraWinGrid
 				}
 				return;
 			}
-			Agregar(raiz, raiz.TableName, null, null, 0);
+			Agregar(raiz, raiz.TableName, null, 0);
 		}
 
-		private UltraGridBand Agregar(DataTable tabla, string key, UltraGridBand padre, DataRelation relacion, int nivel)
+		private UltraGridBand Agregar(DataTable tabla, string key, DataRelation relacion, int nivel)
 		{
 			UltraGridBand b = serializer.Lista.Find(s => s.Key == key && !bands.Lista.Contains(s)) ?? new UltraGridBand(key, -1);
 			b.Layout = this;
 			b.Index = bands.Lista.Count;
-			b.ParentBand = padre;
 			b.Relacion = relacion;
 			b.Enlazar(tabla);
 			bands.Lista.Add(b);
 			if (nivel < 8)
 				foreach (DataRelation r in tabla.ChildRelations)
-					b.Hijas.Add(Agregar(r.ChildTable, r.RelationName, b, r, nivel + 1));
+					b.Hijas.Add(Agregar(r.ChildTable, r.RelationName, r, nivel + 1));
 			return b;
 		}
 	}
@@ -418,8 +413,6 @@ namespace Infragistics.Win.UltraWinGrid
 	{
 		private readonly List<UltraGridRow> filas;
 		internal RowsCollection(List<UltraGridRow> filas) { this.filas = filas; }
-		public int Count { get { return filas.Count; } }
-		public UltraGridRow this[int index] { get { return filas[index]; } }
 		public IEnumerator<UltraGridRow> GetEnumerator() { return filas.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 	}
@@ -428,16 +421,14 @@ namespace Infragistics.Win.UltraWinGrid
 	{
 		private Appearance cellAppearance;
 
-		internal UltraGridRow(UltraGridBand banda, DataRow fila, UltraGridRow padre)
+		internal UltraGridRow(UltraGridBand banda, DataRow fila)
 		{
 			Band = banda;
 			DataRow = fila;
-			ParentRow = padre;
 			Cells = new CellsCollection(this);
 		}
 
 		public UltraGridBand Band { get; private set; }
-		public UltraGridRow ParentRow { get; private set; }
 		public CellsCollection Cells { get; private set; }
 		public Appearance CellAppearance { get { return cellAppearance ?? (cellAppearance = new Appearance()); } }
 		internal bool HasCellAppearance { get { return cellAppearance != null; } }

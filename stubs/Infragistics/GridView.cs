@@ -3,7 +3,7 @@
 // header, and bands with summaries show a footer under their rows (per parent row for child bands).
 // A click activates the row (AfterRowActivate), clicks a button cell (ClickCellButton), toggles an
 // editable check-box cell (CellChange while the cell's Text is new and its Value old, then the
-// commit and AfterCellUpdate) or opens a text box over an editable cell. Headers of band 0 sort.
+// commit and AfterCellUpdate) or opens a text box over an editable cell.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -34,7 +34,6 @@ namespace Infragistics.Win.UltraWinGrid
 		private UltraGridRow activa;
 		private TextBox editor;
 		private UltraGridCell editada;
-		private string orden;
 
 		public event CellEventHandler AfterCellUpdate;
 		public event CellEventHandler CellChange;
@@ -67,7 +66,6 @@ namespace Infragistics.Win.UltraWinGrid
 		internal override void OnEnlazado()
 		{
 			activa = null;
-			orden = null;
 			OnDatosCambiados();
 		}
 
@@ -201,10 +199,7 @@ namespace Infragistics.Win.UltraWinGrid
 				Rectangle r = par.Value;
 				g.FillRectangle(SystemBrushes.Control, r);
 				ControlPaint.DrawBorder3D(g, r, Border3DStyle.Etched);
-				string texto = par.Key.Header.Caption;
-				if (nivel == 0 && orden != null && orden.StartsWith(par.Key.Key + " ", StringComparison.Ordinal))
-					texto += orden.EndsWith("DESC", StringComparison.Ordinal) ? " ▼" : " ▲";
-				TextRenderer.DrawText(g, texto, Font, Rectangle.Inflate(r, -3, 0), SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+				TextRenderer.DrawText(g, par.Key.Header.Caption, Font, Rectangle.Inflate(r, -3, 0), SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
 			}
 		}
 
@@ -303,11 +298,6 @@ namespace Infragistics.Win.UltraWinGrid
 			TerminarEdicion(true);
 			Construir();
 			if (e.Button != MouseButtons.Left) return;
-			if (e.Y >= AltoTitulo && e.Y < Cabecera)
-			{
-				Ordenar(e.X);
-				return;
-			}
 			int i = LineaEn(e.Y);
 			if (i < 0 || lineas[i].Tipo != Tipo.Fila) return;
 			Linea l = lineas[i];
@@ -333,26 +323,6 @@ namespace Infragistics.Win.UltraWinGrid
 					else Editar(celda, new Rectangle(par.Value.X, Cabecera + (i - barraV.Value) * AltoFila, par.Value.Width, AltoFila));
 				}
 				break;
-			}
-		}
-
-		protected override void OnDoubleClick(EventArgs e)
-		{
-			base.OnDoubleClick(e);
-			if (activa != null && activa.Band.Hijas.Count > 0) Alternar(activa);
-		}
-
-		/// <summary>Sorts band 0 by the header clicked, ascending then descending.</summary>
-		private void Ordenar(int x)
-		{
-			if (Vista == null || DisplayLayout.Bands.Count == 0) return;
-			foreach (KeyValuePair<UltraGridColumn, Rectangle> par in Columnas(DisplayLayout.Bands[0], 0, 0))
-			{
-				if (x < par.Value.Left || x >= par.Value.Right || par.Key.DataColumn == null) continue;
-				orden = orden == par.Key.Key + " ASC" ? par.Key.Key + " DESC" : par.Key.Key + " ASC";
-				Vista.Sort = "[" + par.Key.Key + "] " + orden.Substring(par.Key.Key.Length + 1);
-				OnDatosCambiados();
-				return;
 			}
 		}
 
@@ -443,36 +413,6 @@ namespace Infragistics.Win.UltraWinGrid
 			TerminarEdicion(true);
 			barraV.Value = Math.Max(0, Math.Min(barraV.Maximum - barraV.LargeChange + 1, barraV.Value - Math.Sign(e.Delta) * 3));
 			Invalidate();
-		}
-
-		protected override bool IsInputKey(Keys keyData)
-		{
-			Keys k = keyData & Keys.KeyCode;
-			return k == Keys.Up || k == Keys.Down || k == Keys.Left || k == Keys.Right || base.IsInputKey(keyData);
-		}
-
-		protected override void OnKeyDown(KeyEventArgs e)
-		{
-			base.OnKeyDown(e);
-			Construir();
-			int actual = lineas.FindIndex(l => l.Tipo == Tipo.Fila && l.Fila == ActiveRow);
-			if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
-			{
-				int paso = e.KeyCode == Keys.Down ? 1 : -1;
-				for (int i = actual + paso; i >= 0 && i < lineas.Count; i += paso)
-				{
-					if (lineas[i].Tipo != Tipo.Fila) continue;
-					Activar(lineas[i].Fila);
-					if (i < barraV.Value) barraV.Value = i;
-					else if (i >= barraV.Value + LineasVisibles) barraV.Value = Math.Min(barraV.Maximum, i - LineasVisibles + 1);
-					Invalidate();
-					break;
-				}
-			}
-			else if (actual >= 0 && (e.KeyCode == Keys.Right || e.KeyCode == Keys.Add) && !activa.Expanded && activa.Band.Hijas.Count > 0)
-				Alternar(activa);
-			else if (actual >= 0 && (e.KeyCode == Keys.Left || e.KeyCode == Keys.Subtract) && activa.Expanded)
-				Alternar(activa);
 		}
 
 		protected override void OnResize(EventArgs e)

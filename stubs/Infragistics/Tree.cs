@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-	public enum SelectType { Default, None, Single, Extended }
+	public enum SelectType { None }
 
 	public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
 
@@ -21,7 +21,6 @@ namespace Infragistics.Win.UltraWinTree
 	{
 		private readonly List<UltraTreeNode> nodos = new List<UltraTreeNode>();
 		internal SelectedNodesCollection(UltraTreeNode nodo) { if (nodo != null) nodos.Add(nodo); }
-		public int Count { get { return nodos.Count; } }
 		public UltraTreeNode this[int index] { get { return nodos[index]; } }
 	}
 
@@ -36,7 +35,6 @@ namespace Infragistics.Win.UltraWinTree
 		private readonly TreeNodeCollection nodos;
 		internal TreeNodesCollection(TreeNodeCollection nodos) { this.nodos = nodos; }
 		public void AddRange(UltraTreeNode[] nuevos) { nodos.AddRange(nuevos); }
-		public int Count { get { return nodos.Count; } }
 	}
 
 	public class UltraTreeNode : TreeNode

@@ -20,13 +20,13 @@ namespace Infragistics.Win
 	public enum DefaultableBoolean { Default, True, False }
 	public enum HAlign { Default, Left, Center, Right }
 	public enum VAlign { Default, Top, Middle, Bottom }
-	public enum EmbeddableElementDisplayStyle { Default, Standard, Flat, OfficeXP, Office2003, Office2007, Office2010, VisualStudio2005, WindowsVista, ScenicRibbon, StandardAlternate }
-	public enum GradientAlignment { Default, Element }
-	public enum GradientStyle { Default, None, Vertical, Horizontal, VerticalBump }
-	public enum HeaderStyle { Default, Standard, WindowsXPCommand }
-	public enum TextTrimming { Default, None, EllipsisCharacter }
-	public enum UIElementBorderStyle { Default, None, Solid, Dotted, Raised, Etched }
-	public enum UIElementButtonStyle { Default, Button3D, FlatBorderless, Office2010Button, WindowsXPCommandButton }
+	public enum EmbeddableElementDisplayStyle { Standard, Flat, OfficeXP, Office2003, Office2007, Office2010, VisualStudio2005, WindowsVista, ScenicRibbon, StandardAlternate }
+	public enum GradientAlignment { Element }
+	public enum GradientStyle { Vertical, Horizontal, VerticalBump }
+	public enum HeaderStyle { WindowsXPCommand }
+	public enum TextTrimming { EllipsisCharacter }
+	public enum UIElementBorderStyle { None, Solid, Dotted, Raised, Etched }
+	public enum UIElementButtonStyle { Button3D, FlatBorderless, Office2010Button, WindowsXPCommandButton }
 
 	public class FontData
 	{
@@ -113,11 +113,6 @@ namespace Infragistics.Win
 			int columna = h == HAlign.Left ? 0 : h == HAlign.Center ? 1 : h == HAlign.Right ? 2 : indice % 4;
 			int fila = v == VAlign.Top ? 0 : v == VAlign.Middle ? 1 : v == VAlign.Bottom ? 2 : indice / 4;
 			return (ContentAlignment)(1 << (fila * 4 + columna));
-		}
-
-		internal static StringAlignment Alineacion(HAlign h, StringAlignment porDefecto)
-		{
-			return h == HAlign.Left ? StringAlignment.Near : h == HAlign.Center ? StringAlignment.Center : h == HAlign.Right ? StringAlignment.Far : porDefecto;
 		}
 
 		/// <summary>Applies the colours, font and text alignment to a plain control.</summary>
