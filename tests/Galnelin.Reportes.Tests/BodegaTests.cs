@@ -168,7 +168,7 @@ namespace Galnelin.Reportes.Tests
 		{
 			PgSqlConnection conexion = TestDb.Open();
 			int puerto = int.Parse(System.Configuration.ConfigurationManager.AppSettings["puerto_correo"]);
-			Process sink = CorreoTests.Escucha(puerto) ? null : CorreoTests.IniciarSink(puerto);
+			Process sink = Sink.Escucha(puerto) ? null : Sink.IniciarSink(puerto);
 			string asunto = "Requisicion " + Guid.NewGuid().ToString("N");
 			List<string> mensajes = new List<string>();
 			// The mail screen opens modally: the first send goes to a bad address (an error, the screen stays), the second goes out.
@@ -190,7 +190,7 @@ namespace Galnelin.Reportes.Tests
 				pantalla.cmdEnviar.PerformClick();
 
 				Assert.Equal(new[] { "Error", "Envio de Correo Electronico!!" }, mensajes.ToArray());
-				string eml = CorreoTests.Recibido(Path.Combine(Path.GetTempPath(), "galnelin-correo-" + puerto), asunto);
+				string eml = Sink.Recibido(Path.Combine(Path.GetTempPath(), "galnelin-correo-" + puerto), asunto);
 				Assert.Contains("To: <ceiba@example.com>", eml);
 				Assert.Contains("Requisicion No 901.pdf", eml);
 			}

@@ -151,11 +151,11 @@ namespace Galnelin.Reportes.Tests
 			Campo<UltraTextEditor>(pantalla, "txtCorreoElectronico").Text = "beta@example.com";
 			Campo<UltraTextEditor>(pantalla, "txtAsunto").Text = asunto;
 			int puerto = int.Parse(System.Configuration.ConfigurationManager.AppSettings["puerto_correo"]);
-			System.Diagnostics.Process sink = CorreoTests.Escucha(puerto) ? null : CorreoTests.IniciarSink(puerto);
+			System.Diagnostics.Process sink = Sink.Escucha(puerto) ? null : Sink.IniciarSink(puerto);
 			try
 			{
 				Campo<UltraButton>(pantalla, "cmdEnviar").PerformClick();
-				string eml = CorreoTests.Recibido(Path.Combine(Path.GetTempPath(), "galnelin-correo-" + puerto), asunto);
+				string eml = Sink.Recibido(Path.Combine(Path.GetTempPath(), "galnelin-correo-" + puerto), asunto);
 				Assert.Contains("To: beta@example.com", eml);
 				Assert.Contains("filename=Galnelin_Estado_Cuenta_T9-B_" + DateTime.Today.Day + "-" + DateTime.Today.Month + "-" + DateTime.Today.Year + ".pdf", eml);
 			}

@@ -1,6 +1,10 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using Devart.Data.PostgreSql;
 using GrapeCity.ActiveReports.Document;
 using Xunit;
@@ -32,6 +36,39 @@ namespace Galnelin.Reportes.Tests
 					new PgSqlCommand(s, connection).ExecuteNonQuery();
 			}
 			finally { connection.Close(); }
+		}
+	}
+
+	/// <summary>The SMTP sink the mail tests send to (smtp_sink.py on the port the test App.config names).</summary>
+	public static class Sink
+	{
+		internal static bool Escucha(int puerto)
+		{
+			try { new TcpClient("127.0.0.1", puerto).Close(); return true; }
+			catch (SocketException) { return false; }
+		}
+
+		/// <summary>Starts smtp_sink.py from the checkout's root when test.sh has not.</summary>
+		internal static Process IniciarSink(int puerto)
+		{
+			DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+			while (!File.Exists(Path.Combine(dir.FullName, "smtp_sink.py")))
+				dir = dir.Parent;
+			Process sink = Process.Start(new ProcessStartInfo("python3", "smtp_sink.py " + puerto) { WorkingDirectory = dir.FullName, UseShellExecute = false });
+			for (int i = 0; i < 50 && !Escucha(puerto); i++)
+				Thread.Sleep(100);
+			return sink;
+		}
+
+		internal static string Recibido(string carpeta, string asunto)
+		{
+			for (int i = 0; i < 50; i++, Thread.Sleep(100))
+			{
+				string eml = Directory.Exists(carpeta) ? Directory.GetFiles(carpeta, "*.eml").Select(File.ReadAllText).FirstOrDefault(t => t.Contains(asunto)) : null;
+				if (eml != null)
+					return eml;
+			}
+			throw new Exception("The sink in " + carpeta + " received no message " + asunto);
 		}
 	}
 
