@@ -1,22 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
-using Devart.Data.PostgreSql;
-using Galnelin.Core;
-using Galnelin.Core.Users_Login;
 using Galnelin.Reportes.V2.Componentes;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
-using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -24,11 +16,10 @@ namespace Galnelin.Reportes.Tests
 	/// Requisition 901 of branch 01 (order BPED-1) asks for a tire, a filter and plugs for branch B2;
 	/// transfer BT1 (June) fills it, BT2 (July) goes to B3; pro-forma adjustment BA1 of B2, whose rate is 2.
 	/// </summary>
-	public class BodegaTests
+	public class BodegaTests : Pantalla
 	{
-		public BodegaTests()
+		public BodegaTests() : base("01", "Bodega")
 		{
-			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("es-HN");
 			TestDb.Exec("DELETE FROM localidades WHERE sucursal IN ('B2', 'B3', 'B4')", "DELETE FROM producto WHERE codigoproducto LIKE 'BP%'",
 				"DELETE FROM inventario WHERE codigoproducto LIKE 'BP%'", "DELETE FROM requisiciones WHERE numerorequisicion = 901",
 				"DELETE FROM requisicionesdetalle WHERE numerorequisicion = 901", "DELETE FROM transferencias WHERE numerotransferencia LIKE 'BT%'",
@@ -52,28 +43,6 @@ namespace Galnelin.Reportes.Tests
 				"INSERT INTO monedacambio VALUES ('B2', '2024-01-01', 2)",
 				"INSERT INTO ajustesp VALUES ('BA1', 'B2', 3, '2024-06-05 15:30', 'CONTEO CICLICO PASILLO 3')",
 				"INSERT INTO ajustespdetalle VALUES ('BA1', 'B2', 'BP2', 'E', 3, 17, 90), ('BA1', 'B2', 'BP3', 'S', 2, 12, 55), ('BA1', 'B2', 'BP1', 'S', 1, 40, 1400)");
-		}
-
-		private static string Correr(SectionReport reporte)
-		{
-			return Textos(new frmReporteador(reporte).viewer1.Document);
-		}
-
-		private static frmPrincipal Principal(PgSqlConnection conexion)
-		{
-			Sucursal sucursal = new Sucursal(conexion);
-			sucursal.RecuperarRegistro("01");
-			UsersLogin usuario = new UsersLogin(conexion);
-			usuario.RecuperarRegistro("galnelin");
-			frmPrincipal principal = new frmPrincipal(conexion, sucursal, usuario);
-			principal.Show();
-			return principal;
-		}
-
-		private static void Abrir(frmPrincipal principal, string texto)
-		{
-			ToolStripMenuItem bodega = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Bodega");
-			bodega.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
 		}
 
 		/// <summary>While it runs, hands each modal dialog that opens to responder and closes the message boxes, keeping their captions.</summary>
@@ -101,19 +70,16 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void LaRequisicionDelMenuSeBuscaPorPedidoYSeImprimeYUnNumeroQueNoExisteNoAbreNada()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			frmPrincipal principal = Principal(conexion);
 			System.Windows.Forms.Timer timer = Dialogos(new List<string>(), f => f.Close());
 			try
 			{
-				Abrir(principal, "Requisición");
-				frmrptrequisicion pantalla = principal.MdiChildren.OfType<frmrptrequisicion>().Single();
+				frmrptrequisicion pantalla = Abrir<frmrptrequisicion>("Requisición");
 				// The order number resolves to its requisition as focus leaves the field (the Validating handler).
 				Campo<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(pantalla, "txtNumPedidoReq").Text = "BPED-1";
 				pantalla.GetType().GetMethod("txtNumPedidoReq_Validating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pantalla, new object[] { null, null });
 				pantalla.cmdAceptar.PerformClick();
 
-				string textos = Textos(principal.MdiChildren.OfType<frmReporteador>().Single().viewer1.Document);
+				string textos = Visor();
 				Assert.Contains("REQUISICION", textos);
 				Assert.Contains("901|", textos);
 				Assert.Contains("B2|SUCURSAL LA CEIBA", textos);
@@ -124,49 +90,42 @@ namespace Galnelin.Reportes.Tests
 				Campo<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(pantalla, "txtNumPedidoReq").Text = "BPED-9";
 				pantalla.GetType().GetMethod("txtNumPedidoReq_Validating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pantalla, new object[] { null, null });
 				pantalla.cmdAceptar.PerformClick();
-				Assert.Single(principal.MdiChildren.OfType<frmReporteador>());
+				Assert.Single(Principal.MdiChildren.OfType<frmReporteador>());
 				Assert.NotEqual("", Campo<ErrorProvider>(pantalla, "errorProvider1").GetError(Campo<Control>(pantalla, "txtNumPedidoReq")));
 			}
 			finally
 			{
-				principal.Close();
+				Principal.Close();
 				timer.Stop();
-				conexion.Close();
 			}
 		}
 
 		[Fact]
 		public void ElControlDeRequisicionFiltraPendientesYLlantasOrdenaYExigeElNumero()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				cImprimirRequisicion control = new cImprimirRequisicion { Conexion = conexion, Sucursal = "01", OrdenamientoDefault = 2, Detalle = 0 };
-				Assert.Null(control.ReporteRequisicion);
-				Assert.Equal("No se ha ingresado el numero de Requisición.", control.MensajeError);
+			cImprimirRequisicion control = new cImprimirRequisicion { Conexion = conexion, Sucursal = "01", OrdenamientoDefault = 2, Detalle = 0 };
+			Assert.Null(control.ReporteRequisicion);
+			Assert.Equal("No se ha ingresado el numero de Requisición.", control.MensajeError);
 
-				control.NumeroRequisicion = 901;
-				// Only the lines with units pending, by OEM: the plugs (AA-3) before the filter (MM-2).
-				string textos = Textos(control.ReporteRequisicion.Document);
-				Assert.Contains("BP3|AA-3|BUJIA IRIDIUM|B-5|10|0|10|BP2|MM-2|FILTRO DE ACEITE|A-1|20|12|8|", textos);
-				Assert.DoesNotContain("BP1", textos);
-				// By shelf, every line, only tires.
-				control.OrdenamientoDefault = 3;
-				control.Detalle = 1;
-				control.FiltrarLlantas = true;
-				textos = Textos(control.ReporteRequisicion.Document);
-				Assert.Contains("BP1|ZZ-1|LLANTA 205/55 R16|C-9|8|8|0|", textos);
-				Assert.DoesNotContain("BP2", textos);
-				control.FiltrarLlantas = false;
-				Assert.Contains("|A-1|20|12|8|BP3|AA-3|BUJIA IRIDIUM|B-5|10|0|10|BP1|", Textos(control.ReporteRequisicion.Document));
-			}
-			finally { conexion.Close(); }
+			control.NumeroRequisicion = 901;
+			// Only the lines with units pending, by OEM: the plugs (AA-3) before the filter (MM-2).
+			string textos = Textos(control.ReporteRequisicion.Document);
+			Assert.Contains("BP3|AA-3|BUJIA IRIDIUM|B-5|10|0|10|BP2|MM-2|FILTRO DE ACEITE|A-1|20|12|8|", textos);
+			Assert.DoesNotContain("BP1", textos);
+			// By shelf, every line, only tires.
+			control.OrdenamientoDefault = 3;
+			control.Detalle = 1;
+			control.FiltrarLlantas = true;
+			textos = Textos(control.ReporteRequisicion.Document);
+			Assert.Contains("BP1|ZZ-1|LLANTA 205/55 R16|C-9|8|8|0|", textos);
+			Assert.DoesNotContain("BP2", textos);
+			control.FiltrarLlantas = false;
+			Assert.Contains("|A-1|20|12|8|BP3|AA-3|BUJIA IRIDIUM|B-5|10|0|10|BP1|", Textos(control.ReporteRequisicion.Document));
 		}
 
 		[Fact]
 		public void EnviarLaRequisicionMandaSuPdfPorElServidorDeLaConfiguracion()
 		{
-			PgSqlConnection conexion = TestDb.Open();
 			int puerto = int.Parse(System.Configuration.ConfigurationManager.AppSettings["puerto_correo"]);
 			Process sink = Sink.Escucha(puerto) ? null : Sink.IniciarSink(puerto);
 			string asunto = "Requisicion " + Guid.NewGuid().ToString("N");
@@ -199,7 +158,6 @@ namespace Galnelin.Reportes.Tests
 				// Closing validates the empty number field, whose message the timer answers.
 				pantalla.Close();
 				timer.Stop();
-				conexion.Close();
 				if (sink != null && !sink.HasExited)
 					sink.Kill();
 			}
@@ -208,146 +166,104 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void CompararTransferenciaDelMenuMuestraLoEnviadoContraLoRecibidoYLasExistencias()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			frmPrincipal principal = Principal(conexion);
-			try
-			{
-				Abrir(principal, "Comparar transferencia");
-				frmrptComparaTransferencia pantalla = principal.MdiChildren.OfType<frmrptComparaTransferencia>().Single();
-				Campo<UltraTextEditor>(pantalla, "txtSucursal").Text = "01";
-				Campo<UltraDateTimeEditor>(pantalla, "cbxFecha").Value = new DateTime(2024, 6, 1);
-				Campo<UltraDateTimeEditor>(pantalla, "cbxFecha1").Value = new DateTime(2024, 6, 30);
-				Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
+			frmrptComparaTransferencia pantalla = Abrir<frmrptComparaTransferencia>("Comparar transferencia");
+			Campo<UltraTextEditor>(pantalla, "txtSucursal").Text = "01";
+			Campo<UltraDateTimeEditor>(pantalla, "cbxFecha").Value = new DateTime(2024, 6, 1);
+			Campo<UltraDateTimeEditor>(pantalla, "cbxFecha1").Value = new DateTime(2024, 6, 30);
+			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
 
-				string textos = Textos(principal.MdiChildren.OfType<frmReporteador>().Single().viewer1.Document);
-				// June's transfer only: sent and received, then the stock in San Pedro Sula, La Ceiba, Olanchito and the warehouse.
-				Assert.Contains("01|", textos);
-				Assert.Contains("BP1|8|LLANTA 205/55 R16|40|6|0|120|8|BP2|12|FILTRO DE ACEITE|17|9|3|300|10|BP3|6|BUJIA IRIDIUM|12|4|0|0|6", textos);
+			string textos = Visor();
+			// June's transfer only: sent and received, then the stock in San Pedro Sula, La Ceiba, Olanchito and the warehouse.
+			Assert.Contains("01|", textos);
+			Assert.Contains("BP1|8|LLANTA 205/55 R16|40|6|0|120|8|BP2|12|FILTRO DE ACEITE|17|9|3|300|10|BP3|6|BUJIA IRIDIUM|12|4|0|0|6", textos);
 
-				// The July transfer by its number: 5 filters sent, none received yet.
-				Campo<UltraDateTimeEditor>(pantalla, "cbxFecha1").Value = new DateTime(2024, 12, 31);
-				Campo<UltraTextEditor>(pantalla, "txtNumeroTransferencia").Text = "BT2";
-				Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
-				textos = Textos(principal.MdiChildren.OfType<frmReporteador>().Last().viewer1.Document);
-				Assert.Contains("BP2|5|FILTRO DE ACEITE|17|9|3|300|0", textos);
-				Assert.DoesNotContain("BP1", textos);
-			}
-			finally
-			{
-				principal.Close();
-				conexion.Close();
-			}
+			// The July transfer by its number: 5 filters sent, none received yet.
+			Campo<UltraDateTimeEditor>(pantalla, "cbxFecha1").Value = new DateTime(2024, 12, 31);
+			Campo<UltraTextEditor>(pantalla, "txtNumeroTransferencia").Text = "BT2";
+			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
+			textos = Visor();
+			Assert.Contains("BP2|5|FILTRO DE ACEITE|17|9|3|300|0", textos);
+			Assert.DoesNotContain("BP1", textos);
 		}
 
 		[Fact]
 		public void LaGuiaDeRemisionSaleEnCadaTipoDeImpresionComoSalidaDelOrigenYEntradaDelDestino()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
+			foreach (rptTransferencias.TipoImpresion tipo in Enum.GetValues(typeof(rptTransferencias.TipoImpresion)))
 			{
-				foreach (rptTransferencias.TipoImpresion tipo in Enum.GetValues(typeof(rptTransferencias.TipoImpresion)))
-				{
-					string origen = Correr(new rptTransferencias(conexion, "BT1", "01", tipo));
-					Assert.Contains("GUIA DE REMISION - " + tipo, origen);
-					Assert.Contains(tipo == rptTransferencias.TipoImpresion.Original ? "Emisor" : tipo == rptTransferencias.TipoImpresion.Copia1 ? "Destinatario" : "DEI", origen);
-				}
-				string salida = Correr(new rptTransferencias(conexion, "BT1", "01", rptTransferencias.TipoImpresion.Original));
-				Assert.Contains("TRANSFERENCIA DE ARTICULOS, SALIDA", salida);
-				Assert.Contains("ANA LOPEZ", salida);
-				Assert.Contains("CARLOS MEJIA", salida);
-				Assert.Contains("RESURTIDO SEMANAL", salida);
-				Assert.Contains("SUCURSAL LA CEIBA", salida);
-				Assert.Contains("1|BP1|LLANTA 205/55 R16|8|L-1|2|BP2|FILTRO DE ACEITE|12|F-3|3|BP3|BUJIA IRIDIUM|6|B-9", salida);
-				// 26 units; 8 x 1500 + 12 x 95.50 + 6 x 60.
-				Assert.Contains("26", salida);
-				Assert.Contains("13,506.00", salida);
-
-				// The destination's copy carries the guide's fiscal data, the addresses and the carrier.
-				string entrada = Correr(new rptTransferencias(conexion, "BT1", "B2", rptTransferencias.TipoImpresion.Copia2));
-				Assert.Contains("TRANSFERENCIA DE ARTICULOS, ENTRADA", entrada);
-				Assert.Contains("CAI-9F3A", entrada);
-				Assert.Contains("1 de 500", entrada);
-				Assert.Contains("000-001-08-00000045", entrada);
-				Assert.Contains("AV. 14 DE JULIO, LA CEIBA", entrada);
-				Assert.Contains("PEDRO CASTILLO 0801-1985-01234", entrada);
+				string origen = Correr(new rptTransferencias(conexion, "BT1", "01", tipo));
+				Assert.Contains("GUIA DE REMISION - " + tipo, origen);
+				Assert.Contains(tipo == rptTransferencias.TipoImpresion.Original ? "Emisor" : tipo == rptTransferencias.TipoImpresion.Copia1 ? "Destinatario" : "DEI", origen);
 			}
-			finally { conexion.Close(); }
+			string salida = Correr(new rptTransferencias(conexion, "BT1", "01", rptTransferencias.TipoImpresion.Original));
+			Assert.Contains("TRANSFERENCIA DE ARTICULOS, SALIDA", salida);
+			Assert.Contains("ANA LOPEZ", salida);
+			Assert.Contains("CARLOS MEJIA", salida);
+			Assert.Contains("RESURTIDO SEMANAL", salida);
+			Assert.Contains("SUCURSAL LA CEIBA", salida);
+			Assert.Contains("1|BP1|LLANTA 205/55 R16|8|L-1|2|BP2|FILTRO DE ACEITE|12|F-3|3|BP3|BUJIA IRIDIUM|6|B-9", salida);
+			// 26 units; 8 x 1500 + 12 x 95.50 + 6 x 60.
+			Assert.Contains("26", salida);
+			Assert.Contains("13,506.00", salida);
+
+			// The destination's copy carries the guide's fiscal data, the addresses and the carrier.
+			string entrada = Correr(new rptTransferencias(conexion, "BT1", "B2", rptTransferencias.TipoImpresion.Copia2));
+			Assert.Contains("TRANSFERENCIA DE ARTICULOS, ENTRADA", entrada);
+			Assert.Contains("CAI-9F3A", entrada);
+			Assert.Contains("1 de 500", entrada);
+			Assert.Contains("000-001-08-00000045", entrada);
+			Assert.Contains("AV. 14 DE JULIO, LA CEIBA", entrada);
+			Assert.Contains("PEDRO CASTILLO 0801-1985-01234", entrada);
 		}
 
 		[Fact]
 		public void LaListaDeEmpaqueMuestraCadaCajaYElTotal()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new V2.Bodega.rptListaEmpaque(conexion, "BT1"));
-				Assert.Contains("BT1", textos);
-				Assert.Contains("BP1|CAJA 1|LLANTA 205/55 R16|8|BP2|CAJA 1|FILTRO DE ACEITE|12|BP3|CAJA 2|BUJIA IRIDIUM|6|", textos);
-				Assert.Contains("Total de Producto:|26", textos);
-			}
-			finally { conexion.Close(); }
+			string textos = Correr(new V2.Bodega.rptListaEmpaque(conexion, "BT1"));
+			Assert.Contains("BT1", textos);
+			Assert.Contains("BP1|CAJA 1|LLANTA 205/55 R16|8|BP2|CAJA 1|FILTRO DE ACEITE|12|BP3|CAJA 2|BUJIA IRIDIUM|6|", textos);
+			Assert.Contains("Total de Producto:|26", textos);
 		}
 
 		[Fact]
 		public void ElAjusteProFormaAgrupaEntradasYSalidasConSubtotalesAlCambioDeLaSucursal()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new rptAjustesProForma(conexion, "BA1", "B2"));
-				Assert.Contains("B2 SUCURSAL LA CEIBA", textos);
-				Assert.Contains("CONTEO CICLICO PASILLO 3", textos);
-				// The costs at the branch's rate of 2; entries before exits, each type with its subtotal, then the grand total.
-				Assert.True(textos.IndexOf("ENTRADA") < textos.IndexOf("SALIDA"));
-				Assert.Contains("BP2|3|FILTRO DE ACEITE|L. 540.00|17|L. 180.00", textos);
-				Assert.Contains("L. 540.00|TOTAL |ENTRADA", textos);
-				Assert.Contains("L. 3,020.00|TOTAL |SALIDA", textos);
-				Assert.Contains("GRAN TOTAL |L. 3,560.00", textos);
-				// The times it was printed, from the adjustment's record.
-				Assert.Contains("AJUSTE DE INVENTARIO PRO FORMA|3|", textos);
-			}
-			finally { conexion.Close(); }
+			string textos = Correr(new rptAjustesProForma(conexion, "BA1", "B2"));
+			Assert.Contains("B2 SUCURSAL LA CEIBA", textos);
+			Assert.Contains("CONTEO CICLICO PASILLO 3", textos);
+			// The costs at the branch's rate of 2; entries before exits, each type with its subtotal, then the grand total.
+			Assert.True(textos.IndexOf("ENTRADA") < textos.IndexOf("SALIDA"));
+			Assert.Contains("BP2|3|FILTRO DE ACEITE|L. 540.00|17|L. 180.00", textos);
+			Assert.Contains("L. 540.00|TOTAL |ENTRADA", textos);
+			Assert.Contains("L. 3,020.00|TOTAL |SALIDA", textos);
+			Assert.Contains("GRAN TOTAL |L. 3,560.00", textos);
+			// The times it was printed, from the adjustment's record.
+			Assert.Contains("AJUSTE DE INVENTARIO PRO FORMA|3|", textos);
 		}
 
 		[Fact]
 		public void LaTomaDeInventarioDeUnAjusteListaSusProductosPorUbicacionConLaExistencia()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new rptTomaInventarioAjustesP(conexion, "BA1", "B2"));
-				Assert.Contains("TOMA DE INVENTARIO", textos);
-				Assert.Contains("BP3|BUJIA IRIDIUM|AA-3|4|B-9|BP2|FILTRO DE ACEITE|MM-2|9|F-3|BP1|LLANTA 205/55 R16|ZZ-1|6|L-1", textos);
-			}
-			finally { conexion.Close(); }
+			string textos = Correr(new rptTomaInventarioAjustesP(conexion, "BA1", "B2"));
+			Assert.Contains("TOMA DE INVENTARIO", textos);
+			Assert.Contains("BP3|BUJIA IRIDIUM|AA-3|4|B-9|BP2|FILTRO DE ACEITE|MM-2|9|F-3|BP1|LLANTA 205/55 R16|ZZ-1|6|L-1", textos);
 		}
 
 		[Fact]
 		public void LosReportesDeBodegaPrevisualizanElAjusteYSeCierranDevolviendoSuConexion()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			frmPrincipal principal = Principal(conexion);
-			try
-			{
-				Abrir(principal, "Reportes de bodega");
-				frmReportes pantalla = principal.MdiChildren.OfType<frmReportes>().Single();
-				TreeView arbol = Campo<TreeView>(pantalla, "tReportes");
-				arbol.SelectedNode = arbol.Nodes.Find("b_ajustes", true).Single();
-				Campo<UltraTextEditor>(pantalla, "txtNumeroDocumento").Text = "BA1";
-				Campo<UltraTextEditor>(pantalla, "txtSucursal").Text = "B2";
-				Campo<UltraButton>(pantalla, "ultraButton5").PerformClick();
+			frmReportes pantalla = Abrir<frmReportes>("Reportes de bodega");
+			TreeView arbol = Campo<TreeView>(pantalla, "tReportes");
+			arbol.SelectedNode = arbol.Nodes.Find("b_ajustes", true).Single();
+			Campo<UltraTextEditor>(pantalla, "txtNumeroDocumento").Text = "BA1";
+			Campo<UltraTextEditor>(pantalla, "txtSucursal").Text = "B2";
+			Campo<UltraButton>(pantalla, "ultraButton5").PerformClick();
 
-				frmReporteador visor = Application.OpenForms.OfType<frmReporteador>().Single();
-				Assert.Contains("AJUSTE DE INVENTARIO PRO FORMA", Textos(visor.viewer1.Document));
-				visor.Close();
-				pantalla.Close();
-				Assert.True(pantalla.IsDisposed);
-			}
-			finally
-			{
-				principal.Close();
-				conexion.Close();
-			}
+			frmReporteador visor = Application.OpenForms.OfType<frmReporteador>().Single();
+			Assert.Contains("AJUSTE DE INVENTARIO PRO FORMA", Textos(visor.viewer1.Document));
+			visor.Close();
+			pantalla.Close();
+			Assert.True(pantalla.IsDisposed);
 		}
 	}
 }

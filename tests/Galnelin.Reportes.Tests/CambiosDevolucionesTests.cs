@@ -1,17 +1,6 @@
 using System;
-using System.Globalization;
-using System.Linq;
-using System.Reflection;
-using System.Threading;
-using System.Windows.Forms;
-using Devart.Data.PostgreSql;
-using Galnelin.Core;
-using Galnelin.Core.Users_Login;
 using Galnelin.Reportes.V2.Cambios_Devoluciones;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document;
 using Xunit;
-using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -19,11 +8,10 @@ namespace Galnelin.Reportes.Tests
 	/// Exchanges and returns of branch 01: X1 is made on cash invoice XF1, X2 exchanges what X1 gave
 	/// (so its chain leads back to XF1), X3 is made on credit invoice XF2 and issued as a debit note.
 	/// </summary>
-	public class CambiosDevolucionesTests
+	public class CambiosDevolucionesTests : Pantalla
 	{
-		public CambiosDevolucionesTests()
+		public CambiosDevolucionesTests() : base("01", "Cambios y devoluciones")
 		{
-			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("es-HN");
 			TestDb.Exec("DELETE FROM cambiosdevoluciones WHERE numerodocumento LIKE 'X%'", "DELETE FROM cambiosdevolucionesdetalle WHERE numerodocumento LIKE 'X%'",
 				"DELETE FROM motivosdevolucion WHERE numerodocumento LIKE 'X%'", "DELETE FROM facturas WHERE numerofactura LIKE 'XF%'",
 				"DELETE FROM facturasdetalle WHERE numerofactura LIKE 'XF%'", "DELETE FROM vendedores WHERE codigovendedor LIKE 'XV%'",
@@ -44,130 +32,71 @@ namespace Galnelin.Reportes.Tests
 				"INSERT INTO motivosdevolucion VALUES ('X1', '01', 'CARLOS MEJIA', 'PRODUCTO EQUIVOCADO', 'TRAJO LA FACTURA')");
 		}
 
-		private static string Correr(SectionReport reporte)
-		{
-			return Textos(new frmReporteador(reporte).viewer1.Document);
-		}
-
 		[Fact]
 		public void ElCambioDeUnCambioMuestraLoQueDevuelveYLoQueLlevaConElClienteDeLaFacturaDeOrigen()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new rptCambioDevolucion(conexion, "X2", "01"));
-				// The customer comes from XF1, at the end of the chain; the reference shown is X1.
-				Assert.Contains("C01", textos);
-				Assert.Contains("ANA LOPEZ", textos);
-				Assert.Contains("X1|", textos);
-				Assert.Contains("CAMBIO/DEV", textos);
-				Assert.True(textos.IndexOf("DEVUELVE") < textos.IndexOf("LLEVA"));
-				Assert.Contains("250.00", textos);
-				Assert.Contains("287.50", textos);
-				// An unknown number prints the slip with no rows.
-				Assert.DoesNotContain("ANA LOPEZ", Correr(new rptCambioDevolucion(conexion, "X9", "01")));
-			}
-			finally { conexion.Close(); }
+			string textos = Correr(new rptCambioDevolucion(conexion, "X2", "01"));
+			// The customer comes from XF1, at the end of the chain; the reference shown is X1.
+			Assert.Contains("C01", textos);
+			Assert.Contains("ANA LOPEZ", textos);
+			Assert.Contains("X1|", textos);
+			Assert.Contains("CAMBIO/DEV", textos);
+			Assert.True(textos.IndexOf("DEVUELVE") < textos.IndexOf("LLEVA"));
+			Assert.Contains("250.00", textos);
+			Assert.Contains("287.50", textos);
+			// An unknown number prints the slip with no rows.
+			Assert.DoesNotContain("ANA LOPEZ", Correr(new rptCambioDevolucion(conexion, "X9", "01")));
 		}
 
 		[Fact]
 		public void ElCambioConMotivosMuestraRazonDescripcionDeLaFacturaDescuentosYSelloNulo()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new rptCambioDevolucionNCND3PLG(conexion, "X1", "01", false, true));
-				Assert.Contains("CARLOS MEJIA|PRODUCTO EQUIVOCADO|TRAJO LA FACTURA", textos);
-				// The invoice line's description, cut to 25 characters; products not on it keep the catalogue's.
-				Assert.Contains("|FILTRO ACEITE TOYOTA HILU|", textos);
-				Assert.Contains("|PASTILLAS DE FRENO|", textos);
-				// Line price net of its discount, and the subtotal net of the document's discount.
-				Assert.Contains("90.00", textos);
-				Assert.Contains("180.00", textos);
-				Assert.Contains("410.00", textos);
-				Assert.Contains("********NULO********", textos);
-				Assert.Contains("CD$$X1", textos);
-				Assert.DoesNotContain("NULO", Correr(new rptCambioDevolucionNCND3PLG(conexion, "X1", "01")));
-			}
-			finally { conexion.Close(); }
+			string textos = Correr(new rptCambioDevolucionNCND3PLG(conexion, "X1", "01", false, true));
+			Assert.Contains("CARLOS MEJIA|PRODUCTO EQUIVOCADO|TRAJO LA FACTURA", textos);
+			// The invoice line's description, cut to 25 characters; products not on it keep the catalogue's.
+			Assert.Contains("|FILTRO ACEITE TOYOTA HILU|", textos);
+			Assert.Contains("|PASTILLAS DE FRENO|", textos);
+			// Line price net of its discount, and the subtotal net of the document's discount.
+			Assert.Contains("90.00", textos);
+			Assert.Contains("180.00", textos);
+			Assert.Contains("410.00", textos);
+			Assert.Contains("********NULO********", textos);
+			Assert.Contains("CD$$X1", textos);
+			Assert.DoesNotContain("NULO", Correr(new rptCambioDevolucionNCND3PLG(conexion, "X1", "01")));
 		}
 
 		[Fact]
 		public void LaNotaDeDebitoDeUnaFacturaDeCreditoMuestraLaCuentaYElCorrelativo()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new rptCambioDevolucion3PLG_nota_debito_credito(conexion, "X3", "01"));
-				Assert.Contains("NOTA DE DEBITO", textos);
-				Assert.Contains("ND-3", textos);
-				// A credit invoice shows its account in place of the customer code.
-				Assert.Contains("CC9", textos);
-				Assert.Contains("TALLER EL SOL", textos);
-				Assert.Contains("NOTA DE CREDITO", Correr(new rptCambioDevolucion3PLG_nota_debito_credito(conexion, "X1", "01")));
-			}
-			finally { conexion.Close(); }
-		}
-
-		private static frmPrincipal Principal(PgSqlConnection conexion)
-		{
-			Sucursal sucursal = new Sucursal(conexion);
-			sucursal.RecuperarRegistro("01");
-			UsersLogin usuario = new UsersLogin(conexion);
-			usuario.RecuperarRegistro("galnelin");
-			frmPrincipal principal = new frmPrincipal(conexion, sucursal, usuario);
-			principal.Show();
-			return principal;
-		}
-
-		private static void Abrir(frmPrincipal principal, string texto)
-		{
-			ToolStripMenuItem cambios = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Cambios y devoluciones");
-			cambios.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
+			string textos = Correr(new rptCambioDevolucion3PLG_nota_debito_credito(conexion, "X3", "01"));
+			Assert.Contains("NOTA DE DEBITO", textos);
+			Assert.Contains("ND-3", textos);
+			// A credit invoice shows its account in place of the customer code.
+			Assert.Contains("CC9", textos);
+			Assert.Contains("TALLER EL SOL", textos);
+			Assert.Contains("NOTA DE CREDITO", Correr(new rptCambioDevolucion3PLG_nota_debito_credito(conexion, "X1", "01")));
 		}
 
 		[Fact]
 		public void ElDetalleDeDevolucionesDelMenuAgrupaPorVendedorConSubtotalesYTotal()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			frmPrincipal principal = Principal(conexion);
-			try
-			{
-				Abrir(principal, "Detalle de devoluciones por vendedor");
-				frmDetalleDevolucionesPorVendedor pantalla = principal.MdiChildren.OfType<frmDetalleDevolucionesPorVendedor>().Single();
-				Campo<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtFechaDesde").Value = new DateTime(2024, 5, 1);
-				Campo<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtFechaHasta").Value = new DateTime(2024, 5, 31);
-				Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdAceptar").PerformClick();
+			frmDetalleDevolucionesPorVendedor pantalla = Abrir<frmDetalleDevolucionesPorVendedor>("Detalle de devoluciones por vendedor");
+			Campo<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtFechaDesde").Value = new DateTime(2024, 5, 1);
+			Campo<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtFechaHasta").Value = new DateTime(2024, 5, 31);
+			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdAceptar").PerformClick();
 
-				string textos = Textos(principal.MdiChildren.OfType<frmReporteador>().Single().viewer1.Document);
-				// X1 and X3 for Maria (the last day included), X2 for Juan with the customer of X1's invoice; X4 is void, X5 out of range.
-				Assert.Contains("XV1|MARIA PEREZ|01|X1|10/05/2024|ANA LOPEZ|3|230.00|PRODUCTO EQUIVOCADO|01|X3|31/05/2024|TALLER EL SOL|2|100.00||Total del vendedor|5|330.00", textos);
-				Assert.Contains("XV2|JUAN DIAZ|01|X2|12/05/2024|ANA LOPEZ|1|250.00||Total del vendedor|1|250.00", textos);
-				Assert.Contains("Total general|6|580.00", textos);
-				Assert.DoesNotContain("999", textos);
-			}
-			finally
-			{
-				principal.Close();
-				conexion.Close();
-			}
+			string textos = Visor();
+			// X1 and X3 for Maria (the last day included), X2 for Juan with the customer of X1's invoice; X4 is void, X5 out of range.
+			Assert.Contains("XV1|MARIA PEREZ|01|X1|10/05/2024|ANA LOPEZ|3|230.00|PRODUCTO EQUIVOCADO|01|X3|31/05/2024|TALLER EL SOL|2|100.00||Total del vendedor|5|330.00", textos);
+			Assert.Contains("XV2|JUAN DIAZ|01|X2|12/05/2024|ANA LOPEZ|1|250.00||Total del vendedor|1|250.00", textos);
+			Assert.Contains("Total general|6|580.00", textos);
+			Assert.DoesNotContain("999", textos);
 		}
 
 		[Fact]
 		public void LaPantallaDeDevolucionesPorSucursalYVendedoresAbreDesdeElMenu()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			frmPrincipal principal = Principal(conexion);
-			try
-			{
-				Abrir(principal, "Devoluciones por sucursal y vendedores");
-				Assert.Equal("Reporte Devoluciones Por Sucursal Vendedores", principal.MdiChildren.OfType<frmReporteDevolucionesPorSucursalVendedores>().Single().Text);
-			}
-			finally
-			{
-				principal.Close();
-				conexion.Close();
-			}
+			Assert.Equal("Reporte Devoluciones Por Sucursal Vendedores", Abrir<frmReporteDevolucionesPorSucursalVendedores>("Devoluciones por sucursal y vendedores").Text);
 		}
 	}
 }

@@ -1,18 +1,12 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
-using Galnelin.Core;
 using Galnelin.Core.Facturacion.Base.Documento_Contables;
-using Galnelin.Core.Users_Login;
-using GrapeCity.ActiveReports.Document;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
-using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -20,11 +14,10 @@ namespace Galnelin.Reportes.Tests
 	/// Commissions of branch K1 (city 77): KF1 cash and KF2 credit in March, KF3 in April; KF4 is void
 	/// and KF5 pending. KF6 is of K2 (same city) and KF7 of K3 (another city). KCD1 returns part of KF1.
 	/// </summary>
-	public class ComisionesTests
+	public class ComisionesTests : Pantalla
 	{
-		public ComisionesTests()
+		public ComisionesTests() : base("K1", "Comisiones")
 		{
-			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("es-HN");
 			TestDb.Exec("DELETE FROM localidades WHERE sucursal LIKE 'K_'", "DELETE FROM ciudades WHERE codigociudad IN ('77', '78')",
 				"DELETE FROM facturas WHERE numerofactura LIKE 'KF%'", "DELETE FROM cambiosdevoluciones WHERE numerodocumento LIKE 'KCD%'",
 				"DELETE FROM comisionmecanicos WHERE codigomecanico LIKE 'KM%'", "DELETE FROM comisionvendedores WHERE codigovendedor LIKE 'KV%'",
@@ -48,26 +41,13 @@ namespace Galnelin.Reportes.Tests
 		}
 
 		/// <summary>
-		/// Starts the main window on branch K1, opens the menu item, lets entrada fill the screen and
-		/// press its button, and returns the texts of the viewer that opened.
+		/// Opens the menu item of the main window, lets entrada fill the screen and press its button, and
+		/// returns the texts of the viewer that opened.
 		/// </summary>
-		private static string Menu<T>(PgSqlConnection conexion, string area, string item, Action<T> entrada) where T : Form
+		private string Menu<T>(string area, string item, Action<T> entrada) where T : Form
 		{
-			Sucursal sucursal = new Sucursal(conexion);
-			sucursal.RecuperarRegistro("K1");
-			UsersLogin usuario = new UsersLogin(conexion);
-			usuario.RecuperarRegistro("galnelin");
-			frmPrincipal principal = new frmPrincipal(conexion, sucursal, usuario);
-			try
-			{
-				principal.Show();
-				ToolStripMenuItem menu = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == area);
-				menu.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == item).PerformClick();
-				entrada(principal.MdiChildren.OfType<T>().Single());
-				frmReporteador visor = principal.MdiChildren.OfType<frmReporteador>().LastOrDefault();
-				return visor == null ? null : Textos(visor.viewer1.Document);
-			}
-			finally { principal.Close(); }
+			entrada(Abrir<T>(area, item));
+			return Visor();
 		}
 
 		private static Action<Form> Fechas(DateTime desde, DateTime hasta, string codigo)
@@ -82,11 +62,9 @@ namespace Galnelin.Reportes.Tests
 			};
 		}
 
-		private static string Comisiones(string item, DateTime desde, DateTime hasta, string codigo)
+		private string Comisiones(string item, DateTime desde, DateTime hasta, string codigo)
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try { return Menu(conexion, "Comisiones", item, Fechas(desde, hasta, codigo)); }
-			finally { conexion.Close(); }
+			return Menu("Comisiones", item, Fechas(desde, hasta, codigo));
 		}
 
 		[Fact]
@@ -137,32 +115,22 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void LasMensualesDeMecanicosTomanLasSucursalesDeLaCiudadYDejanAbiertaLaConexionDelPrograma()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Menu(conexion, "Comisiones", "Comisiones mensuales de mecánicos", Ano("2024"));
-				// Per row: the total, December back to January, the name and the code. KM2's May is of K2,
-				// in the same city; KN6 is of another city and KN4 of a void invoice.
-				Assert.Contains("|130.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|130.00|0.00|0.00|JUAN PEREZ|KM1|" +
-					"85.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|40.00|25.00|20.00|0.00|0.00|PEDRO LOPEZ|KM2|215.00|", textos);
-				// Its report closes the connection it loads with: the screen takes its own, not the program's.
-				Assert.Equal(ConnectionState.Open, conexion.State);
-			}
-			finally { conexion.Close(); }
+			string textos = Menu("Comisiones", "Comisiones mensuales de mecánicos", Ano("2024"));
+			// Per row: the total, December back to January, the name and the code. KM2's May is of K2,
+			// in the same city; KN6 is of another city and KN4 of a void invoice.
+			Assert.Contains("|130.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|130.00|0.00|0.00|JUAN PEREZ|KM1|" +
+				"85.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|40.00|25.00|20.00|0.00|0.00|PEDRO LOPEZ|KM2|215.00|", textos);
+			// Its report closes the connection it loads with: the screen takes its own, not the program's.
+			Assert.Equal(ConnectionState.Open, conexion.State);
 		}
 
 		[Fact]
 		public void LasMensualesDeVendedoresSonLasDeLaSucursal()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Menu(conexion, "Comisiones", "Comisiones mensuales de vendedores", Ano("2024"));
-				// KV2's 999 on K2's invoice stays out.
-				Assert.Contains("|90.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|90.00|0.00|0.00|ANA GOMEZ|KV1|" +
-					"15.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|15.00|0.00|0.00|0.00|LUIS DIAZ|KV2|105.00|", textos);
-			}
-			finally { conexion.Close(); }
+			string textos = Menu("Comisiones", "Comisiones mensuales de vendedores", Ano("2024"));
+			// KV2's 999 on K2's invoice stays out.
+			Assert.Contains("|90.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|90.00|0.00|0.00|ANA GOMEZ|KV1|" +
+				"15.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|15.00|0.00|0.00|0.00|LUIS DIAZ|KV2|105.00|", textos);
 		}
 
 		/// <summary>Runs accion while a timer closes the message box it shows; returns the box's text.</summary>
@@ -204,91 +172,76 @@ namespace Galnelin.Reportes.Tests
 
 		private static string Partidas()
 		{
-			PgSqlConnection conexion = TestDb.Open();
+			PgSqlConnection propia = TestDb.Open();
 			try
 			{
 				DataTable filas = new DataTable();
 				new PgSqlDataAdapter("SELECT numerofactura || ':' || coalesce(numeropartida::text, '-') FROM facturas WHERE numerofactura LIKE 'KF%' " +
-					"UNION ALL SELECT numerodocumento || ':' || coalesce(numeropartida::text, '-') FROM cambiosdevoluciones WHERE numerodocumento LIKE 'KCD%' ORDER BY 1", conexion).Fill(filas);
+					"UNION ALL SELECT numerodocumento || ':' || coalesce(numeropartida::text, '-') FROM cambiosdevoluciones WHERE numerodocumento LIKE 'KCD%' ORDER BY 1", propia).Fill(filas);
 				return string.Join(" ", filas.Rows.Cast<DataRow>().Select(r => r[0]));
 			}
-			finally { conexion.Close(); }
+			finally { propia.Close(); }
 		}
 
 		[Fact]
 		public void LaPartidaDeVentasSeImprimeCuadradaYContabilizarMarcaSusFacturasYDevoluciones()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
+			string numero = null;
+			string textos = Menu("Contabilidad", "Partida de ventas", Partida(pantalla =>
 			{
-				string numero = null;
-				string textos = Menu(conexion, "Contabilidad", "Partida de ventas", Partida(pantalla =>
-				{
-					Campo<Button>(pantalla, "cmdImprimir").PerformClick();
-					numero = Contabilizar(pantalla);
-				}));
-				// KF1 and KF3 cash, KF2 credit, KCD1 returns part of cash KF1; commissions of March: 150 + 90.
-				Assert.Contains("1101-01|CAJA GENERAL|1,610.00|230.00|1103-01|CUENTAS POR COBRAR CLIENTES|2,300.00|0.00|" +
-					"4102-01|DESCUENTOS SOBRE VENTAS|100.00|0.00|4103-01|DEVOLUCIONES SOBRE VENTAS|200.00|0.00|6105-01|GASTO POR COMISIONES|240.00|0.00|" +
-					"2104-01|IMPUESTO SOBRE VENTAS POR PAGAR|30.00|510.00|4101-01|VENTAS|0.00|3,500.00|2105-01|COMISIONES POR PAGAR|0.00|240.00", textos);
-				string partida = numero.Substring(numero.IndexOf(':') + 1).Trim();
-				Assert.StartsWith("Numero de Partida creada", numero);
-				// The void, the pending and the other branch's invoices stay out.
-				Assert.Equal(string.Format("KCD1:{0} KF1:{0} KF2:{0} KF3:{0} KF4:- KF5:- KF6:- KF7:-", partida), Partidas());
-			}
-			finally { conexion.Close(); }
+				Campo<Button>(pantalla, "cmdImprimir").PerformClick();
+				numero = Contabilizar(pantalla);
+			}));
+			// KF1 and KF3 cash, KF2 credit, KCD1 returns part of cash KF1; commissions of March: 150 + 90.
+			Assert.Contains("1101-01|CAJA GENERAL|1,610.00|230.00|1103-01|CUENTAS POR COBRAR CLIENTES|2,300.00|0.00|" +
+				"4102-01|DESCUENTOS SOBRE VENTAS|100.00|0.00|4103-01|DEVOLUCIONES SOBRE VENTAS|200.00|0.00|6105-01|GASTO POR COMISIONES|240.00|0.00|" +
+				"2104-01|IMPUESTO SOBRE VENTAS POR PAGAR|30.00|510.00|4101-01|VENTAS|0.00|3,500.00|2105-01|COMISIONES POR PAGAR|0.00|240.00", textos);
+			string partida = numero.Substring(numero.IndexOf(':') + 1).Trim();
+			Assert.StartsWith("Numero de Partida creada", numero);
+			// The void, the pending and the other branch's invoices stay out.
+			Assert.Equal(string.Format("KCD1:{0} KF1:{0} KF2:{0} KF3:{0} KF4:- KF5:- KF6:- KF7:-", partida), Partidas());
 		}
 
 		[Fact]
 		public void UnaFechaYaContabilizadaNoVuelveAMarcarNiAImprimirSusVentas()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
+			string primera = null, segunda = null;
+			Menu("Contabilidad", "Partida de ventas", Partida(pantalla =>
 			{
-				string primera = null, segunda = null;
-				Menu(conexion, "Contabilidad", "Partida de ventas", Partida(pantalla =>
-				{
-					primera = Contabilizar(pantalla);
-					segunda = Contabilizar(pantalla);
-				}));
-				Assert.NotEqual(primera, segunda);
-				string partida = primera.Substring(primera.IndexOf(':') + 1).Trim();
-				Assert.Equal(string.Format("KCD1:{0} KF1:{0} KF2:{0} KF3:{0} KF4:- KF5:- KF6:- KF7:-", partida), Partidas());
-				// Without posted sales, only the commissions of the period are left; the export has none.
-				string textos = Menu(conexion, "Contabilidad", "Partida de ventas", Partida(pantalla => Campo<Button>(pantalla, "cmdImprimir").PerformClick()));
-				Assert.Contains("CUENTA CONTABLE|DESCRIPCION DE CUENTA|DEBE|HABER|6105-01|GASTO POR COMISIONES|240.00|0.00|2105-01|COMISIONES POR PAGAR|0.00|240.00", textos);
-				Assert.DoesNotContain("VENTAS|", textos.Replace("PARTIDA DE VENTAS|", ""));
-				PartidaVentas1 exportada = new PartidaVentas1(conexion, "K1", new DateTime(2024, 6, 1));
-				exportada.Run();
-				Assert.DoesNotContain("COMISIONES", Textos(exportada.Document));
-			}
-			finally { conexion.Close(); }
+				primera = Contabilizar(pantalla);
+				segunda = Contabilizar(pantalla);
+			}));
+			Assert.NotEqual(primera, segunda);
+			string partida = primera.Substring(primera.IndexOf(':') + 1).Trim();
+			Assert.Equal(string.Format("KCD1:{0} KF1:{0} KF2:{0} KF3:{0} KF4:- KF5:- KF6:- KF7:-", partida), Partidas());
+			// Without posted sales, only the commissions of the period are left; the export has none.
+			string textos = Menu("Contabilidad", "Partida de ventas", Partida(pantalla => Campo<Button>(pantalla, "cmdImprimir").PerformClick()));
+			Assert.Contains("CUENTA CONTABLE|DESCRIPCION DE CUENTA|DEBE|HABER|6105-01|GASTO POR COMISIONES|240.00|0.00|2105-01|COMISIONES POR PAGAR|0.00|240.00", textos);
+			Assert.DoesNotContain("VENTAS|", textos.Replace("PARTIDA DE VENTAS|", ""));
+			PartidaVentas1 exportada = new PartidaVentas1(conexion, "K1", new DateTime(2024, 6, 1));
+			exportada.Run();
+			Assert.DoesNotContain("COMISIONES", Textos(exportada.Document));
 		}
 
 		[Fact]
 		public void ElComprobanteDeUnaFacturaTraeUnaHojaPorComisionYElDeUnDocumentoElClienteDeSuFactura()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				CrptComisionMecanicoEditD factura = new CrptComisionMecanicoEditD(conexion, "KF1", "K1", "MARIA", "CAJA1", TipoDocumento_a_Imprimir_Original_Copia.COPIA);
-				string textos = Textos(new frmReporteador(factura).viewer1.Document);
-				Assert.Contains("|KN1|Fecha:|05/03/2024|Hora:|10:05 a. m.|Cajero:|Caja:|A Nombre de:|CLIENTE UNO|Factura No.|KF1|Codigo Mec.|KM1|ANA GOMEZ|" +
-					"Vendedor:|Total de factura:|900.00|TOTAL DE PAGO:|50.00|FACTURA AL CONTADO|RECIBI CONFORME|CAJA1|MARIA|", textos);
-				Assert.Contains("|KN7|", textos);
-				Assert.Contains("|20.00|", textos);
-				Assert.Contains("|****COPIA****", textos);
-				// The exchange document's voucher: the commissions of the invoice it modifies, its own total,
-				// and the customer of that invoice.
-				CrptComisionMecanicoEditD documento = new CrptComisionMecanicoEditD(conexion, "KCD1", "KF1", "K1", TipoDocumento_a_Imprimir_Original_Copia.ORIGINAL);
-				textos = Textos(new frmReporteador(documento).viewer1.Document);
-				Assert.Contains("|KN1|", textos);
-				Assert.Contains("|CLIENTE UNO|Factura No.|KCD1|Codigo Mec.|KM1|ANA GOMEZ|Vendedor:|Total de factura:|200.00|TOTAL DE PAGO:|50.00|", textos);
-				Assert.Contains("|****ORIGINAL****", textos);
-				// An unknown invoice prints no voucher.
-				Assert.DoesNotContain("KN", Textos(new frmReporteador(new CrptComisionMecanicoEditD(conexion, "KF9", "K1", "", "", TipoDocumento_a_Imprimir_Original_Copia.ORIGINAL)).viewer1.Document));
-			}
-			finally { conexion.Close(); }
+			CrptComisionMecanicoEditD factura = new CrptComisionMecanicoEditD(conexion, "KF1", "K1", "MARIA", "CAJA1", TipoDocumento_a_Imprimir_Original_Copia.COPIA);
+			string textos = Correr(factura);
+			Assert.Contains("|KN1|Fecha:|05/03/2024|Hora:|10:05 a. m.|Cajero:|Caja:|A Nombre de:|CLIENTE UNO|Factura No.|KF1|Codigo Mec.|KM1|ANA GOMEZ|" +
+				"Vendedor:|Total de factura:|900.00|TOTAL DE PAGO:|50.00|FACTURA AL CONTADO|RECIBI CONFORME|CAJA1|MARIA|", textos);
+			Assert.Contains("|KN7|", textos);
+			Assert.Contains("|20.00|", textos);
+			Assert.Contains("|****COPIA****", textos);
+			// The exchange document's voucher: the commissions of the invoice it modifies, its own total,
+			// and the customer of that invoice.
+			CrptComisionMecanicoEditD documento = new CrptComisionMecanicoEditD(conexion, "KCD1", "KF1", "K1", TipoDocumento_a_Imprimir_Original_Copia.ORIGINAL);
+			textos = Correr(documento);
+			Assert.Contains("|KN1|", textos);
+			Assert.Contains("|CLIENTE UNO|Factura No.|KCD1|Codigo Mec.|KM1|ANA GOMEZ|Vendedor:|Total de factura:|200.00|TOTAL DE PAGO:|50.00|", textos);
+			Assert.Contains("|****ORIGINAL****", textos);
+			// An unknown invoice prints no voucher.
+			Assert.DoesNotContain("KN", Correr(new CrptComisionMecanicoEditD(conexion, "KF9", "K1", "", "", TipoDocumento_a_Imprimir_Original_Copia.ORIGINAL)));
 		}
 	}
 }

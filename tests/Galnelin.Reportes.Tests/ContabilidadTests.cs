@@ -15,38 +15,10 @@ using static Galnelin.Reportes.Tests.Pantalla;
 namespace Galnelin.Reportes.Tests
 {
 	/// <summary>The tax registers, the employees' receivables and withholdings, and the supplier withholdings.</summary>
-	public class ContabilidadTests : IDisposable
+	public class ContabilidadTests : Pantalla
 	{
-		private readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
-		private readonly PgSqlConnection conexion;
-		private readonly frmPrincipal principal;
-
-		public ContabilidadTests()
+		public ContabilidadTests() : base("01", "Contabilidad")
 		{
-			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("es-HN");
-			conexion = TestDb.Open();
-			Sucursal sucursal = new Sucursal(conexion);
-			sucursal.RecuperarRegistro("01");
-			UsersLogin usuario = new UsersLogin(conexion);
-			usuario.RecuperarRegistro("galnelin");
-			principal = new frmPrincipal(conexion, sucursal, usuario);
-			principal.Show();
-		}
-
-		public void Dispose()
-		{
-			foreach (frmReporteador visor in Application.OpenForms.OfType<frmReporteador>().ToList())
-				visor.Close();
-			principal.Close();
-			conexion.Close();
-			Thread.CurrentThread.CurrentCulture = cultura;
-		}
-
-		private T Abrir<T>(string texto) where T : Form
-		{
-			ToolStripMenuItem area = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Contabilidad");
-			area.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
-			return principal.MdiChildren.OfType<T>().Last();
 		}
 
 		[Fact]
@@ -122,7 +94,7 @@ namespace Galnelin.Reportes.Tests
 				datos.cuentas_x_cobrar.Rows[0].GetChildRows("cuentas_x_cobrar_detalle_cuentas").Select(r => r["deduccion"] + "|" + r["saldo"]));
 
 			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			string textos = Textos(principal.MdiChildren.OfType<frmReporteador>().Single().viewer1.Document);
+			string textos = Visor();
 			Assert.Contains("CUENTAS POR COBRAR EMPLEADOS|Sucursal: TS|Desde: 01/03/2030   Hasta: 31/03/2030|", textos);
 			Assert.Contains("|TE1|CARLOS MEJIA|2,500.00|1,000.00|500.00|3,000.00|TE2|ROSA AGUILAR|0.00|2,000.00|250.00|1,750.00|TOTALES|2,500.00|3,000.00|750.00|4,750.00|", textos);
 		}
@@ -143,7 +115,7 @@ namespace Galnelin.Reportes.Tests
 			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdCargarDatos").PerformClick();
 			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdImprimir").PerformClick();
 
-			string textos = Textos(principal.MdiChildren.OfType<frmReporteador>().Single().viewer1.Document);
+			string textos = Visor();
 			Assert.Contains("Sucursal: Todas|", textos);
 			Assert.Contains("|TR1|ANA RUIZ|300.00|0.00|0.00|0.00|1,000.00|0.00|0.00|1,300.00|TR2|BETO CRUZ|0.00|0.00|0.00|0.00|0.00|75.00|500.00|575.00|", textos);
 		}

@@ -28,7 +28,7 @@ namespace Galnelin.Reportes.Tests
 	/// invoice of 130 days, partly paid) and T9-C (inactive, uncollectable), a foreign supplier and
 	/// a branch's cash customers' credit notes.
 	/// </summary>
-	public class CuentasCobrarTests : IDisposable
+	public class CuentasCobrarTests : Pantalla
 	{
 		private static readonly string[] Datos =
 		{
@@ -63,47 +63,14 @@ namespace Galnelin.Reportes.Tests
 				"(9009, 'L-2', '2024-03-10', 'LLANTA', '', 120, 0, false), (9009, 'L-2', '2024-03-15', '', 'LLANTA', 0, 120, true), (9009, 'L-3', '2025-01-05', 'BATERIA', '', 80, 0, true)"
 		};
 
-		private readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
-		private readonly PgSqlConnection conexion;
-		private readonly frmPrincipal principal;
-
-		public CuentasCobrarTests()
+		public CuentasCobrarTests() : base("T9", "Cuentas por cobrar")
 		{
-			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("es-HN");
 			TestDb.Exec(Datos);
-			conexion = TestDb.Open();
-			Sucursal sucursal = new Sucursal(conexion);
-			sucursal.RecuperarRegistro("T9");
-			UsersLogin usuario = new UsersLogin(conexion);
-			usuario.RecuperarRegistro("galnelin");
-			principal = new frmPrincipal(conexion, sucursal, usuario);
-			principal.Show();
-		}
-
-		public void Dispose()
-		{
-			principal.Close();
-			conexion.Close();
-			Thread.CurrentThread.CurrentCulture = cultura;
 		}
 
 		private static void Llamar(object objeto, string metodo, params object[] argumentos)
 		{
 			objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
-		}
-
-		/// <summary>Clicks a menu item of the main window and returns the screen it opened.</summary>
-		private T Abrir<T>(string area, string texto) where T : Form
-		{
-			ToolStripMenuItem menu = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == area);
-			menu.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
-			return principal.MdiChildren.OfType<T>().Last();
-		}
-
-		/// <summary>The texts of the last report viewer the screens opened.</summary>
-		private string Visor()
-		{
-			return Textos(principal.MdiChildren.OfType<frmReporteador>().Last().viewer1.Document);
 		}
 
 		private static string Fecha(int dias)

@@ -1,20 +1,15 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
-using Galnelin.Core;
 using Galnelin.Core.Televentas;
-using Galnelin.Core.Users_Login;
 using Galnelin.CuentasxCobrar.Reporte;
 using Galnelin.CuentasxCobrar.Reporte.Nuevo_Reporte_Facturacion;
 using Galnelin.Reportes.V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion;
 using GrapeCity.ActiveReports.Document;
 using Xunit;
-using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -22,14 +17,10 @@ namespace Galnelin.Reportes.Tests
 	/// The invoicing jobs, built as the start builds them, on one day of branch FA: a credit invoice, cash
 	/// invoices with promotions, a void one and a skipped number, two credit notes, a quote, banners.
 	/// </summary>
-	public class FacturacionTests : IDisposable
+	public class FacturacionTests : Pantalla
 	{
-		private readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
-		private readonly PgSqlConnection conexion;
-
-		public FacturacionTests()
+		public FacturacionTests() : base("FA", "Facturación")
 		{
-			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("es-HN");
 			TestDb.Exec(
 				"DELETE FROM publicidad_detalle_sucursal WHERE sucursal = 'FA' OR id_banner IN (SELECT id_banner FROM publicidades WHERE descripcion LIKE 'FA %')",
 				"DELETE FROM publicidades WHERE descripcion LIKE 'FA %'",
@@ -89,25 +80,12 @@ namespace Galnelin.Reportes.Tests
 				"INSERT INTO publicidades (descripcion, imagen, alto, ancho, query) SELECT 'FA Promo llantas', imagen, 100, 300, 'select codigoproducto from producto' FROM localidades WHERE sucursal = '01'",
 				"INSERT INTO publicidad_detalle_sucursal (id_banner, sucursal, activo, fecha_inicio, fecha_fin) " +
 					"SELECT id_banner, 'FA', false, '2024-05-01', '2024-05-31' FROM publicidades WHERE descripcion = 'FA Promo llantas'");
-			conexion = TestDb.Open();
-		}
-
-		public void Dispose()
-		{
-			conexion.Close();
-			Thread.CurrentThread.CurrentCulture = cultura;
-		}
-
-		/// <summary>Every text the viewer shows, in the order the report placed them, joined by '|'.</summary>
-		private static string Textos(frmReporteador visor)
-		{
-			return Pantalla.Textos(visor.viewer1.Document);
 		}
 
 		[Fact]
 		public void FacturaDeCreditoConSusLineasVencimientoNombreLegalYTotalEnLetras()
 		{
-			string textos = Textos(new frmReporteador(new rptFacturaCredito(conexion, "FA-1001", "FA")));
+			string textos = Correr(new rptFacturaCredito(conexion, "FA-1001", "FA"));
 
 			// The legal name of the account's person replaces the commercial name; a line's own text wins.
 			Assert.StartsWith("MARIA JOSE LOPEZ REYES|", textos);
@@ -122,7 +100,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void TicketDeContadoConLineasPromocionesFinanciamientoYSelloDeNula()
 		{
-			string textos = Textos(new frmReporteador(new rptFacturacionDinamico3plg2Copia("FA", conexion, "FA-1002")));
+			string textos = Correr(new rptFacturacionDinamico3plg2Copia("FA", conexion, "FA-1002"));
 
 			Assert.Contains("|DESCUENTO CLUB|PROMO 2X LLANTAS|L.|500.00|FAP1|LLANTA 185/65 R14|2|L.|250.00|L.|100.00|FAP3|FILTRO DE ACEITE|2|L.|50.00|", textos);
 			Assert.Contains("|ExtraFinanciamiento BANCO ATLANTIDA A 12 MESES|9077|O/T:|", textos);
@@ -132,13 +110,13 @@ namespace Galnelin.Reportes.Tests
 			Assert.Contains("|560.00|84.00|", textos);
 			Assert.DoesNotContain("NULA", textos);
 
-			Assert.Contains("NULA", Textos(new frmReporteador(new rptFacturacionDinamico3plg2Copia("FA", conexion, "FA-1004", true, false))));
+			Assert.Contains("NULA", Correr(new rptFacturacionDinamico3plg2Copia("FA", conexion, "FA-1004", true, false)));
 		}
 
 		[Fact]
 		public void DetalleDeProductosSinCopiaConSusPromociones()
 		{
-			string textos = Textos(new frmReporteador(new rptSubReporteFacturaDetalleProductos(conexion, "FA-1002")));
+			string textos = Correr(new rptSubReporteFacturaDetalleProductos(conexion, "FA-1002"));
 
 			Assert.Equal("DESCUENTO CLUB|PROMO 2X LLANTAS|FAP1|LLANTA 185/65 R14|2|L.|L.|500.00|250.00|FAP3|FILTRO DE ACEITE|2|L.|L.|100.00|50.00", textos);
 		}
@@ -146,7 +124,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void RestriccionesYRecomendacionesDeLosProductosDeLaFacturaSinLasInactivas()
 		{
-			string textos = Textos(new frmReporteador(new rptSubReporteRecomendaciones("FA-1002", "FA", conexion)));
+			string textos = Correr(new rptSubReporteRecomendaciones("FA-1002", "FA", conexion));
 
 			Assert.Equal("\nRestricciones y/o Condiciones:\n|FA Garantia de llantas no cubre golpes.|\nRecomendaciones:\n|FA Rote sus llantas cada 10,000 km.|" +
 				"FA Cambie el filtro con cada cambio de aceite.", textos);
@@ -157,8 +135,8 @@ namespace Galnelin.Reportes.Tests
 		{
 			Ticket ticket = new Ticket(conexion);
 			Assert.True(ticket.RecuperarRegistro(9501));
-			Assert.Contains("PEDRO RUTERO|Cambio Entregado:|56.00", Textos(new frmReporteador(new rptSubReporteCambioRutero(conexion, ticket, "FA-1002"))));
-			Assert.Equal("|Cambio Entregado:|0.00", Textos(new frmReporteador(new rptSubReporteCambioRutero(conexion, null, "FA-1002"))));
+			Assert.Contains("PEDRO RUTERO|Cambio Entregado:|56.00", Correr(new rptSubReporteCambioRutero(conexion, ticket, "FA-1002")));
+			Assert.Equal("|Cambio Entregado:|0.00", Correr(new rptSubReporteCambioRutero(conexion, null, "FA-1002")));
 		}
 
 		[Fact]
@@ -169,7 +147,7 @@ namespace Galnelin.Reportes.Tests
 			frmReporteador visor = new frmReporteador(new rptCotizacion1_copia1(conexion, "FA-Q10", "FA"));
 			visor.toPdf("FA-Q10");
 
-			string textos = Textos(visor);
+			string textos = Textos(visor.viewer1.Document);
 			// Tyres (family 10) print the product, the rest their subclass, unless the line has its own text.
 			Assert.Contains("|4|LLANTA 185/65 R14|FAP1|250.00|10.00|960.00|MICHELIN|3|ACEITES|FAP2|65.00|0.00|195.00|CASTROL|1|FILTRO ESPECIAL TOYOTA|FAP3|", textos);
 			Assert.Contains("|FAC1|TALLER EL RAPIDO|ING. SOTO|FAV2|ROSA PAZ|FA-Q10|", textos);
@@ -180,107 +158,78 @@ namespace Galnelin.Reportes.Tests
 			File.Delete(pdf);
 
 			// A credit quote: the account, its commercial name and CRM phones; no discount, no saving.
-			textos = Textos(new frmReporteador(new rptCotizacion1_copia1(conexion, "FA-Q11", "FA")));
+			textos = Correr(new rptCotizacion1_copia1(conexion, "FA-Q11", "FA"));
 			Assert.Contains("|FACC1|FERRETERIA LOPEZ|", textos);
 			Assert.Contains("2550-1111 / 9999-2222", textos);
 			Assert.DoesNotContain("AHORRAR", textos);
 		}
 
-		private frmPrincipal Principal()
-		{
-			Sucursal sucursal = new Sucursal(conexion);
-			sucursal.RecuperarRegistro("FA");
-			UsersLogin usuario = new UsersLogin(conexion);
-			usuario.RecuperarRegistro("galnelin");
-			frmPrincipal principal = new frmPrincipal(conexion, sucursal, usuario);
-			principal.Show();
-			return principal;
-		}
-
-		private static void Abrir(frmPrincipal principal, string texto)
-		{
-			ToolStripMenuItem area = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Facturación");
-			area.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
-		}
-
 		[Fact]
 		public void TotalesDeFacturasEmitidasDeTodasLasCajasDeUnaYNotasDeCredito()
 		{
-			frmPrincipal principal = Principal();
-			try
-			{
-				Abrir(principal, "Totales de facturas emitidas");
-				frmTotalesFacturasEmitidas pantalla = principal.MdiChildren.OfType<frmTotalesFacturasEmitidas>().Single();
-				Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(pantalla, "cbxFecha").Value = new DateTime(2024, 5, 10);
-				Infragistics.Win.UltraWinGrid.UltraCombo caja = Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(pantalla, "cbxCaja");
-				Infragistics.Win.Misc.UltraButton imprimir = Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdImprimir");
-				caja.Text = "Todas";
-				imprimir.PerformClick();
+			frmTotalesFacturasEmitidas pantalla = Abrir<frmTotalesFacturasEmitidas>("Totales de facturas emitidas");
+			Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(pantalla, "cbxFecha").Value = new DateTime(2024, 5, 10);
+			Infragistics.Win.UltraWinGrid.UltraCombo caja = Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(pantalla, "cbxCaja");
+			Infragistics.Win.Misc.UltraButton imprimir = Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdImprimir");
+			caja.Text = "Todas";
+			imprimir.PerformClick();
 
-				frmReporteador visor = principal.MdiChildren.OfType<frmReporteador>().Last();
-				string textos = Textos(visor);
-				Assert.Contains("|************   NULA   ************|FA-1004|", textos);
-				Assert.Contains("|************   NULA   ************|FA-NC1|", textos);
-				Assert.Contains("|2,046.96|1,265.00|1,089.00|12.50|TOTALES|", textos);
-				// FA-1006 is missing: FA-1007 is the 7th invoice by number but the 6th recorded, in red.
-				Assert.Contains("|7||FA-1007|86.96|0.00|100.00||||E|C02||6|", textos);
-				Assert.Equal(new[] { "7", "6" }, visor.viewer1.Document.Pages[0].Items.OfType<SectionDocument.TextItem>()
-					.Where(t => t.ForeColor == System.Drawing.Color.Red).Select(t => t.Text));
-				// The subreport: the day's valid invoices per till.
-				Assert.Contains("|FACTURAS POR CAJA|", textos);
-				Assert.Contains("|C01|2|644.00|1,265.00|1,909.00|C02|3|445.00|0.00|445.00|TOTALES|5|1,089.00|1,265.00|2,354.00", textos);
+			frmReporteador visor = Principal.MdiChildren.OfType<frmReporteador>().Last();
+			string textos = Textos(visor.viewer1.Document);
+			Assert.Contains("|************   NULA   ************|FA-1004|", textos);
+			Assert.Contains("|************   NULA   ************|FA-NC1|", textos);
+			Assert.Contains("|2,046.96|1,265.00|1,089.00|12.50|TOTALES|", textos);
+			// FA-1006 is missing: FA-1007 is the 7th invoice by number but the 6th recorded, in red.
+			Assert.Contains("|7||FA-1007|86.96|0.00|100.00||||E|C02||6|", textos);
+			Assert.Equal(new[] { "7", "6" }, visor.viewer1.Document.Pages[0].Items.OfType<SectionDocument.TextItem>()
+				.Where(t => t.ForeColor == System.Drawing.Color.Red).Select(t => t.Text));
+			// The subreport: the day's valid invoices per till.
+			Assert.Contains("|FACTURAS POR CAJA|", textos);
+			Assert.Contains("|C01|2|644.00|1,265.00|1,909.00|C02|3|445.00|0.00|445.00|TOTALES|5|1,089.00|1,265.00|2,354.00", textos);
 
-				caja.Text = "C02";
-				imprimir.PerformClick();
-				textos = Textos(principal.MdiChildren.OfType<frmReporteador>().Last());
-				Assert.Contains("|FA-1003|", textos);
-				Assert.Contains("|FA-NC1|", textos);
-				Assert.DoesNotContain("FA-1002", textos);
-				Assert.DoesNotContain("FACTURAS POR CAJA", textos);
+			caja.Text = "C02";
+			imprimir.PerformClick();
+			textos = Visor();
+			Assert.Contains("|FA-1003|", textos);
+			Assert.Contains("|FA-NC1|", textos);
+			Assert.DoesNotContain("FA-1002", textos);
+			Assert.DoesNotContain("FACTURAS POR CAJA", textos);
 
-				Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(pantalla, "ultraOptionSet1").CheckedIndex = 1;
-				caja.Text = "Todas";
-				imprimir.PerformClick();
-				textos = Textos(principal.MdiChildren.OfType<frmReporteador>().Last());
-				Assert.Contains("|FA-NC1|FA-CD9|FA-1003|C02|CARLOS MEJIA|100.00|0.00|15.00|115.00|", textos);
-				Assert.Contains("|FA-NC2|FA-CD8|FA-1002|C01|ROSA PAZ|40.00|0.00|6.00|46.00|", textos);
-				Assert.Contains("|TOTALES|140.00|0.00|21.00|161.00|", textos);
-			}
-			finally { principal.Close(); }
+			Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(pantalla, "ultraOptionSet1").CheckedIndex = 1;
+			caja.Text = "Todas";
+			imprimir.PerformClick();
+			textos = Visor();
+			Assert.Contains("|FA-NC1|FA-CD9|FA-1003|C02|CARLOS MEJIA|100.00|0.00|15.00|115.00|", textos);
+			Assert.Contains("|FA-NC2|FA-CD8|FA-1002|C01|ROSA PAZ|40.00|0.00|6.00|46.00|", textos);
+			Assert.Contains("|TOTALES|140.00|0.00|21.00|161.00|", textos);
 		}
 
 		[Fact]
 		public void PublicidadEnFacturaSeMuestraSeActivaPorSucursalYSeAgrega()
 		{
-			frmPrincipal principal = Principal();
-			try
-			{
-				Abrir(principal, "Publicidad en factura");
-				frmMantenimientoPublicidadFactura2 pantalla = principal.MdiChildren.OfType<frmMantenimientoPublicidadFactura2>().Single();
-				Infragistics.Win.UltraWinGrid.UltraGrid banners = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pantalla, "ultraGrid1");
-				Infragistics.Win.UltraWinGrid.UltraGrid sucursales = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pantalla, "gridSucursales");
-				MethodInfo activar = banners.GetType().GetMethod("Activar", BindingFlags.NonPublic | BindingFlags.Instance);
-				activar.Invoke(banners, new object[] { banners.Rows.Single(r => r.Cells["descripcion"].Value.ToString() == "FA Promo llantas") });
+			frmMantenimientoPublicidadFactura2 pantalla = Abrir<frmMantenimientoPublicidadFactura2>("Publicidad en factura");
+			Infragistics.Win.UltraWinGrid.UltraGrid banners = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pantalla, "ultraGrid1");
+			Infragistics.Win.UltraWinGrid.UltraGrid sucursales = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pantalla, "gridSucursales");
+			MethodInfo activar = banners.GetType().GetMethod("Activar", BindingFlags.NonPublic | BindingFlags.Instance);
+			activar.Invoke(banners, new object[] { banners.Rows.Single(r => r.Cells["descripcion"].Value.ToString() == "FA Promo llantas") });
 
-				Assert.NotNull(Campo<PictureBox>(pantalla, "pictureBox1").Image);
-				Assert.Equal("select codigoproducto from producto", Campo<TextBox>(pantalla, "txtquery").Text);
-				Infragistics.Win.UltraWinGrid.UltraGridRow fila = sucursales.Rows.Single(r => r.Cells["sucursal"].Value.ToString() == "FA");
-				Assert.Equal(System.Drawing.Color.Silver, fila.CellAppearance.BackColor);
+			Assert.NotNull(Campo<PictureBox>(pantalla, "pictureBox1").Image);
+			Assert.Equal("select codigoproducto from producto", Campo<TextBox>(pantalla, "txtquery").Text);
+			Infragistics.Win.UltraWinGrid.UltraGridRow fila = sucursales.Rows.Single(r => r.Cells["sucursal"].Value.ToString() == "FA");
+			Assert.Equal(System.Drawing.Color.Silver, fila.CellAppearance.BackColor);
 
-				// Ticking activo saves the row at once.
-				sucursales.GetType().GetMethod("AlternarCasilla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sucursales, new object[] { fila.Cells["activo"] });
-				Assert.Equal(System.Drawing.Color.White, fila.CellAppearance.BackColor);
-				Assert.True((bool)new PgSqlCommand("select activo from publicidad_detalle_sucursal where sucursal = 'FA'", conexion).ExecuteScalar());
+			// Ticking activo saves the row at once.
+			sucursales.GetType().GetMethod("AlternarCasilla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sucursales, new object[] { fila.Cells["activo"] });
+			Assert.Equal(System.Drawing.Color.White, fila.CellAppearance.BackColor);
+			Assert.True((bool)new PgSqlCommand("select activo from publicidad_detalle_sucursal where sucursal = 'FA'", conexion).ExecuteScalar());
 
-				// A new banner (description and image) gets an inactive row in each active branch.
-				frmAgregarPublicidad2 nuevo = new frmAgregarPublicidad2(conexion);
-				Campo<TextBox>(nuevo, "txtDescripcion").Text = "FA Aceites";
-				Campo<Banners2>(nuevo, "banner").Imagen = (byte[])new PgSqlCommand("select imagen from localidades where sucursal = 'FA'", conexion).ExecuteScalar();
-				nuevo.GetType().GetMethod("btnGuardar_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nuevo, new object[] { null, EventArgs.Empty });
-				Assert.Equal(DialogResult.OK, nuevo.DialogResult);
-				Assert.False((bool)new PgSqlCommand("select d.activo from publicidad_detalle_sucursal d join publicidades p using (id_banner) where p.descripcion = 'FA Aceites' and d.sucursal = 'FA'", conexion).ExecuteScalar());
-			}
-			finally { principal.Close(); }
+			// A new banner (description and image) gets an inactive row in each active branch.
+			frmAgregarPublicidad2 nuevo = new frmAgregarPublicidad2(conexion);
+			Campo<TextBox>(nuevo, "txtDescripcion").Text = "FA Aceites";
+			Campo<Banners2>(nuevo, "banner").Imagen = (byte[])new PgSqlCommand("select imagen from localidades where sucursal = 'FA'", conexion).ExecuteScalar();
+			nuevo.GetType().GetMethod("btnGuardar_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nuevo, new object[] { null, EventArgs.Empty });
+			Assert.Equal(DialogResult.OK, nuevo.DialogResult);
+			Assert.False((bool)new PgSqlCommand("select d.activo from publicidad_detalle_sucursal d join publicidades p using (id_banner) where p.descripcion = 'FA Aceites' and d.sucursal = 'FA'", conexion).ExecuteScalar());
 		}
 	}
 }

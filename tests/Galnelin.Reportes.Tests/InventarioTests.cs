@@ -1,18 +1,11 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
-using Galnelin.Core;
-using Galnelin.Core.Users_Login;
-using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 using Xunit;
-using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -21,13 +14,12 @@ namespace Galnelin.Reportes.Tests
 	/// holds the purchases, the stock card and the sales of 10/05/2024; the labels and shelves are those
 	/// of branch 01, the session's. Z9-...01 and Z9-...02 share a subclass of family Z9; Z8-...01 is of Z8.
 	/// </summary>
-	public class InventarioTests
+	public class InventarioTests : Pantalla
 	{
 		private const string P1 = "Z9-100100-00001", P2 = "Z9-100100-00002", P3 = "Z8-200100-00001";
 
-		public InventarioTests()
+		public InventarioTests() : base("01", "Inventario y compras")
 		{
-			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("es-HN");
 			string[] tablas = { "inventario", "kardex", "precios", "comprasdetalle", "pedidosproveedor", "transferenciasdetalle", "facturasdetalle", "producto" };
 			TestDb.Exec(tablas.Select(t => "DELETE FROM " + t + " WHERE codigoproducto LIKE 'Z_-%'").Concat(new[] {
 				"DELETE FROM compras WHERE numerodocumento LIKE 'Z9%'", "DELETE FROM facturas WHERE numerofactura LIKE 'Z9F%'",
@@ -67,118 +59,75 @@ namespace Galnelin.Reportes.Tests
 				"('" + P1 + "', '01', '2024-05-10', 0, 7, 4.10, 'SALIDA, VENTA', 'Z9F7')" }).ToArray());
 		}
 
-		/// <summary>Shows the report as the Documentos entries do, and returns the texts of its pages.</summary>
-		private static string Correr(SectionReport reporte)
-		{
-			return Textos(new frmReporteador(reporte).viewer1.Document);
-		}
-
 		private static int Veces(string textos, string texto)
 		{
 			return textos.Split('|').Count(t => t == texto);
 		}
 
-		/// <summary>The main window of branch 01 with the screen of the Inventario y compras menu open.</summary>
-		private static frmPrincipal Abrir(PgSqlConnection conexion, string texto)
+		private string Imprimir(frmImpresiondeEtiquetas pantalla)
 		{
-			Sucursal sucursal = new Sucursal(conexion);
-			sucursal.RecuperarRegistro("01");
-			UsersLogin usuario = new UsersLogin(conexion);
-			usuario.RecuperarRegistro("galnelin");
-			frmPrincipal principal = new frmPrincipal(conexion, sucursal, usuario);
-			principal.Show();
-			ToolStripMenuItem area = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Inventario y compras");
-			area.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
-			return principal;
-		}
-
-		private static string Imprimir(frmPrincipal principal, frmImpresiondeEtiquetas pantalla)
-		{
-			foreach (frmReporteador anterior in principal.MdiChildren.OfType<frmReporteador>())
+			foreach (frmReporteador anterior in Principal.MdiChildren.OfType<frmReporteador>())
 				anterior.Close();
 			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			frmReporteador visor = principal.MdiChildren.OfType<frmReporteador>().SingleOrDefault();
-			return visor == null ? null : Textos(visor.viewer1.Document);
+			return Visor();
 		}
 
 		[Fact]
 		public void LasEtiquetasDeProductoDelMenuSalenDosPorFilaEnTresYMedioPorUno()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			frmPrincipal principal = Abrir(conexion, "Impresión de etiquetas");
-			try
-			{
-				frmImpresiondeEtiquetas pantalla = principal.MdiChildren.OfType<frmImpresiondeEtiquetas>().Single();
-				Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtCodigoProductoDesde").Text = P1;
-				Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtCodigoProductoHasta").Text = P2;
-				Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(pantalla, "txtCantidad").Value = 3;
-				Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(pantalla, "opTamanioEtiqueta").CheckedIndex = 1;
+			frmImpresiondeEtiquetas pantalla = Abrir<frmImpresiondeEtiquetas>("Impresión de etiquetas");
+			Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtCodigoProductoDesde").Text = P1;
+			Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtCodigoProductoHasta").Text = P2;
+			Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(pantalla, "txtCantidad").Value = 3;
+			Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(pantalla, "opTamanioEtiqueta").CheckedIndex = 1;
 
-				string textos = Imprimir(principal, pantalla);
-				// Three labels of each, two to a row: two rows of two, the barcode (or the code) on each.
-				Assert.Equal(4, Veces(textos, "7501000001"));
-				Assert.Equal(4, Veces(textos, "90915-YZZD4"));
-				Assert.Equal(8, Veces(textos, P2));
-			}
-			finally
-			{
-				principal.Close();
-				conexion.Close();
-			}
+			string textos = Imprimir(pantalla);
+			// Three labels of each, two to a row: two rows of two, the barcode (or the code) on each.
+			Assert.Equal(4, Veces(textos, "7501000001"));
+			Assert.Equal(4, Veces(textos, "90915-YZZD4"));
+			Assert.Equal(8, Veces(textos, P2));
 		}
 
 		[Fact]
 		public void LasEtiquetasSeCuentanDeLaTransferenciaOElInventarioYLasVaciasOEnCeroNoSeImprimen()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			frmPrincipal principal = Abrir(conexion, "Impresión de etiquetas");
-			try
-			{
-				frmImpresiondeEtiquetas pantalla = principal.MdiChildren.OfType<frmImpresiondeEtiquetas>().Single();
-				Infragistics.Win.UltraWinEditors.UltraTextEditor desde = Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtCodigoProductoDesde");
-				Infragistics.Win.UltraWinEditors.UltraNumericEditor cantidad = Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(pantalla, "txtCantidad");
-				Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtCodigoProductoHasta").Text = P2;
-				Assert.Null(Imprimir(principal, pantalla));
-				desde.Text = P1;
-				cantidad.Value = 0;
-				Assert.Null(Imprimir(principal, pantalla));
+			frmImpresiondeEtiquetas pantalla = Abrir<frmImpresiondeEtiquetas>("Impresión de etiquetas");
+			Infragistics.Win.UltraWinEditors.UltraTextEditor desde = Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtCodigoProductoDesde");
+			Infragistics.Win.UltraWinEditors.UltraNumericEditor cantidad = Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(pantalla, "txtCantidad");
+			Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtCodigoProductoHasta").Text = P2;
+			Assert.Null(Imprimir(pantalla));
+			desde.Text = P1;
+			cantidad.Value = 0;
+			Assert.Null(Imprimir(pantalla));
 
-				// The branch holds 3 of the first product and none of the second (2 x 1, with the user's public code).
-				Campo<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(pantalla, "chkCantidadBasadaEnInventario").Checked = true;
-				string textos = Imprimir(principal, pantalla);
-				Assert.Equal(3, Veces(textos, "7501000001"));
-				Assert.Equal(3, Veces(textos, "P01"));
-				Assert.DoesNotContain(P2, textos);
+			// The branch holds 3 of the first product and none of the second (2 x 1, with the user's public code).
+			Campo<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(pantalla, "chkCantidadBasadaEnInventario").Checked = true;
+			string textos = Imprimir(pantalla);
+			Assert.Equal(3, Veces(textos, "7501000001"));
+			Assert.Equal(3, Veces(textos, "P01"));
+			Assert.DoesNotContain(P2, textos);
 
-				// Transfer Z9T1 sent 3 and 2; 4 x 2 labels carry the description.
-				Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(pantalla, "opciones").CheckedIndex = 2;
-				desde.Text = "Z9T1";
-				Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(pantalla, "opTamanioEtiqueta").CheckedIndex = 2;
-				textos = Imprimir(principal, pantalla);
-				Assert.Equal(3, Veces(textos, "FILTRO DE ACEITE HILUX"));
-				Assert.Equal(2, Veces(textos, "PASTILLAS DE FRENO HILUX"));
-			}
-			finally
-			{
-				principal.Close();
-				conexion.Close();
-			}
+			// Transfer Z9T1 sent 3 and 2; 4 x 2 labels carry the description.
+			Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(pantalla, "opciones").CheckedIndex = 2;
+			desde.Text = "Z9T1";
+			Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(pantalla, "opTamanioEtiqueta").CheckedIndex = 2;
+			textos = Imprimir(pantalla);
+			Assert.Equal(3, Veces(textos, "FILTRO DE ACEITE HILUX"));
+			Assert.Equal(2, Veces(textos, "PASTILLAS DE FRENO HILUX"));
 		}
 
 		[Fact]
 		public void LosEstantesSeEtiquetanPorSuTipoYSuMantenimientoAgregaYCambia()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			frmPrincipal principal = Abrir(conexion, "Impresión de etiquetas");
 			Bodega.frmMantenimientoEstantes mantenimiento = new Bodega.frmMantenimientoEstantes(conexion, "01");
 			try
 			{
-				frmImpresiondeEtiquetas pantalla = principal.MdiChildren.OfType<frmImpresiondeEtiquetas>().Single();
+				frmImpresiondeEtiquetas pantalla = Abrir<frmImpresiondeEtiquetas>("Impresión de etiquetas");
 				Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(pantalla, "opciones").CheckedIndex = 1;
 				Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtCodigoProductoDesde").Text = "Z9-A";
 				Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtCodigoProductoHasta").Text = "Z9-Z";
 				Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdImprimir").PerformClick();
-				SectionDocument documento = principal.MdiChildren.OfType<frmReporteador>().Single().viewer1.Document;
+				SectionDocument documento = Principal.MdiChildren.OfType<frmReporteador>().Single().viewer1.Document;
 				// Z9-A1 takes a text label, Z9-A2 a barcode (drawn as its text in Courier).
 				SectionDocument.TextItem[] items = documento.Pages.SelectMany(p => p.Items.OfType<SectionDocument.TextItem>()).ToArray();
 				Assert.True(items.Single(i => i.Text == "Z9-A1").Font.Size > 30);
@@ -195,8 +144,6 @@ namespace Galnelin.Reportes.Tests
 			finally
 			{
 				mantenimiento.Close();
-				principal.Close();
-				conexion.Close();
 			}
 		}
 
@@ -208,16 +155,14 @@ namespace Galnelin.Reportes.Tests
 			File.WriteAllBytes(carpeta + P2 + ".jpg", new byte[0]);
 			TestDb.Exec("DELETE FROM planilla.configuracionciudades WHERE sucursal = '04'",
 				"INSERT INTO planilla.configuracionciudades VALUES ('04', '" + carpeta + "')");
-			PgSqlConnection conexion = TestDb.Open();
-			frmPrincipal principal = Abrir(conexion, "Productos sin foto");
 			try
 			{
-				frmRptProductosSinFoto pantalla = principal.MdiChildren.OfType<frmRptProductosSinFoto>().Single();
+				frmRptProductosSinFoto pantalla = Abrir<frmRptProductosSinFoto>("Productos sin foto");
 				Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtDesde").Text = "Z8";
 				Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtHasta").Text = "Z9-9";
 				Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdOk").PerformClick();
 
-				string textos = Textos(principal.MdiChildren.OfType<frmReporteador>().Single().viewer1.Document);
+				string textos = Visor();
 				Assert.Contains(P3 + "|PASTILLAS DE FRENO HILUX|04465-0K240|" + P1 + "|FILTRO DE ACEITE HILUX|", textos);
 				Assert.Contains("TOTAL DE PRODUCTOS SIN FOTO:|2|", textos);
 				Assert.DoesNotContain(P2, textos);
@@ -225,8 +170,6 @@ namespace Galnelin.Reportes.Tests
 			}
 			finally
 			{
-				principal.Close();
-				conexion.Close();
 				Directory.Delete(carpeta, true);
 			}
 		}
@@ -234,24 +177,19 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void LaCompraMuestraCostosEnLaMonedaDeLaSucursalYSusTotales()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new rptCompras(conexion, "Z9C-1", "Z9D-1", "Z9P1", "Z1"));
-				Assert.Contains("COM$$Z9D-1-Z9P1", textos);
-				Assert.Contains("|CREDITO|30|", textos);
-				Assert.Contains("|DOLARES|", textos);
-				Assert.Contains("REPUESTOS DEL NORTE", textos);
-				// 4.00 dollars at 24.5: 98.00 each, 2,352.00 for 24; the cost went from 95.55 to 100.45 (5.13 %).
-				Assert.Contains("98.00", textos);
-				Assert.Contains("2,352.00", textos);
-				Assert.Contains("95.55", textos);
-				Assert.Contains("100.45", textos);
-				Assert.Contains("TOTAL COMPRADO:|6,884.50|34|", textos);
-				// Under another purchase number the document prints no lines.
-				Assert.DoesNotContain("98.00", Correr(new rptCompras(conexion, "Z9C-9", "Z9D-1", "Z9P1", "Z1")));
-			}
-			finally { conexion.Close(); }
+			string textos = Correr(new rptCompras(conexion, "Z9C-1", "Z9D-1", "Z9P1", "Z1"));
+			Assert.Contains("COM$$Z9D-1-Z9P1", textos);
+			Assert.Contains("|CREDITO|30|", textos);
+			Assert.Contains("|DOLARES|", textos);
+			Assert.Contains("REPUESTOS DEL NORTE", textos);
+			// 4.00 dollars at 24.5: 98.00 each, 2,352.00 for 24; the cost went from 95.55 to 100.45 (5.13 %).
+			Assert.Contains("98.00", textos);
+			Assert.Contains("2,352.00", textos);
+			Assert.Contains("95.55", textos);
+			Assert.Contains("100.45", textos);
+			Assert.Contains("TOTAL COMPRADO:|6,884.50|34|", textos);
+			// Under another purchase number the document prints no lines.
+			Assert.DoesNotContain("98.00", Correr(new rptCompras(conexion, "Z9C-9", "Z9D-1", "Z9P1", "Z1")));
 		}
 
 		[Fact]
@@ -272,36 +210,26 @@ namespace Galnelin.Reportes.Tests
 			DataTable familias = new DataTable();
 			familias.Columns.Add("codigofamilia");
 			familias.Rows.Add("Z9");
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new Rpt_Compras(conexion, new DateTime(2024, 5, 1), new DateTime(2024, 5, 31), "", 3, P3, familias));
-				Assert.Contains("TODAS LAS SUCURSALES", textos);
-				// Sold in May: 1 of Z8 and 6 of Z9 out of 7; averages over March-May: 9/3 in 01, 6/3 in 04; stock 40+3+6+1.
-				Assert.Contains("14.29", textos);
-				Assert.Contains("85.71", textos);
-				Assert.Contains("|2|50|Z9PED1|FILTRO DE ACEITE HILUX|" + P1 + "|90915-YZZD4|5|6|0|3|6|3|40|1|", textos);
-				Assert.DoesNotContain("Z9PED0", textos);
-			}
-			finally { conexion.Close(); }
+			string textos = Correr(new Rpt_Compras(conexion, new DateTime(2024, 5, 1), new DateTime(2024, 5, 31), "", 3, P3, familias));
+			Assert.Contains("TODAS LAS SUCURSALES", textos);
+			// Sold in May: 1 of Z8 and 6 of Z9 out of 7; averages over March-May: 9/3 in 01, 6/3 in 04; stock 40+3+6+1.
+			Assert.Contains("14.29", textos);
+			Assert.Contains("85.71", textos);
+			Assert.Contains("|2|50|Z9PED1|FILTRO DE ACEITE HILUX|" + P1 + "|90915-YZZD4|5|6|0|3|6|3|40|1|", textos);
+			Assert.DoesNotContain("Z9PED0", textos);
 		}
 
 		[Fact]
 		public void LaHojaKardexLlevaElSaldoDesdeElInventarioAnteriorEnLaPrimeraCorrida()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new rptHojaKardex(conexion, P1, "Z1", new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)));
-				// Opening stock 10; each movement with its cost, the balance after it and that balance's value.
-				Assert.Contains("|10|INVENTARIO A FECHA ANTERIOR:|", textos);
-				Assert.Contains("|ENTRADA, COMPRA|Z9D-1|24|0|4.10|34|139.40|", textos);
-				Assert.Contains("|SALIDA, TRANSFERENCIA|Z9T2|0|25|4.10|3|12.30|", textos);
-				Assert.Contains("INVENTARIO HASTA LA FECHA:|3|", textos);
-				Assert.Contains("|A-01|", textos);
-				Assert.DoesNotContain("Z9F9", textos);
-			}
-			finally { conexion.Close(); }
+			string textos = Correr(new rptHojaKardex(conexion, P1, "Z1", new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)));
+			// Opening stock 10; each movement with its cost, the balance after it and that balance's value.
+			Assert.Contains("|10|INVENTARIO A FECHA ANTERIOR:|", textos);
+			Assert.Contains("|ENTRADA, COMPRA|Z9D-1|24|0|4.10|34|139.40|", textos);
+			Assert.Contains("|SALIDA, TRANSFERENCIA|Z9T2|0|25|4.10|3|12.30|", textos);
+			Assert.Contains("INVENTARIO HASTA LA FECHA:|3|", textos);
+			Assert.Contains("|A-01|", textos);
+			Assert.DoesNotContain("Z9F9", textos);
 		}
 
 		[Fact]
@@ -317,63 +245,43 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void LasSalidasConDetalleMuestranElItemDeCadaProducto()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new rptSalidasResumenDetalle(conexion, "Z1", "Z9", new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)));
-				Assert.Contains("|31|127.10|FILTRO DE ACEITE HILUX|00001|3|10.50|FILTRO DE ACEITE FRONTIER|00002|", textos);
-				Assert.DoesNotContain("PASTILLAS", textos);
-			}
-			finally { conexion.Close(); }
+			string textos = Correr(new rptSalidasResumenDetalle(conexion, "Z1", "Z9", new DateTime(2024, 5, 1), new DateTime(2024, 5, 31)));
+			Assert.Contains("|31|127.10|FILTRO DE ACEITE HILUX|00001|3|10.50|FILTRO DE ACEITE FRONTIER|00002|", textos);
+			Assert.DoesNotContain("PASTILLAS", textos);
 		}
 
 		[Fact]
 		public void LaHojaDeResurtidoPideLoVendidoEnElDia()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new rptResurtidoProducto1(conexion, "Z1", new DateTime(2024, 5, 10, 18, 0, 0)));
-				Assert.Contains("Sucursal Zeta", textos);
-				Assert.Contains(P1 + "|FILTRO DE ACEITE HILUX|3|6|B1-R2|A-01", textos);
-				Assert.Contains(P3 + "|PASTILLAS DE FRENO HILUX|2|1|B2-R1|C-07", textos);
-				Assert.DoesNotContain(P2, textos);
-				Assert.Contains("|7", textos);
-			}
-			finally { conexion.Close(); }
+			string textos = Correr(new rptResurtidoProducto1(conexion, "Z1", new DateTime(2024, 5, 10, 18, 0, 0)));
+			Assert.Contains("Sucursal Zeta", textos);
+			Assert.Contains(P1 + "|FILTRO DE ACEITE HILUX|3|6|B1-R2|A-01", textos);
+			Assert.Contains(P3 + "|PASTILLAS DE FRENO HILUX|2|1|B2-R1|C-07", textos);
+			Assert.DoesNotContain(P2, textos);
+			Assert.Contains("|7", textos);
 		}
 
 		[Fact]
 		public void LaListaDePreciosDeUnProductoODeUnaConsulta()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new rptListaPrecios(conexion, P1, "Z1", "M", true));
-				Assert.Contains("LISTA DE PRECIOS MAYORISTA (Lempiras)", textos);
-				Assert.Contains(P1 + "|FILTRO DE ACEITE HILUX|90915-YZZD4|159.25|", textos);
+			string textos = Correr(new rptListaPrecios(conexion, P1, "Z1", "M", true));
+			Assert.Contains("LISTA DE PRECIOS MAYORISTA (Lempiras)", textos);
+			Assert.Contains(P1 + "|FILTRO DE ACEITE HILUX|90915-YZZD4|159.25|", textos);
 
-				textos = Correr(new rptListaPrecios(conexion, "Z1", "S", false, "select codigoproducto from producto where codigoproducto like 'Z_-%' order by codigoproducto desc", true, false));
-				Assert.Contains("LISTA DE PRECIOS |", textos);
-				Assert.Contains("|FILTROS|", textos);
-				Assert.Contains("|8.00|", textos);
-				Assert.Contains("|7.25|", textos);
-				Assert.DoesNotContain(P3, textos);
-			}
-			finally { conexion.Close(); }
+			textos = Correr(new rptListaPrecios(conexion, "Z1", "S", false, "select codigoproducto from producto where codigoproducto like 'Z_-%' order by codigoproducto desc", true, false));
+			Assert.Contains("LISTA DE PRECIOS |", textos);
+			Assert.Contains("|FILTROS|", textos);
+			Assert.Contains("|8.00|", textos);
+			Assert.Contains("|7.25|", textos);
+			Assert.DoesNotContain(P3, textos);
 		}
 
 		[Fact]
 		public void LosProductosEnSuMinimoSeListanPorSucursal()
 		{
-			PgSqlConnection conexion = TestDb.Open();
-			try
-			{
-				string textos = Correr(new rptProductosConInventarioLlegandoLimiteMinimo(conexion));
-				Assert.Contains("Z1 Sucursal Zeta|Sucursal:|" + P3 + "|PASTILLAS DE FRENO HILUX|2|2|10|" + P1 + "|FILTRO DE ACEITE HILUX|3|5|20|", textos);
-				Assert.DoesNotContain(P2, textos);
-			}
-			finally { conexion.Close(); }
+			string textos = Correr(new rptProductosConInventarioLlegandoLimiteMinimo(conexion));
+			Assert.Contains("Z1 Sucursal Zeta|Sucursal:|" + P3 + "|PASTILLAS DE FRENO HILUX|2|2|10|" + P1 + "|FILTRO DE ACEITE HILUX|3|5|20|", textos);
+			Assert.DoesNotContain(P2, textos);
 		}
 	}
 }

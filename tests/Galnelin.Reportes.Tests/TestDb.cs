@@ -1,11 +1,16 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Devart.Data.PostgreSql;
+using Galnelin.Core;
+using Galnelin.Core.Users_Login;
+using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 using Xunit;
 
@@ -72,9 +77,83 @@ namespace Galnelin.Reportes.Tests
 		}
 	}
 
-	/// <summary>What the tests read off the screens and the reports.</summary>
-	public static class Pantalla
+	/// <summary>
+	/// The fixture of the job tests, new for each test: the es-HN culture, a connection to the test
+	/// database and, once a test asks for it, the main window of a branch opened by user galnelin; Dispose
+	/// closes them. Also what the tests read off the screens and the reports.
+	/// </summary>
+	public abstract class Pantalla : IDisposable
 	{
+		private readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+		private readonly string sucursal, area;
+		private frmPrincipal principal;
+		protected readonly PgSqlConnection conexion;
+
+		/// <param name="sucursal">the branch of the main window</param>
+		/// <param name="area">the menu whose items Abrir(texto) clicks</param>
+		protected Pantalla(string sucursal, string area)
+		{
+			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("es-HN");
+			conexion = TestDb.Open();
+			this.sucursal = sucursal;
+			this.area = area;
+		}
+
+		public void Dispose()
+		{
+			foreach (frmReporteador visor in Application.OpenForms.OfType<frmReporteador>().ToList())
+				visor.Close();
+			if (principal != null && !principal.IsDisposed)
+				principal.Close();
+			conexion.Close();
+			Thread.CurrentThread.CurrentCulture = cultura;
+		}
+
+		/// <summary>The main window of the branch, shown the first time a test asks for it.</summary>
+		protected frmPrincipal Principal
+		{
+			get
+			{
+				if (principal == null)
+				{
+					Sucursal datos = new Sucursal(conexion);
+					datos.RecuperarRegistro(sucursal);
+					UsersLogin usuario = new UsersLogin(conexion);
+					usuario.RecuperarRegistro("galnelin");
+					principal = new frmPrincipal(conexion, datos, usuario);
+					principal.Show();
+				}
+				return principal;
+			}
+		}
+
+		/// <summary>Clicks an item of the main window's menu and returns the screen it opened.</summary>
+		protected T Abrir<T>(string menu, string texto) where T : Form
+		{
+			ToolStripMenuItem items = Principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == menu);
+			items.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
+			return Principal.MdiChildren.OfType<T>().Last();
+		}
+
+		/// <summary>Clicks an item of the test class's menu and returns the screen it opened.</summary>
+		protected T Abrir<T>(string texto) where T : Form
+		{
+			return Abrir<T>(area, texto);
+		}
+
+		/// <summary>The texts of the last report viewer the screens opened, or null when none did.</summary>
+		protected string Visor()
+		{
+			frmReporteador visor = Principal.MdiChildren.OfType<frmReporteador>().LastOrDefault();
+			return visor == null ? null : Textos(visor.viewer1.Document);
+		}
+
+		/// <summary>Shows the report in the viewer, as the Documentos entries do, and returns its texts.</summary>
+		protected static string Correr(SectionReport reporte)
+		{
+			return Textos(new frmReporteador(reporte).viewer1.Document);
+		}
+
 		/// <summary>A screen's or a report's field by its name.</summary>
 		public static T Campo<T>(object objeto, string nombre)
 		{
@@ -92,8 +171,8 @@ namespace Galnelin.Reportes.Tests
 		/// the next stay open.</summary>
 		public static void ModalVacio()
 		{
-			System.Windows.Forms.Application.DoEvents();
-			using (System.Windows.Forms.Form vacio = new System.Windows.Forms.Form { ShowInTaskbar = false })
+			Application.DoEvents();
+			using (Form vacio = new Form { ShowInTaskbar = false })
 			{
 				vacio.Shown += delegate { vacio.Close(); };
 				vacio.ShowDialog();

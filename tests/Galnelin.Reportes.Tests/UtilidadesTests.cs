@@ -3,29 +3,18 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
-using Devart.Data.PostgreSql;
-using Galnelin.Core;
-using Galnelin.Core.Users_Login;
-using GrapeCity.ActiveReports.Document;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
-using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
 	/// <summary>The Utilidades menu's screens (stock totals, gross profit, salespeople), run from the main window.</summary>
-	public class UtilidadesTests : IDisposable
+	public class UtilidadesTests : Pantalla
 	{
-		private readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
-		private readonly PgSqlConnection conexion;
-		private readonly frmPrincipal principal;
-
-		public UtilidadesTests()
+		public UtilidadesTests() : base("01", "Utilidades")
 		{
-			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("es-HN");
 			TestDb.Exec(
 				"DELETE FROM kardex WHERE codigoproducto LIKE 'UT-%'", "DELETE FROM producto WHERE codigoproducto LIKE 'UT-%'",
 				"DELETE FROM familia WHERE codigofamilia LIKE 'U%'", "DELETE FROM categoria WHERE codigofamilia LIKE 'U%'",
@@ -64,38 +53,13 @@ namespace Galnelin.Reportes.Tests
 				"INSERT INTO motivosdevolucion (numerodocumento, sucursal, razon) VALUES ('UC-1', '01', 'DEFECTO'), ('UC-2', '01', 'DEFECTO'), ('UC-3', '01', 'OTRO MODELO')",
 				"INSERT INTO cambiosdevolucionesdetalle (numerodocumento, numerotransaccion, codigoproducto, cantidad, precioventa) VALUES " +
 				"('UC-1', 1, 'UT-1', 1, 90), ('UC-1', 2, 'UT-2', 1, 10), ('UC-2', 1, 'UT-2', 1, 50)");
-			conexion = TestDb.Open();
-			Sucursal sucursal = new Sucursal(conexion);
-			sucursal.RecuperarRegistro("01");
-			UsersLogin usuario = new UsersLogin(conexion);
-			usuario.RecuperarRegistro("galnelin");
-			principal = new frmPrincipal(conexion, sucursal, usuario);
-			principal.Show();
-		}
-
-		public void Dispose()
-		{
-			principal.Close();
-			conexion.Close();
-			Thread.CurrentThread.CurrentCulture = cultura;
-		}
-
-		/// <summary>Opens the Utilidades menu item as the user does and returns the screen it shows.</summary>
-		private T Abrir<T>(string texto) where T : Form
-		{
-			ToolStripMenuItem utilidades = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Utilidades");
-			utilidades.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
-			return principal.MdiChildren.OfType<T>().Single();
 		}
 
 		/// <summary>Clicks the screen's button and returns every text of the report that reached the viewer, joined by '|'.</summary>
 		private string Reporte(Form pantalla, string boton)
 		{
 			Campo<UltraButton>(pantalla, boton).PerformClick();
-			frmReporteador visor = principal.MdiChildren.OfType<frmReporteador>().Single();
-			string textos = string.Join("|", visor.viewer1.Document.Pages.SelectMany(p => p.Items.OfType<SectionDocument.TextItem>()).Select(t => t.Text));
-			visor.Close();
-			return textos;
+			return Visor();
 		}
 
 		private static void Fechas(Form pantalla, DateTime desde, DateTime hasta)
@@ -189,9 +153,9 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void CalidadDeServicioMuestraLasFacturasNulasYDevolucionesDelVendedorConSusMotivos()
 		{
-			Form ventana = (Form)typeof(frmPrincipal).GetMethod("CalidadServicio", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(principal, new object[] { "UV1" });
+			Form ventana = (Form)typeof(frmPrincipal).GetMethod("CalidadServicio", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Principal, new object[] { "UV1" });
 			V2.Facturacion.Vendedores.Controles.ctlDetalleCalidadServicioVendedores control = ventana.Controls.OfType<V2.Facturacion.Vendedores.Controles.ctlDetalleCalidadServicioVendedores>().Single();
-			ventana.MdiParent = principal;
+			ventana.MdiParent = Principal;
 			ventana.Show();
 			Assert.EndsWith("VENDEDOR UNO", control.lblTituloPopup.Text);
 			control.cmbCalendarDesde.Value = new DateTime(2031, 5, 1);

@@ -1,29 +1,15 @@
 using System;
 using System.Data;
-using System.Globalization;
-using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
-using Devart.Data.PostgreSql;
-using Galnelin.Core;
-using Galnelin.Core.Users_Login;
-using GrapeCity.ActiveReports.Document;
 using Xunit;
-using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
 	/// <summary>The sales screens of the Ventas menu and the sales reports of Documentos, on branch VT.</summary>
-	public class VentasTests : IDisposable
+	public class VentasTests : Pantalla
 	{
-		private readonly CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
-		private readonly PgSqlConnection conexion;
-		private readonly frmPrincipal principal;
-
-		public VentasTests()
+		public VentasTests() : base("VT", "Ventas")
 		{
-			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("es-HN");
 			TestDb.Exec("DELETE FROM facturasdetalle WHERE sucursal IN ('VT', 'VX')", "DELETE FROM facturas WHERE sucursal IN ('VT', 'VX')",
 				"DELETE FROM comisionvendedores WHERE codigovendedor LIKE 'VT%'", "DELETE FROM vendedores WHERE codigovendedor LIKE 'VT%'",
 				"DELETE FROM producto WHERE codigoproducto LIKE 'VT%'", "DELETE FROM familia WHERE codigofamilia LIKE 'V%'",
@@ -53,28 +39,6 @@ namespace Galnelin.Reportes.Tests
 				"('VT', '2024-06-01', 1, 'VTP1', '', 50, 150), ('VX', '2024-05-10', 1, 'VTP1', '', 50, 150), " +
 				"('VT', '2024-05-04', 2, NULL, 'bujia iridium', 4, 80), ('VT', '2024-05-06', 2, NULL, 'Bujia Iridium ', 2, 80), ('VT', '2024-05-07', 2, NULL, 'LLANTA 15', 1, 1500), " +
 				"('VT', '2024-05-12', 3, 'VTP2', '', 10, 100), ('VT', '2024-05-13', 3, 'VTP3', '', 3, 200)");
-			conexion = TestDb.Open();
-			Sucursal sucursal = new Sucursal(conexion);
-			sucursal.RecuperarRegistro("VT");
-			UsersLogin usuario = new UsersLogin(conexion);
-			usuario.RecuperarRegistro("galnelin");
-			principal = new frmPrincipal(conexion, sucursal, usuario);
-			principal.Show();
-		}
-
-		public void Dispose()
-		{
-			principal.Close();
-			conexion.Close();
-			Thread.CurrentThread.CurrentCulture = cultura;
-		}
-
-		/// <summary>Opens a screen from the Ventas menu, as the user does.</summary>
-		private T Abrir<T>(string texto) where T : Form
-		{
-			ToolStripMenuItem ventas = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Ventas");
-			ventas.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto).PerformClick();
-			return principal.MdiChildren.OfType<T>().Single();
 		}
 
 		/// <summary>Types a text into a box, or sets a date editor's Value.</summary>
@@ -96,7 +60,7 @@ namespace Galnelin.Reportes.Tests
 			for (int i = 0; i < otros.Length; i += 2)
 				Fijar(pantalla, otros[i], otros[i + 1]);
 			Campo<Button>(pantalla, boton).PerformClick();
-			return Textos(principal.MdiChildren.OfType<frmReporteador>().Single().viewer1.Document);
+			return Visor();
 		}
 
 		[Fact]
