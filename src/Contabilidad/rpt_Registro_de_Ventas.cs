@@ -1,63 +1,14 @@
-using System;
-using System.ComponentModel;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
-using GrapeCity.ActiveReports.SectionReportModel;
-
 namespace Galnelin.Reportes.Contabilidad
 {
     /// <summary>
-    /// The sales register (tipoRegistro 1) or the domestic purchases register (2) to export: the
-    /// branch, the dates and the headings once at the top, a line for each register row and the
-    /// totals of the amounts at the end, with no page headers or footers between the lines. The
-    /// screen sets DataSource to its registro_ventas table.
+    /// The sales register (tipoRegistro 1) or the domestic purchases register (2) to export. The screen
+    /// sets DataSource to its registro_ventas table.
     /// </summary>
-    public class rpt_Registro_de_Ventas : SectionReport
+    public class rpt_Registro_de_Ventas : rptColumnas
     {
-        private ReportHeader reportHeader1;
-        private Detail detail;
-        private ReportFooter reportFooter1;
-        private TextBox txtEmpresa;
-        private TextBox txtTitulo;
-        private TextBox txtSucursal;
-        private TextBox txtFechas;
-
         public rpt_Registro_de_Ventas(string desde, string hasta, string sucursal, int tipoRegistro)
+            : base(ColumnasReporte.TituloRegistro(tipoRegistro), sucursal, desde, hasta, 10.8f, false, "font-size: 6.5pt", ColumnasReporte.Registro(tipoRegistro))
         {
-            InitializeComponent();
-            ColumnasReporte.Agregar(reportHeader1, 0.9f, detail, reportFooter1, "font-size: 6.5pt", ColumnasReporte.Registro(tipoRegistro));
-            txtEmpresa.Text = "GALNELIN";
-            txtTitulo.Text = ColumnasReporte.TituloRegistro(tipoRegistro);
-            txtSucursal.Text = "Sucursal: " + sucursal;
-            txtFechas.Text = "Desde: " + desde + "   Hasta: " + hasta;
-        }
-
-        private void InitializeComponent()
-        {
-            reportHeader1 = new ReportHeader { Name = "reportHeader1", Height = 1.25f };
-            detail = new Detail { Name = "detail", Height = 0.17f };
-            reportFooter1 = new ReportFooter { Name = "reportFooter1", Height = 0.2f };
-            txtEmpresa = ColumnasReporte.Linea(reportHeader1, 0f, 10.8f, "font-size: 14.25pt");
-            txtTitulo = ColumnasReporte.Linea(reportHeader1, 0.25f, 10.8f, "font-size: 11.25pt");
-            txtSucursal = ColumnasReporte.Linea(reportHeader1, 0.47f, 10.8f, "font-size: 9pt");
-            txtFechas = ColumnasReporte.Linea(reportHeader1, 0.67f, 10.8f, "font-size: 9pt");
-
-            ((ISupportInitialize)this).BeginInit();
-            this.MasterReport = false;
-            this.PageSettings.DefaultPaperSize = false;
-            this.PageSettings.Margins.Bottom = 0.1f;
-            this.PageSettings.Margins.Left = 0.1f;
-            this.PageSettings.Margins.Right = 0.1f;
-            this.PageSettings.Margins.Top = 0.1f;
-            this.PageSettings.Orientation = PageOrientation.Landscape;
-            this.PageSettings.PaperHeight = 11f;
-            this.PageSettings.PaperWidth = 8.5f;
-            this.PrintWidth = 10.8f;
-            this.Sections.Add(reportHeader1);
-            this.Sections.Add(detail);
-            this.Sections.Add(reportFooter1);
-            this.StyleSheet.Add(new DDCssLib.StyleSheetRule(ColumnasReporte.Normal, "Normal"));
-            ((ISupportInitialize)this).EndInit();
         }
     }
 }
