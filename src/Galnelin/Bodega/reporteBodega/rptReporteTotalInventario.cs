@@ -3,15 +3,16 @@ using System.Data;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Galnelin.Core;
 using Devart.Data.PostgreSql;
+using Galnelin.Reportes;
 
 namespace Galnelin.Bodega.reporteBodega
 {
 	/// <summary>
-	/// Resumen del inventario de una sucursal (todas cuando va vacía) hasta una fecha: existencia,
-	/// costo unitario y valor al costo de cada producto, agrupados por familia, con el total de cada
-	/// familia y el gran total, en la moneda en que se guardan los costos.
+	/// Inventory summary of a branch (all of them when empty) up to a date: the stock, unit cost and value
+	/// at cost of each product, grouped by family, with each family's total and the grand total, in the
+	/// currency the costs are kept in.
 	/// </summary>
-	public class rptReporteTotalInventario : GrapeCity.ActiveReports.SectionReport
+	public class rptReporteTotalInventario : rptResumenAgrupado
 	{
 		private PgSqlConnection pscConnection;
 		private string sSucursal;
@@ -24,6 +25,7 @@ namespace Galnelin.Bodega.reporteBodega
 
 		/// <summary>The caller owns the connection; it must stay open until the report has run.</summary>
 		public rptReporteTotalInventario(PgSqlConnection pConnection, string pSucursal, string pCodigoProducto, DateTime fFinal)
+			: base("9.75pt")
 		{
 			InitializeComponent();
 			pscConnection = pConnection;
@@ -50,34 +52,6 @@ namespace Galnelin.Bodega.reporteBodega
 		}
 
 		#region Diseño
-
-		private const string Normal = "font-family: Tahoma; font-size: 9.75pt";
-		private const string Derecha = "font-family: Tahoma; font-size: 9.75pt; text-align: right";
-		private const string Negrita = "font-family: Tahoma; font-size: 9.75pt; font-weight: bold";
-		private const string DerechaNegrita = "font-family: Tahoma; font-size: 9.75pt; font-weight: bold; text-align: right";
-
-		private static TextBox Caja(Section seccion, string campo, float left, float top, float width, string estilo, string formato)
-		{
-			TextBox caja = new TextBox { DataField = campo, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo, OutputFormat = formato };
-			seccion.Controls.Add(caja);
-			return caja;
-		}
-
-		private static void Etiqueta(Section seccion, string texto, float left, float top, float width, string estilo)
-		{
-			seccion.Controls.Add(new Label { Text = texto, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo });
-		}
-
-		/// <summary>The units and the value summed over the group named (or the whole report when null).</summary>
-		private static void Totales(Section seccion, string grupo, float top)
-		{
-			foreach (TextBox caja in new[] { Caja(seccion, "cantidad", 4F, top, 1F, DerechaNegrita, "#,##0.##"), Caja(seccion, "total", 6.1F, top, 1.4F, DerechaNegrita, "#,##0.00") })
-			{
-				caja.SummaryGroup = grupo;
-				caja.SummaryRunning = grupo == null ? SummaryRunning.All : SummaryRunning.Group;
-				caja.SummaryType = grupo == null ? SummaryType.GrandTotal : SummaryType.SubTotal;
-			}
-		}
 
 		private void InitializeComponent()
 		{
@@ -109,16 +83,16 @@ namespace Galnelin.Bodega.reporteBodega
 
 			Caja(detalle, "codigoproducto", 0.3125F, 0F, 1.1F, Normal, null);
 			Caja(detalle, "descripcion", 1.4375F, 0F, 2.5F, Normal, null);
-			Caja(detalle, "cantidad", 4F, 0F, 1F, Derecha, "#,##0.##");
+			TextBox cantidad = Caja(detalle, "cantidad", 4F, 0F, 1F, Derecha, "#,##0.##");
 			Caja(detalle, "costo", 5.05F, 0F, 1F, Derecha, "#,##0.00");
-			Caja(detalle, "total", 6.1F, 0F, 1.4F, Derecha, "#,##0.00");
+			TextBox total = Caja(detalle, "total", 6.1F, 0F, 1.4F, Derecha, "#,##0.00");
 
 			Etiqueta(pieFamilia, "Total Familia:", 0.3125F, 0.0625F, 3F, Negrita);
-			Totales(pieFamilia, "grpFamilia", 0.0625F);
+			Totales(pieFamilia, "grpFamilia", 0.0625F, cantidad, total);
 			pieFamilia.Controls.Add(new Line { X1 = 4F, X2 = 7.5F, Y1 = 0.03125F, Y2 = 0.03125F });
 
 			Etiqueta(pie, "GRAN TOTAL:", 0.0625F, 0.0625F, 3F, Negrita);
-			Totales(pie, null, 0.0625F);
+			Totales(pie, null, 0.0625F, cantidad, total);
 
 			txtFechaImpresion = Caja(piePagina, null, 0.0625F, 0.125F, 2.9F, Normal, "dd/MM/yyyy hh:mm tt");
 			Etiqueta(piePagina, "PAGINA ", 5.9F, 0.125F, 0.5625F, Normal);

@@ -7,10 +7,10 @@ using Devart.Data.PostgreSql;
 namespace Galnelin.Reportes.V2.Facturacion.Utilidades
 {
 	/// <summary>
-	/// Utilidad bruta de una sucursal entre dos fechas: ventas, costo y utilidad de cada categoría,
-	/// agrupadas por familia, con el total de cada familia y el gran total.
+	/// Gross profit of a branch between two dates: the sales, cost and profit of each category, grouped
+	/// by family, with each family's total and the grand total.
 	/// </summary>
-	public class rptUtilidadBruta : GrapeCity.ActiveReports.SectionReport
+	public class rptUtilidadBruta : rptResumenAgrupado
 	{
 		private PgSqlConnection pscConnection;
 		private DateTime dtInicial;
@@ -24,6 +24,7 @@ namespace Galnelin.Reportes.V2.Facturacion.Utilidades
 
 		/// <summary>The caller owns the connection; it must stay open until the report has run.</summary>
 		public rptUtilidadBruta(PgSqlConnection pConnection, DateTime fInicial, DateTime fFinal, string pSucursal)
+			: base("9.75pt")
 		{
 			InitializeComponent();
 			pscConnection = pConnection;
@@ -52,36 +53,6 @@ namespace Galnelin.Reportes.V2.Facturacion.Utilidades
 		}
 
 		#region Diseño
-
-		private const string Normal = "font-family: Tahoma; font-size: 9.75pt";
-		private const string Derecha = "font-family: Tahoma; font-size: 9.75pt; text-align: right";
-		private const string Negrita = "font-family: Tahoma; font-size: 9.75pt; font-weight: bold";
-		private const string DerechaNegrita = "font-family: Tahoma; font-size: 9.75pt; font-weight: bold; text-align: right";
-		private const string Montos = "#,##0.00";
-
-		private static TextBox Caja(Section seccion, string campo, float left, float top, float width, string estilo, string formato)
-		{
-			TextBox caja = new TextBox { DataField = campo, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo, OutputFormat = formato };
-			seccion.Controls.Add(caja);
-			return caja;
-		}
-
-		private static void Etiqueta(Section seccion, string texto, float left, float top, float width, string estilo)
-		{
-			seccion.Controls.Add(new Label { Text = texto, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo });
-		}
-
-		/// <summary>Ventas, costo and utilidad summed over the group named (or the whole report when null).</summary>
-		private static void Totales(Section seccion, string grupo, float top)
-		{
-			foreach (TextBox caja in new[] { Caja(seccion, "ventas", 3.5F, top, 1.1F, DerechaNegrita, Montos),
-				Caja(seccion, "costo", 4.65F, top, 1.1F, DerechaNegrita, Montos), Caja(seccion, "utilidad", 5.8F, top, 1.1F, DerechaNegrita, Montos) })
-			{
-				caja.SummaryGroup = grupo;
-				caja.SummaryRunning = grupo == null ? SummaryRunning.All : SummaryRunning.Group;
-				caja.SummaryType = grupo == null ? SummaryType.GrandTotal : SummaryType.SubTotal;
-			}
-		}
 
 		private void InitializeComponent()
 		{
@@ -115,17 +86,16 @@ namespace Galnelin.Reportes.V2.Facturacion.Utilidades
 
 			Caja(detalle, "codigocategoria", 0.3125F, 0F, 0.5F, Normal, null);
 			Caja(detalle, "categoria", 0.875F, 0F, 2.5625F, Normal, null);
-			Caja(detalle, "ventas", 3.5F, 0F, 1.1F, Derecha, Montos);
-			Caja(detalle, "costo", 4.65F, 0F, 1.1F, Derecha, Montos);
-			Caja(detalle, "utilidad", 5.8F, 0F, 1.1F, Derecha, Montos);
+			TextBox[] montos = { Caja(detalle, "ventas", 3.5F, 0F, 1.1F, Derecha, Montos), Caja(detalle, "costo", 4.65F, 0F, 1.1F, Derecha, Montos),
+				Caja(detalle, "utilidad", 5.8F, 0F, 1.1F, Derecha, Montos) };
 			Caja(detalle, "porcentaje", 6.95F, 0F, 0.5F, Derecha, "#,##0");
 
 			Etiqueta(pieFamilia, "Total Familia:", 0.3125F, 0.0625F, 3F, Negrita);
-			Totales(pieFamilia, "grpFamilia", 0.0625F);
+			Totales(pieFamilia, "grpFamilia", 0.0625F, montos);
 			pieFamilia.Controls.Add(new Line { X1 = 3.5F, X2 = 6.9F, Y1 = 0.03125F, Y2 = 0.03125F });
 
 			Etiqueta(pie, "GRAN TOTAL:", 0.0625F, 0.0625F, 3F, Negrita);
-			Totales(pie, null, 0.0625F);
+			Totales(pie, null, 0.0625F, montos);
 
 			txtFechaImpresion = Caja(piePagina, null, 0.0625F, 0.125F, 2.9F, Normal, "dd/MM/yyyy hh:mm tt");
 			Etiqueta(piePagina, "PAGINA ", 5.9F, 0.125F, 0.5625F, Normal);

@@ -7,11 +7,11 @@ using Devart.Data.PostgreSql;
 namespace Galnelin.Reportes.V2.Facturacion.Ventas
 {
 	/// <summary>
-	/// Detalle de ventas y utilidades por vendedor: cada factura válida del vendedor (de todos cuando
-	/// va vacío) entre dos fechas, con su venta, costo, utilidad y porcentaje, el total de cada
-	/// vendedor y el gran total. Una sucursal vacía toma todas.
+	/// Sales and profits per salesperson in detail: each valid invoice of the salesperson (of all of them
+	/// when empty) between two dates, with its sales, cost, profit and percentage, each salesperson's
+	/// total and the grand total. An empty branch takes them all.
 	/// </summary>
-	public class rtpVentasUtilidadesPorVendedor : GrapeCity.ActiveReports.SectionReport
+	public class rtpVentasUtilidadesPorVendedor : rptResumenAgrupado
 	{
 		private PgSqlConnection pscConnection;
 		private string sVendedor;
@@ -25,6 +25,7 @@ namespace Galnelin.Reportes.V2.Facturacion.Ventas
 
 		/// <summary>The caller owns the connection; it must stay open until the report has run.</summary>
 		public rtpVentasUtilidadesPorVendedor(PgSqlConnection pConnection, string pVendedor, DateTime fInicial, DateTime fFinal, string pSucursal)
+			: base("9pt")
 		{
 			InitializeComponent();
 			pscConnection = pConnection;
@@ -52,36 +53,6 @@ namespace Galnelin.Reportes.V2.Facturacion.Ventas
 		}
 
 		#region Diseño
-
-		private const string Normal = "font-family: Tahoma; font-size: 9pt";
-		private const string Derecha = "font-family: Tahoma; font-size: 9pt; text-align: right";
-		private const string Negrita = "font-family: Tahoma; font-size: 9pt; font-weight: bold";
-		private const string DerechaNegrita = "font-family: Tahoma; font-size: 9pt; font-weight: bold; text-align: right";
-		private const string Montos = "#,##0.00";
-
-		private static TextBox Caja(Section seccion, string campo, float left, float top, float width, string estilo, string formato)
-		{
-			TextBox caja = new TextBox { DataField = campo, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo, OutputFormat = formato };
-			seccion.Controls.Add(caja);
-			return caja;
-		}
-
-		private static void Etiqueta(Section seccion, string texto, float left, float top, float width, string estilo)
-		{
-			seccion.Controls.Add(new Label { Text = texto, Left = left, Top = top, Width = width, Height = 0.1875F, Style = estilo });
-		}
-
-		/// <summary>Ventas, costo and utilidades summed over the group named (or the whole report when null).</summary>
-		private static void Totales(Section seccion, string grupo, float top)
-		{
-			foreach (TextBox caja in new[] { Caja(seccion, "ventas", 4.375F, top, 1F, DerechaNegrita, Montos),
-				Caja(seccion, "costo", 5.4F, top, 1F, DerechaNegrita, Montos), Caja(seccion, "utilidades", 6.425F, top, 1F, DerechaNegrita, Montos) })
-			{
-				caja.SummaryGroup = grupo;
-				caja.SummaryRunning = grupo == null ? SummaryRunning.All : SummaryRunning.Group;
-				caja.SummaryType = grupo == null ? SummaryType.GrandTotal : SummaryType.SubTotal;
-			}
-		}
 
 		private void InitializeComponent()
 		{
@@ -118,17 +89,16 @@ namespace Galnelin.Reportes.V2.Facturacion.Ventas
 			Caja(detalle, "numerofactura", 0.625F, 0F, 0.875F, Normal, null);
 			Caja(detalle, "fechaemision", 1.5F, 0F, 0.8F, Normal, "dd/MM/yyyy");
 			Caja(detalle, "nombrecliente", 2.3F, 0F, 2F, Normal, null);
-			Caja(detalle, "ventas", 4.375F, 0F, 1F, Derecha, Montos);
-			Caja(detalle, "costo", 5.4F, 0F, 1F, Derecha, Montos);
-			Caja(detalle, "utilidades", 6.425F, 0F, 1F, Derecha, Montos);
+			TextBox[] montos = { Caja(detalle, "ventas", 4.375F, 0F, 1F, Derecha, Montos), Caja(detalle, "costo", 5.4F, 0F, 1F, Derecha, Montos),
+				Caja(detalle, "utilidades", 6.425F, 0F, 1F, Derecha, Montos) };
 			Caja(detalle, "porcentaje", 7.45F, 0F, 0.5F, Derecha, "#,##0");
 
 			Etiqueta(pieVendedor, "Total Vendedor:", 0.25F, 0.0625F, 3F, Negrita);
-			Totales(pieVendedor, "grpVendedor", 0.0625F);
+			Totales(pieVendedor, "grpVendedor", 0.0625F, montos);
 			pieVendedor.Controls.Add(new Line { X1 = 4.375F, X2 = 7.425F, Y1 = 0.03125F, Y2 = 0.03125F });
 
 			Etiqueta(pie, "GRAN TOTAL:", 0.0625F, 0.0625F, 3F, Negrita);
-			Totales(pie, null, 0.0625F);
+			Totales(pie, null, 0.0625F, montos);
 
 			txtFechaImpresion = Caja(piePagina, null, 0.0625F, 0.125F, 2.9F, Normal, "dd/MM/yyyy hh:mm tt");
 			Etiqueta(piePagina, "PAGINA ", 6.375F, 0.125F, 0.5625F, Normal);
