@@ -1,5 +1,6 @@
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
+using static Galnelin.Reportes.DisenoCuentas;
 using Devart.Data.PostgreSql;
 using System.Data;
 using Galnelin.Core;
@@ -30,16 +31,6 @@ namespace Galnelin.Reportes
 			sSucursal.RecuperarRegistro( psSucursal );
 			sCodigoCiudad = psCodigoCiudad;
 			CargarDatos();
-		}
-
-		private static ARControl Colocar( ARControl control, string nombre, float left, float top, float width )
-		{
-			control.Name = nombre;
-			control.Left = left;
-			control.Top = top;
-			control.Width = width;
-			control.Height = 0.2f;
-			return control;
 		}
 
 		public void InitializeComponent()

@@ -1,5 +1,6 @@
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
+using static Galnelin.Reportes.DisenoCuentas;
 using Devart.Data.PostgreSql;
 using System.Data;
 using Galnelin.Core;
@@ -35,16 +36,6 @@ namespace Galnelin.Reportes
 			dtFechaFinal = pdtFechaFinal;
 			bSoloPendientes = pbSoloPendientes;
 			CargarDatos();
-		}
-
-		private static ARControl Colocar( ARControl control, string nombre, float left, float top, float width )
-		{
-			control.Name = nombre;
-			control.Left = left;
-			control.Top = top;
-			control.Width = width;
-			control.Height = 0.2f;
-			return control;
 		}
 
 		public void InitializeComponent()

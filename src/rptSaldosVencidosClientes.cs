@@ -1,5 +1,6 @@
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
+using static Galnelin.Reportes.DisenoCuentas;
 using Devart.Data.PostgreSql;
 using System.Data;
 using Galnelin.Core;
@@ -50,16 +51,6 @@ namespace Galnelin.Reportes
 			cmd.Parameters.Add( "codigociudad", PgSqlType.VarChar ).Value = psCodigoCiudad;
 			cmd.Parameters.Add( "incobrables", PgSqlType.Boolean ).Value = piOpcionCuentas == 2;
 			CargarDatos( cmd );
-		}
-
-		private static ARControl Colocar( ARControl control, string nombre, float left, float top, float width )
-		{
-			control.Name = nombre;
-			control.Left = left;
-			control.Top = top;
-			control.Width = width;
-			control.Height = 0.2f;
-			return control;
 		}
 
 		private static TextBox Monto( string campo, bool total )

@@ -1,5 +1,6 @@
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
+using static Galnelin.Reportes.DisenoCuentas;
 using System.Data;
 namespace Galnelin.Reportes.Cuentas_Credito
 {
@@ -27,16 +28,6 @@ namespace Galnelin.Reportes.Cuentas_Credito
 			this.txtFechaActual.Value = System.DateTime.Now;
 			this.txtHoraActual.Value = System.DateTime.Now;
 			this.DataSource = pdtCuentas;
-		}
-
-		private static ARControl Colocar( ARControl control, string nombre, float left, float top, float width )
-		{
-			control.Name = nombre;
-			control.Left = left;
-			control.Top = top;
-			control.Width = width;
-			control.Height = 0.2f;
-			return control;
 		}
 
 		public void InitializeComponent()
