@@ -767,5 +767,15 @@ namespace Infragistics.Win.UltraWinGrid
 			base.OnGotFocus(e);
 			combo.Focus();
 		}
+
+		/// <summary>
+		/// Under Mono the editable ComboBox hands each key on to its own edit box once it has handled
+		/// it, so the form's KeyPreview would get the key twice; the edit box's copy goes no further.
+		/// </summary>
+		protected override bool ProcessKeyPreview(ref Message m)
+		{
+			Control origen = Control.FromHandle(m.HWnd);
+			return (origen == null || origen.Parent != combo) && base.ProcessKeyPreview(ref m);
+		}
 	}
 }
