@@ -348,6 +348,9 @@ namespace Infragistics.Win.UltraWinEditors
 				boton.Checked = i == checkedIndex;
 				boton.CheckedChanged += Cambio;
 				boton.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
+				// A click focuses the option, as on Windows: under Mono, once a message box has closed,
+				// a click left the focus nowhere and the form's KeyPreview got no keys.
+				boton.MouseDown += delegate { boton.Focus(); };
 				Controls.Add(boton);
 				ancho = Math.Max(ancho, boton.PreferredSize.Width);
 				y += alto + itemSpacingVertical;
