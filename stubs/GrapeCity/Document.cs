@@ -71,6 +71,24 @@ namespace GrapeCity.ActiveReports.Document
                 return f;
             }
 
+            /// <summary>Whether the text fits its box on one line on paper (see Estilo.Ancho).</summary>
+            internal bool UnaLinea()
+            {
+                return !Text.Contains("\n") && Estilo.Ancho(Text, Font) <= Bounds.Width;
+            }
+
+            /// <summary>
+            /// The box widened about the text's alignment to the width its one line takes where drawn,
+            /// in the box's units; a text that fits on paper then shows whole.
+            /// </summary>
+            internal RectangleF Ampliar(RectangleF r, float ancho)
+            {
+                float extra = ancho - r.Width;
+                if (extra <= 0)
+                    return r;
+                return new RectangleF(Alignment == StringAlignment.Far ? r.X - extra : Alignment == StringAlignment.Center ? r.X - extra / 2 : r.X, r.Y, ancho, r.Height);
+            }
+
             internal override void Dibujar(Graphics g, float k)
             {
                 if (!BackColor.IsEmpty && BackColor.A > 0)
@@ -78,9 +96,38 @@ namespace GrapeCity.ActiveReports.Document
                         g.FillRectangle(b, Escalar(Bounds, k));
                 if (string.IsNullOrEmpty(Text))
                     return;
+                RectangleF r = Escalar(Bounds, k);
                 using (Brush b = new SolidBrush(ForeColor))
                 using (StringFormat f = Formato())
-                    g.DrawString(Text, Font, b, Escalar(Bounds, k), f);
+                {
+                    if (UnaLinea())
+                    {
+                        f.FormatFlags |= StringFormatFlags.NoWrap;
+                        r = Ampliar(r, g.MeasureString(Text, Font, PointF.Empty, f).Width);
+                    }
+                    g.DrawString(Text, Font, b, r, f);
+                }
+            }
+        }
+
+        /// <summary>A check box's mark: a small square, crossed when checked.</summary>
+        public class CheckItem : Item
+        {
+            public bool Checked { get; internal set; }
+            public Color Color { get; internal set; }
+
+            internal override void Dibujar(Graphics g, float k)
+            {
+                RectangleF r = Escalar(Bounds, k);
+                using (Pen p = new Pen(Color, k / 96F))
+                {
+                    g.DrawRectangle(p, r.X, r.Y, r.Width, r.Height);
+                    if (Checked)
+                    {
+                        g.DrawLine(p, r.Left, r.Top, r.Right, r.Bottom);
+                        g.DrawLine(p, r.Left, r.Bottom, r.Right, r.Top);
+                    }
+                }
             }
         }
 

@@ -11,7 +11,7 @@ namespace GrapeCity.ActiveReports
     {
         private static readonly Dictionary<string, Estilo> estilos = new Dictionary<string, Estilo>();
         private static readonly Dictionary<string, Font> fuentes = new Dictionary<string, Font>();
-        private static Graphics medidor;
+        private static readonly Graphics medidor = Graphics.FromImage(new Bitmap(1, 1));
 
         public Font Fuente;
         public Color Color = Color.Black;
@@ -97,13 +97,22 @@ namespace GrapeCity.ActiveReports
         /// <summary>The height a wrapped text takes in a box of the given width, in inches (0 for one line).</summary>
         public static float Alto(string texto, Font f, float ancho)
         {
-            if (string.IsNullOrEmpty(texto) || ancho <= 0)
+            if (string.IsNullOrEmpty(texto) || ancho <= 0 || !texto.Contains("\n") && Ancho(texto, f) <= ancho)
                 return 0;
-            if (medidor == null)
-                medidor = Graphics.FromImage(new Bitmap(1, 1));
             int caracteres, lineas;
             medidor.MeasureString(texto, f, new SizeF(ancho * medidor.DpiX, 100000F), StringFormat.GenericDefault, out caracteres, out lineas);
             return lineas > 1 ? lineas * f.GetHeight(medidor.DpiY) / medidor.DpiY : 0;
+        }
+
+        /// <summary>
+        /// The width of a text's widest line on paper, in inches. The screen rounds each letter's advance
+        /// to whole pixels, which can make a text some pixels wider than on paper; measured with the font
+        /// ten times larger, that rounding no longer counts.
+        /// </summary>
+        public static float Ancho(string texto, Font f)
+        {
+            Font grande = CrearFuente(f.OriginalFontName ?? f.Name, f.SizeInPoints * 10, f.Style);
+            return medidor.MeasureString(texto, grande, PointF.Empty, StringFormat.GenericTypographic).Width / 10 / medidor.DpiX;
         }
     }
 }

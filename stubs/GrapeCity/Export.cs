@@ -51,6 +51,7 @@ namespace GrapeCity.ActiveReports.Export.Pdf.Section
             SectionDocument.TextItem t = item as SectionDocument.TextItem;
             SectionDocument.LineItem l = item as SectionDocument.LineItem;
             SectionDocument.ImageItem i = item as SectionDocument.ImageItem;
+            SectionDocument.CheckItem m = item as SectionDocument.CheckItem;
             if (t != null)
             {
                 XRect r = Puntos(t.Bounds);
@@ -61,8 +62,12 @@ namespace GrapeCity.ActiveReports.Export.Pdf.Section
                 XFont f = new XFont(t.Font.OriginalFontName ?? t.Font.Name, t.Font.SizeInPoints, (XFontStyleEx)(int)t.Font.Style);
                 XBrush b = new XSolidBrush(XColor.FromArgb(t.ForeColor.ToArgb()));
                 XGraphicsState estado = g.Save();
+                // A text that fits its box on paper shows whole on one line, though this font is wider.
+                bool unaLinea = t.UnaLinea();
+                if (unaLinea)
+                    r = Puntos(t.Ampliar(t.Bounds, (float)g.MeasureString(t.Text, f).Width / 72));
                 g.IntersectClip(r);
-                if (!t.Wrap || (g.MeasureString(t.Text, f).Width <= r.Width && !t.Text.Contains("\n")))
+                if (!t.Wrap || unaLinea || (g.MeasureString(t.Text, f).Width <= r.Width && !t.Text.Contains("\n")))
                     g.DrawString(t.Text.Replace("\r", "").Replace("\n", " "), f, b, r, new XStringFormat
                     {
                         Alignment = (XStringAlignment)(int)t.Alignment, LineAlignment = (XLineAlignment)(int)t.LineAlignment
@@ -83,6 +88,17 @@ namespace GrapeCity.ActiveReports.Export.Pdf.Section
             }
             else if (i != null)
                 Imagen(g, i.Image, i.Bounds, i.SizeMode);
+            else if (m != null)
+            {
+                XPen p = new XPen(XColor.FromArgb(m.Color.ToArgb()), 0.75);
+                XRect r = Puntos(m.Bounds);
+                g.DrawRectangle(p, r);
+                if (m.Checked)
+                {
+                    g.DrawLine(p, r.TopLeft, r.BottomRight);
+                    g.DrawLine(p, r.BottomLeft, r.TopRight);
+                }
+            }
         }
 
         private static void Imagen(XGraphics g, System.Drawing.Image img, RectangleF r, SizeModes modo)

@@ -330,11 +330,15 @@ namespace GrapeCity.ActiveReports
                 {
                     CheckBox k = (CheckBox)c;
                     Estilo e = Estilo.De(reporte.StyleSheet.Normal, k.Style);
-                    items.Add(new SectionDocument.TextItem
-                    {
-                        Bounds = r, Text = (k.Checked ? "[X] " : "[ ] ") + k.Text, Font = e.Fuente, ForeColor = e.Color,
-                        BackColor = e.Fondo, Alignment = e.Alineacion, LineAlignment = e.AlineacionVertical, Wrap = e.Ajustar
-                    });
+                    // The mark at the left, in the middle, as large as the box lets it be up to 0.11 in; the text after it.
+                    float lado = Math.Min(0.11F, Math.Min(r.Width, r.Height));
+                    items.Add(new SectionDocument.CheckItem { Bounds = new RectangleF(r.X, r.Y + (r.Height - lado) / 2, lado, lado), Checked = k.Checked, Color = e.Color });
+                    if (k.Text.Length > 0)
+                        items.Add(new SectionDocument.TextItem
+                        {
+                            Bounds = new RectangleF(r.X + lado + 0.04F, r.Y, Math.Max(r.Width - lado - 0.04F, 0), r.Height), Text = k.Text, Font = e.Fuente, ForeColor = e.Color,
+                            BackColor = e.Fondo, Alignment = e.Alineacion, LineAlignment = e.AlineacionVertical, Wrap = e.Ajustar
+                        });
                 }
                 else if (c is Barcode)
                 {

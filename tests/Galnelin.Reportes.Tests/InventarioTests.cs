@@ -258,11 +258,12 @@ namespace Galnelin.Reportes.Tests
 		public void LaCompraProFormaSumaCantidadesYMarcaLosProductosConFoto()
 		{
 			TestDb.Exec("UPDATE producto SET foto = true WHERE codigoproducto = '" + P2 + "'");
-			string textos = Correr(new rptComprasP(TestDb.ConnectionString, "Z9D-2", "Z9P2", "Z1"));
+			SectionDocument documento = new frmReporteador(new rptComprasP(TestDb.ConnectionString, "Z9D-2", "Z9P2", "Z1")).viewer1.Document;
+			string textos = Textos(documento);
 			Assert.Contains("COM$$Z9D-2-Z9P2", textos);
 			Assert.Contains("|LEMPIRAS|", textos);
-			Assert.Contains("[X] ", textos);
-			Assert.Contains("[ ] ", textos);
+			// One line's product has a photo, the other's not: one check box checked, one not.
+			Assert.Equal(new[] { false, true }, documento.Pages.SelectMany(p => p.Items.OfType<SectionDocument.CheckItem>()).Select(m => m.Checked).OrderBy(x => x));
 			Assert.Contains("TOTAL COMPRADO:|2,760.00|16", textos);
 		}
 
