@@ -71,9 +71,9 @@ namespace Galnelin.Reportes
             lblEmpresa = Etiqueta("lblEmpresa", "GALNELIN", "font-weight: bold; font-size: 14pt; ", 0F, 0F, 3F, 0.3F);
             lblTitulo = Etiqueta("lblTitulo", "PRODUCTOS SIN FOTO", "font-weight: bold; font-size: 12pt; ", 0F, 0.3F, 4F, 0.25F);
             lblRango = Etiqueta("lblRango", "", normal, 0F, 0.55F, 6F, 0.2F);
-            lblCodigo = Etiqueta("lblCodigo", "CODIGO", negrita, 0F, 0.8F, 1.5F, 0.2F);
-            lblDescripcion = Etiqueta("lblDescripcion", "DESCRIPCION", negrita, 1.6F, 0.8F, 3.9F, 0.2F);
-            lblOem = Etiqueta("lblOem", "OEM", negrita, 5.6F, 0.8F, 1.9F, 0.2F);
+            lblCodigo = Etiqueta("lblCodigo", "CODIGO", negrita, 0F, 0.75F, 1.5F, 0.2F);
+            lblDescripcion = Etiqueta("lblDescripcion", "DESCRIPCION", negrita, 1.6F, 0.75F, 3.9F, 0.2F);
+            lblOem = Etiqueta("lblOem", "OEM", negrita, 5.6F, 0.75F, 1.9F, 0.2F);
             lblCodigo.Border.BottomStyle = lblDescripcion.Border.BottomStyle = lblOem.Border.BottomStyle = BorderLineStyle.Solid;
             pageHeader.Controls.AddRange(new ARControl[] { lblEmpresa, lblTitulo, lblRango, lblCodigo, lblDescripcion, lblOem });
 
