@@ -182,16 +182,12 @@ RETURNS TABLE (codigofamilia text, descripcionfamilia text, codigocategoria text
                descripcionclase text, codigosubclase text, descripcionsubclase text, codigoproducto text, descripcion text,
                cantidad numeric, total numeric)
 LANGUAGE sql STABLE AS $$
-    SELECT p.codigofamilia, coalesce(f.descripcion, ''), p.codigocategoria, coalesce(c.descripcion, ''), p.codigoclase,
-           coalesce(cl.descripcion, ''), p.codigosubclase, coalesce(s.descripcion, ''), p.codigoproducto, p.descripcion,
+    SELECT p.codigofamilia, g.familia, p.codigocategoria, g.categoria, p.codigoclase,
+           g.clase, p.codigosubclase, g.subclase, p.codigoproducto, p.descripcion,
            sum(k.cantidadsalida), sum(k.cantidadsalida * k.costo)
     FROM kardex k
     JOIN producto p ON p.codigoproducto = k.codigoproducto
-    LEFT JOIN familia f ON f.codigofamilia = p.codigofamilia
-    LEFT JOIN categoria c ON c.codigofamilia = p.codigofamilia AND c.codigocategoria = p.codigocategoria
-    LEFT JOIN clase cl ON cl.codigofamilia = p.codigofamilia AND cl.codigocategoria = p.codigocategoria AND cl.codigoclase = p.codigoclase
-    LEFT JOIN subclase s ON s.codigofamilia = p.codigofamilia AND s.codigocategoria = p.codigocategoria
-                        AND s.codigoclase = p.codigoclase AND s.codigosubclase = p.codigosubclase
+    JOIN producto_grupos g ON g.codigoproducto = p.codigoproducto
     WHERE k.sucursal = p_sucursal AND k.cantidadsalida > 0 AND k.codigoproducto LIKE p_codigoproducto || '%'
       AND k.fecha >= p_fecha1 AND k.fecha < p_fecha2 + interval '1 day'
     GROUP BY 1, 2, 3, 4, 5, 6, 7, 8, 9, 10
@@ -223,16 +219,12 @@ RETURNS TABLE (codigofamilia text, descripcionfamilia text, codigocategoria text
                descripcionclase text, codigosubclase text, descripcionsubclase text, codigoproducto text, descripcion text,
                oem text, precio numeric)
 LANGUAGE sql STABLE AS $$
-    SELECT p.codigofamilia, coalesce(f.descripcion, ''), p.codigocategoria, coalesce(c.descripcion, ''), p.codigoclase,
-           coalesce(cl.descripcion, ''), p.codigosubclase, coalesce(s.descripcion, ''), p.codigoproducto, p.descripcion, p.oem,
+    SELECT p.codigofamilia, g.familia, p.codigocategoria, g.categoria, p.codigoclase,
+           g.clase, p.codigosubclase, g.subclase, p.codigoproducto, p.descripcion, p.oem,
            round(pr.precio * CASE WHEN p_lempiras THEN p_cambio ELSE 1 END, 2)
     FROM precios pr
     JOIN producto p ON p.codigoproducto = pr.codigoproducto
-    LEFT JOIN familia f ON f.codigofamilia = p.codigofamilia
-    LEFT JOIN categoria c ON c.codigofamilia = p.codigofamilia AND c.codigocategoria = p.codigocategoria
-    LEFT JOIN clase cl ON cl.codigofamilia = p.codigofamilia AND cl.codigocategoria = p.codigocategoria AND cl.codigoclase = p.codigoclase
-    LEFT JOIN subclase s ON s.codigofamilia = p.codigofamilia AND s.codigocategoria = p.codigocategoria
-                        AND s.codigoclase = p.codigoclase AND s.codigosubclase = p.codigosubclase
+    JOIN producto_grupos g ON g.codigoproducto = p.codigoproducto
     WHERE pr.codigoproducto = p_codigoproducto AND pr.sucursal = p_sucursal AND pr.tipo = p_tipo;
 $$;
 

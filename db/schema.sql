@@ -418,6 +418,17 @@ CREATE TABLE subclase (
     PRIMARY KEY (codigofamilia, codigocategoria, codigoclase, codigosubclase)
 );
 
+-- The names of each product's family, category, class and subclass ('' where the tree has none).
+CREATE VIEW producto_grupos AS
+    SELECT p.codigoproducto, coalesce(f.descripcion, '') AS familia, coalesce(c.descripcion, '') AS categoria,
+           coalesce(cl.descripcion, '') AS clase, coalesce(s.descripcion, '') AS subclase
+    FROM producto p
+    LEFT JOIN familia f ON f.codigofamilia = p.codigofamilia
+    LEFT JOIN categoria c ON c.codigofamilia = p.codigofamilia AND c.codigocategoria = p.codigocategoria
+    LEFT JOIN clase cl ON cl.codigofamilia = p.codigofamilia AND cl.codigocategoria = p.codigocategoria AND cl.codigoclase = p.codigoclase
+    LEFT JOIN subclase s ON s.codigofamilia = p.codigofamilia AND s.codigocategoria = p.codigocategoria
+                        AND s.codigoclase = p.codigoclase AND s.codigosubclase = p.codigosubclase;
+
 -- Sales lost at the counter, by reason (motivo): 1 no stock, 2 a product the branch does not carry
 -- (codigoproducto is null and descripcion says what was asked for), 3 the price. precio is the unit
 -- price the sale would have had.

@@ -29,16 +29,12 @@ CREATE OR REPLACE FUNCTION funciones.rpt_totales_de_inventario(fechafinal timest
 RETURNS TABLE (codigofamilia text, familia text, codigocategoria text, categoria text, codigoclase text, clase text,
                codigosubclase text, subclase text, utilidad numeric)
 LANGUAGE sql STABLE AS $$
-    SELECT p.codigofamilia, coalesce(f.descripcion, ''), p.codigocategoria, coalesce(c.descripcion, ''),
-           p.codigoclase, coalesce(cl.descripcion, ''), p.codigosubclase, coalesce(s.descripcion, ''),
+    SELECT p.codigofamilia, g.familia, p.codigocategoria, g.categoria,
+           p.codigoclase, g.clase, p.codigosubclase, g.subclase,
            sum(e.cantidad * e.costo * funciones.tasa_moneda(e.sucursal, fechafinal, moneda))
     FROM funciones.existencias_al(fechafinal) e
     JOIN producto p ON p.codigoproducto = e.codigoproducto
-    LEFT JOIN familia f ON f.codigofamilia = p.codigofamilia
-    LEFT JOIN categoria c ON c.codigofamilia = p.codigofamilia AND c.codigocategoria = p.codigocategoria
-    LEFT JOIN clase cl ON cl.codigofamilia = p.codigofamilia AND cl.codigocategoria = p.codigocategoria AND cl.codigoclase = p.codigoclase
-    LEFT JOIN subclase s ON s.codigofamilia = p.codigofamilia AND s.codigocategoria = p.codigocategoria
-                        AND s.codigoclase = p.codigoclase AND s.codigosubclase = p.codigosubclase
+    JOIN producto_grupos g ON g.codigoproducto = p.codigoproducto
     WHERE e.cantidad <> 0
       AND (coalesce(trim(rpt_totales_de_inventario.codigoproducto), '') = '' OR e.codigoproducto = trim(rpt_totales_de_inventario.codigoproducto))
       AND (coalesce(trim(rpt_totales_de_inventario.sucursal), '') = '' OR e.sucursal = trim(rpt_totales_de_inventario.sucursal))
@@ -120,12 +116,11 @@ CREATE OR REPLACE FUNCTION funciones.rpt_utilidad_bruta(desde timestamp, hasta t
 RETURNS TABLE (codigofamilia text, familia text, codigocategoria text, categoria text, ventas numeric, costo numeric,
                utilidad numeric, porcentaje numeric)
 LANGUAGE sql STABLE AS $$
-    SELECT p.codigofamilia, coalesce(f.descripcion, ''), p.codigocategoria, coalesce(c.descripcion, ''),
+    SELECT p.codigofamilia, g.familia, p.codigocategoria, g.categoria,
            sum(x.venta), sum(x.costo), sum(x.venta - x.costo), 100 * sum(x.venta - x.costo) / nullif(sum(x.venta), 0)
     FROM funciones.ventas_con_costo(desde, hasta, rpt_utilidad_bruta.sucursal, '') x
     JOIN producto p ON p.codigoproducto = x.codigoproducto
-    LEFT JOIN familia f ON f.codigofamilia = p.codigofamilia
-    LEFT JOIN categoria c ON c.codigofamilia = p.codigofamilia AND c.codigocategoria = p.codigocategoria
+    JOIN producto_grupos g ON g.codigoproducto = p.codigoproducto
     GROUP BY 1, 2, 3, 4
     ORDER BY 1, 3;
 $$;

@@ -61,17 +61,13 @@ CREATE OR REPLACE FUNCTION public.rpt_ventas_por_tipo_facturacion(fecha1 timesta
 RETURNS TABLE (tipofacturacion text, codfamilia text, desfamilia text, codcategoria text, descategoria text, codclase text,
                desclase text, codsubclase text, dessubclase text, codproducto text, descripcion text, valor numeric)
 LANGUAGE sql STABLE AS $$
-    SELECT f.tipofacturacion, p.codigofamilia, coalesce(fa.descripcion, ''), p.codigocategoria, coalesce(ca.descripcion, ''),
-           p.codigoclase, coalesce(cl.descripcion, ''), p.codigosubclase, coalesce(sc.descripcion, ''),
+    SELECT f.tipofacturacion, p.codigofamilia, g.familia, p.codigocategoria, g.categoria,
+           p.codigoclase, g.clase, p.codigosubclase, g.subclase,
            p.codigoproducto, p.descripcion, sum(d.cantidad * (d.precioventa - d.descuento))
     FROM facturas f
     JOIN facturasdetalle d ON d.numerofactura = f.numerofactura AND d.sucursal = f.sucursal
     JOIN producto p ON p.codigoproducto = d.codigoproducto
-    LEFT JOIN familia fa ON fa.codigofamilia = p.codigofamilia
-    LEFT JOIN categoria ca ON ca.codigofamilia = p.codigofamilia AND ca.codigocategoria = p.codigocategoria
-    LEFT JOIN clase cl ON cl.codigofamilia = p.codigofamilia AND cl.codigocategoria = p.codigocategoria AND cl.codigoclase = p.codigoclase
-    LEFT JOIN subclase sc ON sc.codigofamilia = p.codigofamilia AND sc.codigocategoria = p.codigocategoria
-                         AND sc.codigoclase = p.codigoclase AND sc.codigosubclase = p.codigosubclase
+    JOIN producto_grupos g ON g.codigoproducto = p.codigoproducto
     WHERE NOT f.nula AND f.sucursal = rpt_ventas_por_tipo_facturacion.sucursal
       AND f.fechaemision >= fecha1::date AND f.fechaemision < fecha2::date + 1
     GROUP BY 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11
