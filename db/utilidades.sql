@@ -8,7 +8,7 @@ CREATE OR REPLACE FUNCTION funciones.existencias_al(hasta timestamp)
 RETURNS TABLE (codigoproducto text, sucursal text, cantidad numeric, costo numeric)
 LANGUAGE sql STABLE AS $$
     SELECT k.codigoproducto, k.sucursal, sum(k.cantidadentrada - k.cantidadsalida),
-           (array_agg(k.costo ORDER BY k.fecha DESC))[1]
+           (array_agg(k.costo ORDER BY k.fecha DESC, k.numerotransaccion DESC))[1]
     FROM kardex k
     WHERE k.fecha < hasta::date + 1
     GROUP BY k.codigoproducto, k.sucursal;
