@@ -19,12 +19,11 @@ namespace Galnelin.Core
 		{
 			PgSqlCommand cmd = new PgSqlCommand("select codigociudad, nombre from ciudades where trim(codigociudad) = :codigociudad", psConnection);
 			cmd.Parameters.Add("codigociudad", PgSqlType.VarChar).Value = codigoCiudad.ToString();
-			DataTable dt = new DataTable();
-			new PgSqlDataAdapter(cmd).Fill(dt);
-			if (dt.Rows.Count == 0)
+			DataRow row = Tools.PrimeraFila(cmd);
+			if (row == null)
 				return false;
-			CodigoCiudad = int.Parse(dt.Rows[0]["codigociudad"].ToString().Trim());
-			Nombre = dt.Rows[0]["nombre"].ToString();
+			CodigoCiudad = int.Parse(row["codigociudad"].ToString().Trim());
+			Nombre = row["nombre"].ToString();
 			return true;
 		}
 	}

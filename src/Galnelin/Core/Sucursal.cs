@@ -39,9 +39,7 @@ namespace Galnelin.Core
 		{
 			PgSqlCommand cmd = new PgSqlCommand("select * from localidades where sucursal = :sucursal", psConnection);
 			cmd.Parameters.Add("sucursal", PgSqlType.VarChar).Value = numSucursal == null ? "" : numSucursal.Trim();
-			DataTable dt = new DataTable();
-			new PgSqlDataAdapter(cmd).Fill(dt);
-			return dt.Rows.Count == 0 ? null : dt.Rows[0];
+			return Tools.PrimeraFila(cmd);
 		}
 
 		public bool RecuperarRegistro(string numSucursal)

@@ -23,12 +23,10 @@ namespace Planillass.Clases
 		{
 			PgSqlCommand cmd = new PgSqlCommand("select * from planilla.empleados where codigoempleado = :codigoempleado", psConnection);
 			cmd.Parameters.Add("codigoempleado", PgSqlType.VarChar).Value = codigoEmpleado;
-			DataTable dt = new DataTable();
-			new PgSqlDataAdapter(cmd).Fill(dt);
-			Recuperado = dt.Rows.Count > 0;
+			DataRow row = Galnelin.Core.Tools.PrimeraFila(cmd);
+			Recuperado = row != null;
 			if (!Recuperado)
 				return;
-			DataRow row = dt.Rows[0];
 			CodigoPublico = row["codigopublico"].ToString();
 			Primernombre = row["primernombre"].ToString();
 			Primerapellido = row["primerapellido"].ToString();

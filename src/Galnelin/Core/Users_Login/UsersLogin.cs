@@ -21,12 +21,11 @@ namespace Galnelin.Core.Users_Login
 		{
 			PgSqlCommand cmd = new PgSqlCommand("select usuario, codigoempleado from usuarios where usuario = :usuario", psConnection);
 			cmd.Parameters.Add("usuario", PgSqlType.VarChar).Value = usuario;
-			DataTable dt = new DataTable();
-			new PgSqlDataAdapter(cmd).Fill(dt);
-			if (dt.Rows.Count == 0)
+			DataRow row = Tools.PrimeraFila(cmd);
+			if (row == null)
 				return false;
-			Usuario = dt.Rows[0]["usuario"].ToString().Trim();
-			CodigoEmpleado = dt.Rows[0]["codigoempleado"].ToString().Trim();
+			Usuario = row["usuario"].ToString().Trim();
+			CodigoEmpleado = row["codigoempleado"].ToString().Trim();
 			EmpleadoObj = new Planillass.Clases.Empleado(psConnection);
 			EmpleadoObj.CargarDatosEmpleado(CodigoEmpleado);
 			return true;

@@ -33,12 +33,10 @@ namespace Galnelin.Reportes.V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion
         {
             PgSqlCommand cmd = new PgSqlCommand("select * from publicidades where id_banner = :id_banner", psConnection);
             cmd.Parameters.Add("id_banner", PgSqlType.Int).Value = idBanner;
-            DataTable dt = new DataTable();
-            new PgSqlDataAdapter(cmd).Fill(dt);
-            Recuperado = dt.Rows.Count > 0;
+            DataRow row = Galnelin.Core.Tools.PrimeraFila(cmd);
+            Recuperado = row != null;
             if (!Recuperado)
                 return false;
-            DataRow row = dt.Rows[0];
             BannerID = (int)row["id_banner"];
             Descripcion = row["descripcion"].ToString();
             Imagen = row["imagen"] as byte[];
