@@ -9,15 +9,11 @@ namespace Galnelin.Reportes.Datasets
 	/// </summary>
 	public class dsEstadoCuentaClientesCredito : DataSet
 	{
-		private readonly dtMovimientosDataTable tablaMovimientos = new dtMovimientosDataTable();
-
 		public dsEstadoCuentaClientesCredito()
 		{
 			DataSetName = "dsEstadoCuentaClientesCredito";
-			Tables.Add(tablaMovimientos);
+			Tables.Add(new dtMovimientosDataTable());
 		}
-
-		public dtMovimientosDataTable dtMovimientos { get { return tablaMovimientos; } }
 
 		public class dtMovimientosDataTable : DataTable
 		{
