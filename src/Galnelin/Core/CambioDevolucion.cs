@@ -27,18 +27,13 @@ namespace Galnelin.Core
 		/// <summary>modCambioDevolucion.ENUM_TIPO_NOTA; 0 when no note was issued.</summary>
 		public int TipoNotaCorrelativa { get; private set; }
 
-		public bool RecuperarRegistro(string numeroDocumento, string sucursal)
-		{
-			return Cargar(numeroDocumento, sucursal, false);
-		}
-
-		/// <summary>Loads the document together with its credit or debit note.</summary>
+		/// <summary>The name the note report loads the document by; RecuperarRegistro reads its note too.</summary>
 		public bool RecuperarRegistro2(string numeroDocumento, string sucursal)
 		{
-			return Cargar(numeroDocumento, sucursal, true);
+			return RecuperarRegistro(numeroDocumento, sucursal);
 		}
 
-		private bool Cargar(string numeroDocumento, string sucursal, bool conNota)
+		public bool RecuperarRegistro(string numeroDocumento, string sucursal)
 		{
 			PgSqlCommand cmd = new PgSqlCommand("select * from cambiosdevoluciones where numerodocumento = :numerodocumento and sucursal = :sucursal", psConnection);
 			cmd.Parameters.Add("numerodocumento", PgSqlType.VarChar).Value = numeroDocumento;
@@ -50,11 +45,8 @@ namespace Galnelin.Core
 			Sucursal = row["sucursal"].ToString();
 			NumeroDocumentoRef = row["numerodocumentoref"].ToString();
 			TipoDocumentoRef = Convert.ToInt32(row["tipodocumentoref"]);
-			if (conNota)
-			{
-				NumeroDocumentoCorrelativo = row["numerodocumentocorrelativo"].ToString();
-				TipoNotaCorrelativa = row["tiponotacorrelativa"] == DBNull.Value ? 0 : Convert.ToInt32(row["tiponotacorrelativa"]);
-			}
+			NumeroDocumentoCorrelativo = row["numerodocumentocorrelativo"].ToString();
+			TipoNotaCorrelativa = row["tiponotacorrelativa"] == DBNull.Value ? 0 : Convert.ToInt32(row["tiponotacorrelativa"]);
 			return true;
 		}
 	}
