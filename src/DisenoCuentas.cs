@@ -1,3 +1,5 @@
+using System.Data;
+using Devart.Data.PostgreSql;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 
@@ -5,7 +7,8 @@ namespace Galnelin.Reportes
 {
 	/// <summary>
 	/// What the receivables reports (rptCodigosClientes, rptListadoNCC, rptSaldosClientes,
-	/// rptSaldosVencidosClientes, rptDetalleCuentasCreditoReporteConsulta_) lay out their pages with.
+	/// rptSaldosVencidosClientes, rptDetalleCuentasCreditoReporteConsulta_) lay out their pages and load
+	/// their rows with.
 	/// </summary>
 	internal static class DisenoCuentas
 	{
@@ -70,6 +73,15 @@ namespace Galnelin.Reportes
 			reporte.Sections.Add( pie );
 			reporte.Sections.Add( final );
 			reporte.StyleSheet.Add( new DDCssLib.StyleSheetRule( "font-style: normal; font-weight: normal; font-size: 10pt; color: rgb(0,0,0); text-decoration: none; font-family: Courier New; ", "Normal" ) );
+		}
+
+		/// <summary>The rows of the command, in a table named Datos that becomes the report's data.</summary>
+		internal static DataTable Cargar( SectionReport reporte, PgSqlCommand cmd )
+		{
+			DataTable dtDatos = new DataTable( "Datos" );
+			new PgSqlDataAdapter( cmd ).Fill( dtDatos );
+			reporte.DataSource = dtDatos;
+			return dtDatos;
 		}
 	}
 }

@@ -57,13 +57,9 @@ namespace Galnelin.Reportes
 			Ciudad rCiudad = new Ciudad( db );
 			string sCiudad = int.TryParse( sCodigoCiudad, out iCiudad ) && rCiudad.RecuperarRegistro( iCiudad ) ? rCiudad.Nombre.ToUpper() : sCodigoCiudad;
 			this.lblLocalidad.Text = sSucursal.Ciudad.ToUpper() + ", " + sSucursal.NumSucursal + "; CIUDAD: " + sCiudad;
-			PgSqlDataAdapter dapFuente = new PgSqlDataAdapter();
-			dapFuente.SelectCommand = new PgSqlCommand( "SELECT * FROM public.ft_clientes_credito_ciudad( :codigociudad );", db );
-			dapFuente.SelectCommand.Parameters.Add( "codigociudad", PgSqlType.VarChar ).Value = sCodigoCiudad;
-			DataTable dtDatos = new DataTable( "Datos" );
-			dapFuente.Fill( dtDatos );
-			this.txtTotalClientes.Value = dtDatos.Rows.Count;
-			this.DataSource = dtDatos;
+			PgSqlCommand cmd = new PgSqlCommand( "SELECT * FROM public.ft_clientes_credito_ciudad( :codigociudad );", db );
+			cmd.Parameters.Add( "codigociudad", PgSqlType.VarChar ).Value = sCodigoCiudad;
+			this.txtTotalClientes.Value = Cargar( this, cmd ).Rows.Count;
 		}
 	}
 }

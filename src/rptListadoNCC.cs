@@ -62,15 +62,12 @@ namespace Galnelin.Reportes
 		{
 			this.lblLocalidad.Text = sSucursal.Ciudad.ToUpper() + ", " + sSucursal.NumSucursal + ( bSoloPendientes ? "; SOLO PENDIENTES DE COBRO" : "" );
 			this.lblFechas.Text = "DESDE " + dtFechaInicio.ToShortDateString() + " HASTA " + dtFechaFinal.ToShortDateString();
-			PgSqlDataAdapter dapFuente = new PgSqlDataAdapter();
-			dapFuente.SelectCommand = new PgSqlCommand( "SELECT * FROM public.ft_listado_notas_credito_contado( :sucursal, :fechainicio, :fechafinal, :pendientes );", db );
-			dapFuente.SelectCommand.Parameters.Add( "sucursal", PgSqlType.VarChar ).Value = sSucursal.NumSucursal;
-			dapFuente.SelectCommand.Parameters.Add( "fechainicio", PgSqlType.TimeStamp ).Value = dtFechaInicio.Date;
-			dapFuente.SelectCommand.Parameters.Add( "fechafinal", PgSqlType.TimeStamp ).Value = dtFechaFinal.Date;
-			dapFuente.SelectCommand.Parameters.Add( "pendientes", PgSqlType.Boolean ).Value = bSoloPendientes;
-			DataTable dtDatos = new DataTable( "Datos" );
-			dapFuente.Fill( dtDatos );
-			this.DataSource = dtDatos;
+			PgSqlCommand cmd = new PgSqlCommand( "SELECT * FROM public.ft_listado_notas_credito_contado( :sucursal, :fechainicio, :fechafinal, :pendientes );", db );
+			cmd.Parameters.Add( "sucursal", PgSqlType.VarChar ).Value = sSucursal.NumSucursal;
+			cmd.Parameters.Add( "fechainicio", PgSqlType.TimeStamp ).Value = dtFechaInicio.Date;
+			cmd.Parameters.Add( "fechafinal", PgSqlType.TimeStamp ).Value = dtFechaFinal.Date;
+			cmd.Parameters.Add( "pendientes", PgSqlType.Boolean ).Value = bSoloPendientes;
+			Cargar( this, cmd );
 		}
 	}
 }

@@ -49,12 +49,9 @@ namespace Galnelin.Reportes
 		private void CargarDatos()
 		{
 			this.lblLocalidad.Text = sSucursal.Ciudad.ToUpper() + ", " + sSucursal.NumSucursal + "; " + sSucursal.Descripcion.ToUpper();
-			PgSqlDataAdapter dapFuente = new PgSqlDataAdapter();
-			dapFuente.SelectCommand = new PgSqlCommand( "SELECT * FROM public.ft_saldos_clientes( :sucursal );", db );
-			dapFuente.SelectCommand.Parameters.Add( "sucursal", PgSqlType.VarChar ).Value = sSucursal.NumSucursal;
-			DataTable dtDatos = new DataTable( "Datos" );
-			dapFuente.Fill( dtDatos );
-			this.DataSource = dtDatos;
+			PgSqlCommand cmd = new PgSqlCommand( "SELECT * FROM public.ft_saldos_clientes( :sucursal );", db );
+			cmd.Parameters.Add( "sucursal", PgSqlType.VarChar ).Value = sSucursal.NumSucursal;
+			Cargar( this, cmd );
 		}
 	}
 }

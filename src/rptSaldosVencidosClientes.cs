@@ -27,7 +27,7 @@ namespace Galnelin.Reportes
 			lblCodigo.Text = "PROVEEDOR";
 			PgSqlCommand cmd = new PgSqlCommand( "SELECT * FROM public.ft_saldos_vencidos_proveedores( :tipoproveedor );", db );
 			cmd.Parameters.Add( "tipoproveedor", PgSqlType.Int ).Value = piOpcionProveedores;
-			CargarDatos( cmd );
+			Cargar( this, cmd );
 		}
 
 		/// <summary>Customers of a city: opcionCuentas 1 = collectable accounts, 2 = uncollectable.</summary>
@@ -45,7 +45,7 @@ namespace Galnelin.Reportes
 			PgSqlCommand cmd = new PgSqlCommand( "SELECT * FROM public.ft_saldos_vencidos_clientes( :codigociudad, :incobrables );", db );
 			cmd.Parameters.Add( "codigociudad", PgSqlType.VarChar ).Value = psCodigoCiudad;
 			cmd.Parameters.Add( "incobrables", PgSqlType.Boolean ).Value = piOpcionCuentas == 2;
-			CargarDatos( cmd );
+			Cargar( this, cmd );
 		}
 
 		private static TextBox Monto( string campo, bool total )
@@ -81,13 +81,6 @@ namespace Galnelin.Reportes
 			Armar( this, 10.3125f, new ARControl[] { lblLocalidad, lblTitulo }, columnas.ToArray(), detalle.ToArray(), totales.ToArray() );
 			this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
 			this.PrintWidth = 10.4f;
-		}
-
-		private void CargarDatos( PgSqlCommand cmd )
-		{
-			DataTable dtDatos = new DataTable( "Datos" );
-			new PgSqlDataAdapter( cmd ).Fill( dtDatos );
-			this.DataSource = dtDatos;
 		}
 	}
 }
