@@ -1,5 +1,6 @@
 using System.Data;
 using Devart.Data.PostgreSql;
+using Galnelin.Core;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 
@@ -82,6 +83,15 @@ namespace Galnelin.Reportes
 			new PgSqlDataAdapter( cmd ).Fill( dtDatos );
 			reporte.DataSource = dtDatos;
 			return dtDatos;
+		}
+
+		/// <summary>The branch's city and number, then the name of the city listed (its code when no city has it).</summary>
+		internal static string LocalidadCiudad( PgSqlConnection db, Sucursal sucursal, string codigoCiudad )
+		{
+			int iCiudad;
+			Ciudad rCiudad = new Ciudad( db );
+			string sCiudad = int.TryParse( codigoCiudad, out iCiudad ) && rCiudad.RecuperarRegistro( iCiudad ) ? rCiudad.Nombre.ToUpper() : codigoCiudad;
+			return sucursal.Ciudad.ToUpper() + ", " + sucursal.NumSucursal + "; CIUDAD: " + sCiudad;
 		}
 	}
 }

@@ -53,10 +53,7 @@ namespace Galnelin.Reportes
 
 		private void CargarDatos()
 		{
-			int iCiudad;
-			Ciudad rCiudad = new Ciudad( db );
-			string sCiudad = int.TryParse( sCodigoCiudad, out iCiudad ) && rCiudad.RecuperarRegistro( iCiudad ) ? rCiudad.Nombre.ToUpper() : sCodigoCiudad;
-			this.lblLocalidad.Text = sSucursal.Ciudad.ToUpper() + ", " + sSucursal.NumSucursal + "; CIUDAD: " + sCiudad;
+			this.lblLocalidad.Text = LocalidadCiudad( db, sSucursal, sCodigoCiudad );
 			PgSqlCommand cmd = new PgSqlCommand( "SELECT * FROM public.ft_clientes_credito_ciudad( :codigociudad );", db );
 			cmd.Parameters.Add( "codigociudad", PgSqlType.VarChar ).Value = sCodigoCiudad;
 			this.txtTotalClientes.Value = Cargar( this, cmd ).Rows.Count;

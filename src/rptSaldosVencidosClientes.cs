@@ -37,10 +37,7 @@ namespace Galnelin.Reportes
 			db = ppscConnection;
 			Sucursal sSucursal = new Sucursal( db );
 			sSucursal.RecuperarRegistro( psSucursal );
-			int iCiudad;
-			Ciudad rCiudad = new Ciudad( db );
-			string sCiudad = int.TryParse( psCodigoCiudad, out iCiudad ) && rCiudad.RecuperarRegistro( iCiudad ) ? rCiudad.Nombre.ToUpper() : psCodigoCiudad;
-			lblLocalidad.Text = sSucursal.Ciudad.ToUpper() + ", " + sSucursal.NumSucursal + "; CIUDAD: " + sCiudad;
+			lblLocalidad.Text = LocalidadCiudad( db, sSucursal, psCodigoCiudad );
 			lblTitulo.Text = "SALDOS VENCIDOS DE CLIENTES - CUENTAS " + ( piOpcionCuentas == 2 ? "INCOBRABLES" : "COBRABLES" );
 			PgSqlCommand cmd = new PgSqlCommand( "SELECT * FROM public.ft_saldos_vencidos_clientes( :codigociudad, :incobrables );", db );
 			cmd.Parameters.Add( "codigociudad", PgSqlType.VarChar ).Value = psCodigoCiudad;
