@@ -1,10 +1,8 @@
 using GrapeCity.ActiveReports;
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using Devart.Data.PostgreSql;
-using System.Data;
 using GrapeCity.ActiveReports.SectionReportModel;
 
 namespace Galnelin.Reportes
@@ -13,17 +11,8 @@ namespace Galnelin.Reportes
     /// Product labels on 4 x 2 stock, for a product code range or a transfer, as rptNuevas_Etiquetas
     /// prints them on 2 x 1; the larger label also carries the description.
     /// </summary>
-    public class rptNuevas_Etiquetas4x2 : GrapeCity.ActiveReports.SectionReport
+    public class rptNuevas_Etiquetas4x2 : rptEtiquetasProducto
     {
-        private PgSqlConnection pscConnection;
-        private string sSucursal;
-        private string sCodigoProductoDesde;
-        private string sCodigoProductoHasta;
-        private int iCantidad;
-        private bool bCantidadBasadaInventario;
-        private int iUnidadVenta;
-        private bool bOpcion;
-        private int iCantidadEtiquetasPorFila;
         private Detail detail;
         private TextBox txtCodigo;
         private Barcode barcode1;
@@ -33,36 +22,9 @@ namespace Galnelin.Reportes
 
         public rptNuevas_Etiquetas4x2(PgSqlConnection pConnection, string pSucursal, string pCodigoProductoDesde, string pCodigoProductoHasta,
             int pCantidad, bool pCantidadBasadaInventario, int pUnidadVenta, bool Opcion, int pCantidadEtiquetasPorFila)
+            : base(pConnection, pSucursal, pCodigoProductoDesde, pCodigoProductoHasta, pCantidad, pCantidadBasadaInventario, pUnidadVenta, Opcion, pCantidadEtiquetasPorFila)
         {
             InitializeComponent();
-            this.pscConnection = pConnection;
-            this.sSucursal = pSucursal;
-            this.sCodigoProductoDesde = pCodigoProductoDesde;
-            this.sCodigoProductoHasta = pCodigoProductoHasta;
-            this.iCantidad = pCantidad;
-            this.bCantidadBasadaInventario = pCantidadBasadaInventario;
-            this.iUnidadVenta = pUnidadVenta;
-            this.bOpcion = Opcion;
-            this.iCantidadEtiquetasPorFila = pCantidadEtiquetasPorFila;
-        }
-
-        /// <summary>This report is given no user, so no employee code goes with the run.</summary>
-        private void rptNuevas_Etiquetas4x2_ReportStart(object sender, EventArgs e)
-        {
-            PgSqlDataAdapter pdaTemp = new PgSqlDataAdapter("SELECT * FROM rpt_etiquetas_producto(:codigoproductodesde, :codigoproductohasta, :cantidad, :sucursal, :cantidadbasadainventario, :unidadventa, :opcion, :cantidadetiquetasporfila, :codigoempleado);", pscConnection);
-            pdaTemp.SelectCommand.Parameters.Add("codigoproductodesde", PgSqlType.Char).Value = sCodigoProductoDesde;
-            pdaTemp.SelectCommand.Parameters.Add("codigoproductohasta", PgSqlType.Char).Value = sCodigoProductoHasta;
-            pdaTemp.SelectCommand.Parameters.Add("sucursal", PgSqlType.Char).Value = sSucursal;
-            pdaTemp.SelectCommand.Parameters.Add("cantidad", PgSqlType.Int).Value = iCantidad;
-            pdaTemp.SelectCommand.Parameters.Add("cantidadbasadainventario", PgSqlType.Boolean).Value = bCantidadBasadaInventario;
-            pdaTemp.SelectCommand.Parameters.Add("unidadventa", PgSqlType.Int).Value = iUnidadVenta;
-            pdaTemp.SelectCommand.Parameters.Add("opcion", PgSqlType.Boolean).Value = bOpcion;
-            pdaTemp.SelectCommand.Parameters.Add("cantidadetiquetasporfila", PgSqlType.Int).Value = iCantidadEtiquetasPorFila;
-            pdaTemp.SelectCommand.Parameters.Add("codigoempleado", PgSqlType.VarChar).Value = "";
-
-            DataTable dtEtiquetas = new DataTable("Dt1");
-            pdaTemp.Fill(dtEtiquetas);
-            base.DataSource = dtEtiquetas;
         }
 
         private void InitializeComponent()
@@ -156,7 +118,6 @@ namespace Galnelin.Reportes
             this.PrintWidth = 4F;
             this.Sections.Add(this.detail);
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal; font-size: 10pt; color: Black", "Normal"));
-            this.ReportStart += new EventHandler(this.rptNuevas_Etiquetas4x2_ReportStart);
             ((ISupportInitialize)(this)).EndInit();
         }
     }
