@@ -63,8 +63,7 @@ namespace Galnelin.Bodega.reporteBodega
 			PageFooter piePagina = new PageFooter { Name = "PageFooter", Height = 0.3125F };
 			ReportFooter pie = new ReportFooter { Name = "ReportFooter", Height = 0.3125F };
 
-			encabezado.Controls.Add(new Label { Text = "GALNELIN", Width = 7.5F, Height = 0.375F, Style = "font-family: Tahoma; font-size: 12pt; text-align: center" });
-			encabezado.Controls.Add(new Label { Text = "RESUMEN DE INVENTARIO", Top = 0.375F, Width = 7.5F, Height = 0.1875F, Style = "font-family: Tahoma; font-size: 9.75pt; text-align: center" });
+			Titulo(encabezado, "RESUMEN DE INVENTARIO", 7.5F);
 			Etiqueta(encabezado, "Sucursal:", 0.0625F, 0.625F, 0.75F, Normal);
 			txtSucursal = Caja(encabezado, null, 0.875F, 0.625F, 3F, Normal, null);
 			Etiqueta(encabezado, "Hasta:", 4.5F, 0.625F, 0.5625F, Normal);
@@ -94,28 +93,8 @@ namespace Galnelin.Bodega.reporteBodega
 			Etiqueta(pie, "GRAN TOTAL:", 0.0625F, 0.0625F, 3F, Negrita);
 			Totales(pie, null, 0.0625F, cantidad, total);
 
-			txtFechaImpresion = Caja(piePagina, null, 0.0625F, 0.125F, 2.9F, Normal, "dd/MM/yyyy hh:mm tt");
-			Etiqueta(piePagina, "PAGINA ", 5.9F, 0.125F, 0.5625F, Normal);
-			TextBox pagina = Caja(piePagina, null, 6.35F, 0.125F, 0.4F, Derecha, null);
-			pagina.SummaryType = SummaryType.PageCount;
-			pagina.SummaryRunning = SummaryRunning.All;
-			Etiqueta(piePagina, "DE ", 6.8F, 0.125F, 0.25F, Normal);
-			Caja(piePagina, null, 7.05F, 0.125F, 0.4F, Derecha, null).SummaryType = SummaryType.PageCount;
-
-			this.PageSettings.Margins.Top = 0.25F;
-			this.PageSettings.Margins.Bottom = 0.25F;
-			this.PageSettings.Margins.Left = 0.5F;
-			this.PageSettings.Margins.Right = 0.5F;
-			this.PageSettings.PaperHeight = 11F;
-			this.PageSettings.PaperWidth = 8.5F;
-			this.PrintWidth = 7.5F;
-			this.Sections.Add(encabezado);
-			this.Sections.Add(encabezadoPagina);
-			this.Sections.Add(grpFamilia);
-			this.Sections.Add(detalle);
-			this.Sections.Add(pieFamilia);
-			this.Sections.Add(piePagina);
-			this.Sections.Add(pie);
+			txtFechaImpresion = PiePagina(piePagina, 5.9F, 6.35F, 6.8F, 7.05F, 0.4F);
+			Pagina(0.25F, 0.5F, 7.5F, encabezado, encabezadoPagina, grpFamilia, detalle, pieFamilia, piePagina, pie);
 			this.ReportStart += new EventHandler(this.rptReporteTotalInventario_ReportStart);
 		}
 

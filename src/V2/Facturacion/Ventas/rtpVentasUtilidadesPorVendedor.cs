@@ -64,8 +64,7 @@ namespace Galnelin.Reportes.V2.Facturacion.Ventas
 			PageFooter piePagina = new PageFooter { Name = "PageFooter", Height = 0.3222222F };
 			ReportFooter pie = new ReportFooter { Name = "ReportFooter", Height = 0.3125F };
 
-			encabezado.Controls.Add(new Label { Text = "GALNELIN", Width = 7.98F, Height = 0.375F, Style = "font-family: Tahoma; font-size: 12pt; text-align: center" });
-			encabezado.Controls.Add(new Label { Text = "REPORTE DE VENTAS Y UTILIDADES POR VENDEDOR", Top = 0.375F, Width = 7.98F, Height = 0.1875F, Style = "font-family: Tahoma; font-size: 9.75pt; text-align: center" });
+			Titulo(encabezado, "REPORTE DE VENTAS Y UTILIDADES POR VENDEDOR", 7.98F);
 			Etiqueta(encabezado, "Desde:", 2.25F, 0.5625F, 0.5625F, Normal);
 			txtFechaInicial = Caja(encabezado, null, 2.8125F, 0.5625F, 1F, Normal, "dd/MM/yyyy");
 			Etiqueta(encabezado, "Hasta:", 4.125F, 0.5625F, 0.5625F, Normal);
@@ -100,28 +99,8 @@ namespace Galnelin.Reportes.V2.Facturacion.Ventas
 			Etiqueta(pie, "GRAN TOTAL:", 0.0625F, 0.0625F, 3F, Negrita);
 			Totales(pie, null, 0.0625F, montos);
 
-			txtFechaImpresion = Caja(piePagina, null, 0.0625F, 0.125F, 2.9F, Normal, "dd/MM/yyyy hh:mm tt");
-			Etiqueta(piePagina, "PAGINA ", 6.375F, 0.125F, 0.5625F, Normal);
-			TextBox pagina = Caja(piePagina, null, 6.8F, 0.125F, 0.4F, Derecha, null);
-			pagina.SummaryType = SummaryType.PageCount;
-			pagina.SummaryRunning = SummaryRunning.All;
-			Etiqueta(piePagina, "DE ", 7.25F, 0.125F, 0.25F, Normal);
-			Caja(piePagina, null, 7.5F, 0.125F, 0.45F, Derecha, null).SummaryType = SummaryType.PageCount;
-
-			this.PageSettings.Margins.Top = 0.2F;
-			this.PageSettings.Margins.Bottom = 0.2F;
-			this.PageSettings.Margins.Left = 0.2F;
-			this.PageSettings.Margins.Right = 0.2F;
-			this.PageSettings.PaperHeight = 11F;
-			this.PageSettings.PaperWidth = 8.5F;
-			this.PrintWidth = 7.979167F;
-			this.Sections.Add(encabezado);
-			this.Sections.Add(encabezadoPagina);
-			this.Sections.Add(grpVendedor);
-			this.Sections.Add(detalle);
-			this.Sections.Add(pieVendedor);
-			this.Sections.Add(piePagina);
-			this.Sections.Add(pie);
+			txtFechaImpresion = PiePagina(piePagina, 6.375F, 6.8F, 7.25F, 7.5F, 0.45F);
+			Pagina(0.2F, 0.2F, 7.979167F, encabezado, encabezadoPagina, grpVendedor, detalle, pieVendedor, piePagina, pie);
 			this.ReportStart += new EventHandler(this.rtpVentasUtilidadesPorVendedor_ReportStart);
 		}
 
