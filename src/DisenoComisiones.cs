@@ -22,19 +22,9 @@ namespace Galnelin.Reportes
 		public const string Fecha = "dd/MM/yyyy";
 		public const float Ancho = 9.9375f;
 
-		private static T Ubicar<T>(T control, string nombre, float left, float top, float width) where T : ARControl
-		{
-			control.Name = nombre;
-			control.Left = left;
-			control.Top = top;
-			control.Width = width;
-			control.Height = 0.2f;
-			return control;
-		}
-
 		public static Label Etiqueta(string nombre, string texto, string estilo, float left, float top, float width)
 		{
-			Label etiqueta = Ubicar(new Label(), nombre, left, top, width);
+			Label etiqueta = DisenoCuentas.Colocar(new Label(), nombre, left, top, width);
 			etiqueta.Style = estilo;
 			etiqueta.Text = texto;
 			return etiqueta;
@@ -43,7 +33,7 @@ namespace Galnelin.Reportes
 		/// <summary>A box bound to a column of the data; formato may be null.</summary>
 		public static TextBox Campo(string nombre, string campo, string estilo, string formato, float left, float top, float width)
 		{
-			TextBox texto = Ubicar(new TextBox(), nombre, left, top, width);
+			TextBox texto = DisenoCuentas.Colocar(new TextBox(), nombre, left, top, width);
 			texto.CanGrow = false;
 			texto.DataField = campo;
 			texto.OutputFormat = formato;
@@ -65,7 +55,7 @@ namespace Galnelin.Reportes
 
 		public static Line Linea(string nombre, float x1, float x2, float y, float grosor, LineStyle estilo)
 		{
-			Line linea = Ubicar(new Line(), nombre, x1, y, x2 - x1);
+			Line linea = DisenoCuentas.Colocar(new Line(), nombre, x1, y, x2 - x1);
 			linea.Height = 0f;
 			linea.X1 = x1;
 			linea.X2 = x2;
@@ -83,10 +73,10 @@ namespace Galnelin.Reportes
 		public static PageHeader Encabezado(string titulo, Label lblLocalidad, Label lblFechas, TextBox txtFechaActual, TextBox txtHoraActual, params Label[] columnas)
 		{
 			PageHeader encabezado = new PageHeader { Name = "PageHeader", Height = 0.75f };
-			Ubicar(lblLocalidad, "lblLocalidad", 0f, 0.0625f, Ancho).Style = "text-align: center; ";
-			Ubicar(lblFechas, "lblFechas", 0f, 0.3125f, Ancho).Style = "text-align: center; ";
-			Ubicar(txtFechaActual, "txtFechaActual", 8.9375f, 0.1875f, 1f).OutputFormat = Fecha;
-			Ubicar(txtHoraActual, "txtHoraActual", 8.9375f, 0.3125f, 1f).OutputFormat = "hh:mm tt";
+			DisenoCuentas.Colocar(lblLocalidad, "lblLocalidad", 0f, 0.0625f, Ancho).Style = "text-align: center; ";
+			DisenoCuentas.Colocar(lblFechas, "lblFechas", 0f, 0.3125f, Ancho).Style = "text-align: center; ";
+			DisenoCuentas.Colocar(txtFechaActual, "txtFechaActual", 8.9375f, 0.1875f, 1f).OutputFormat = Fecha;
+			DisenoCuentas.Colocar(txtHoraActual, "txtHoraActual", 8.9375f, 0.3125f, 1f).OutputFormat = "hh:mm tt";
 			encabezado.Controls.AddRange(new ARControl[]
 			{
 				Etiqueta("Label1", "COMERCIAL EJEMPLO, S.A.", "text-align: center; ", 0f, -0.0625f, Ancho),

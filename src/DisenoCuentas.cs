@@ -13,8 +13,8 @@ namespace Galnelin.Reportes
 	/// </summary>
 	internal static class DisenoCuentas
 	{
-		/// <summary>Names the control and places it, 0.2 high.</summary>
-		internal static ARControl Colocar( ARControl control, string nombre, float left, float top, float width )
+		/// <summary>Names the control and places it, 0.2 high (the commission reports' DisenoComisiones too).</summary>
+		internal static T Colocar<T>( T control, string nombre, float left, float top, float width ) where T : ARControl
 		{
 			control.Name = nombre;
 			control.Left = left;
