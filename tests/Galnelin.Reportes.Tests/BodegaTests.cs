@@ -170,9 +170,8 @@ namespace Galnelin.Reportes.Tests
 			Campo<UltraTextEditor>(pantalla, "txtSucursal").Text = "01";
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFecha").Value = new DateTime(2024, 6, 1);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFecha1").Value = new DateTime(2024, 6, 30);
-			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
 
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdImprimir");
 			// June's transfer only: sent and received, then the stock in San Pedro Sula, La Ceiba, Olanchito and the warehouse.
 			Assert.Contains("01|", textos);
 			Assert.Contains("BP1|8|LLANTA 205/55 R16|40|6|0|120|8|BP2|12|FILTRO DE ACEITE|17|9|3|300|10|BP3|6|BUJIA IRIDIUM|12|4|0|0|6", textos);
@@ -180,8 +179,7 @@ namespace Galnelin.Reportes.Tests
 			// The July transfer by its number: 5 filters sent, none received yet.
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFecha1").Value = new DateTime(2024, 12, 31);
 			Campo<UltraTextEditor>(pantalla, "txtNumeroTransferencia").Text = "BT2";
-			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			textos = Visor();
+			textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("BP2|5|FILTRO DE ACEITE|17|9|3|300|0", textos);
 			Assert.DoesNotContain("BP1", textos);
 		}

@@ -83,9 +83,8 @@ namespace Galnelin.Reportes.Tests
 			frmDetalleDevolucionesPorVendedor pantalla = Abrir<frmDetalleDevolucionesPorVendedor>("Detalle de devoluciones por vendedor");
 			Campo<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtFechaDesde").Value = new DateTime(2024, 5, 1);
 			Campo<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtFechaHasta").Value = new DateTime(2024, 5, 31);
-			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdAceptar").PerformClick();
 
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdAceptar");
 			// X1 and X3 for Maria (the last day included), X2 for Juan with the customer of X1's invoice; X4 is void, X5 out of range.
 			Assert.Contains("XV1|MARIA PEREZ|01|X1|10/05/2024|ANA LOPEZ|3|230.00|PRODUCTO EQUIVOCADO|01|X3|31/05/2024|TALLER EL SOL|2|100.00||Total del vendedor|5|330.00", textos);
 			Assert.Contains("XV2|JUAN DIAZ|01|X2|12/05/2024|ANA LOPEZ|1|250.00||Total del vendedor|1|250.00", textos);

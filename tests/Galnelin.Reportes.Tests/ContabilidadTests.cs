@@ -93,8 +93,7 @@ namespace Galnelin.Reportes.Tests
 			Assert.Equal(new[] { "PRESTAMO|2000", "ANTICIPO|1000" },
 				datos.cuentas_x_cobrar.Rows[0].GetChildRows("cuentas_x_cobrar_detalle_cuentas").Select(r => r["deduccion"] + "|" + r["saldo"]));
 
-			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("CUENTAS POR COBRAR EMPLEADOS|Sucursal: TS|Desde: 01/03/2030   Hasta: 31/03/2030|", textos);
 			Assert.Contains("|TE1|CARLOS MEJIA|2,500.00|1,000.00|500.00|3,000.00|TE2|ROSA AGUILAR|0.00|2,000.00|250.00|1,750.00|TOTALES|2,500.00|3,000.00|750.00|4,750.00|", textos);
 		}
@@ -113,9 +112,8 @@ namespace Galnelin.Reportes.Tests
 			Campo<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "cbxFechaHasta").Value = new DateTime(2030, 3, 31);
 			Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(pantalla, "cbxSucursal").Text = "Todas";
 			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdCargarDatos").PerformClick();
-			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdImprimir").PerformClick();
 
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("Sucursal: Todas|", textos);
 			Assert.Contains("|TR1|ANA RUIZ|300.00|0.00|0.00|0.00|1,000.00|0.00|0.00|1,300.00|TR2|BETO CRUZ|0.00|0.00|0.00|0.00|0.00|75.00|500.00|575.00|", textos);
 		}

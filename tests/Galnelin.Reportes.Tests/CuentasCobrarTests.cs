@@ -83,8 +83,7 @@ namespace Galnelin.Reportes.Tests
 		{
 			frmReporteCodigosClientes pantalla = Abrir<frmReporteCodigosClientes>("Cuentas por cobrar", "Clientes crédito por ciudad");
 			Campo<UltraCombo>(pantalla, "cbxCiudad").Text = "91";
-			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("CIUDAD: CIUDAD PRUEBA", textos);
 			Assert.Contains("T9-A|ALFA REPUESTOS|RTN-A||5,000.00|30|T9-B|BETA TALLER|RTN-B||2,000.00|60|", textos);
 			Assert.Contains("TOTAL CLIENTES:|2", textos);
@@ -96,8 +95,7 @@ namespace Galnelin.Reportes.Tests
 		{
 			frmReporteEstadoCuentaCliente pantalla = Abrir<frmReporteEstadoCuentaCliente>("Cuentas por cobrar", "Estado de cuenta de cliente");
 			Campo<UltraTextEditor>(pantalla, "txtCuentaCredito").Text = "T9-A";
-			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdImprimir");
 			// Each pending charge with what settled part of it, and the balance running through them.
 			Assert.Contains("FACT|" + Fecha(-100) + "|T9F1|" + Fecha(-70) + "|1,000.00||1,000.00|OC-1|REC|" + Fecha(-80) + "|T9R1|||400.00|600.00||", textos);
 			Assert.Contains("|T9F2|" + Fecha(-10) + "|500.00||1,100.00||N/C|" + Fecha(-35) + "|T9N1|||50.00|1,050.00||", textos);
@@ -143,8 +141,7 @@ namespace Galnelin.Reportes.Tests
 			Campo<UltraMaskedEdit>(pantalla, "txtCuentaCredito").Text = "T9-A";
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = DateTime.Today.AddDays(-60);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = DateTime.Today;
-			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdImprimir");
 			// Before the period T9F1 still owes 600; the period's documents run from there, the receipt
 			// under T9F1 with no charge, and end at 600 + 575 - 150.
 			Assert.Contains("|600.00|SALDO ANT:|", textos);
@@ -161,8 +158,7 @@ namespace Galnelin.Reportes.Tests
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = DateTime.Today.AddDays(-30);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = DateTime.Today;
 			Campo<UltraCheckEditor>(pantalla, "chkPendientes").Checked = true;
-			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("T9-CD1|NC-0001|" + Fecha(-10) + "|T9-FC1|JUAN CONTADO|230.00|PENDIENTE|", textos);
 			Assert.DoesNotContain("T9-CD2", textos);
 			Assert.DoesNotContain("T9-CD3", textos);
@@ -176,8 +172,7 @@ namespace Galnelin.Reportes.Tests
 			Campo<UltraCombo>(pantalla, "cbxCiudad").Text = "91";
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = DateTime.Today.AddDays(-60);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = DateTime.Today;
-			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("NOTA DE CREDITO:|", textos);
 			Assert.Contains("T9-A|ALFA REPUESTOS|T9N1|T9F2|", textos);
 			Assert.Contains("NOTA DE DEBITO:|", textos);
@@ -190,8 +185,7 @@ namespace Galnelin.Reportes.Tests
 		{
 			frmReporteSaldosClientes pantalla = Abrir<frmReporteSaldosClientes>("Cuentas por cobrar", "Saldos de clientes");
 			Campo<UltraCombo>(pantalla, "cbxCiudad").Value = "T9";
-			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("T9-A|ALFA REPUESTOS|5,000.00|1,125.00|3,875.00|T9-B|BETA TALLER|2,000.00|1,500.00|500.00|T9-C|CERO INACTIVA|1,000.00|900.00|100.00|", textos);
 			Assert.Contains("TOTAL SALDOS:|3,525.00", textos);
 		}
@@ -201,8 +195,7 @@ namespace Galnelin.Reportes.Tests
 		{
 			frmReporteSaldosVencidosClientes clientes = Abrir<frmReporteSaldosVencidosClientes>("Cuentas por cobrar", "Saldos vencidos de clientes");
 			Campo<UltraCombo>(clientes, "cbxCiudad").Text = "91";
-			Campo<UltraButton>(clientes, "cmdImprimir").PerformClick();
-			string textos = Visor();
+			string textos = Reporte(clientes, "cmdImprimir");
 			// T9-B's 60 credit days still leave its 130-day invoice overdue.
 			Assert.Contains("CUENTAS COBRABLES", textos);
 			Assert.Contains("T9-A|ALFA REPUESTOS|75.00|450.00|0.00|600.00|0.00|1,125.00|1,050.00|T9-B|BETA TALLER|0.00|0.00|0.00|0.00|1,500.00|1,500.00|1,500.00|", textos);
@@ -211,8 +204,7 @@ namespace Galnelin.Reportes.Tests
 
 			frmReporteSaldosVencidosClientes proveedores = Abrir<frmReporteSaldosVencidosClientes>("Cuentas por cobrar", "Saldos vencidos de cuentas por pagar");
 			Campo<UltraOptionSet>(proveedores, "OpcionesProveedores").Value = (short)2;
-			Campo<UltraButton>(proveedores, "cmdImprimir").PerformClick();
-			textos = Visor();
+			textos = Reporte(proveedores, "cmdImprimir");
 			Assert.Contains("PROVEEDORES EXTRANJEROS", textos);
 			Assert.Contains("T9P1|IMPORTADORA PRUEBA|700.00|0.00|0.00|1,200.00|0.00|1,900.00|1,200.00|", textos);
 			Assert.DoesNotContain("NACIONAL PRUEBA", textos);
@@ -225,8 +217,7 @@ namespace Galnelin.Reportes.Tests
 			Campo<UltraCombo>(pantalla, "cbxCiudad").Text = "T9";
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = DateTime.Today.AddDays(-40);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = DateTime.Today.AddDays(-5);
-			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("T9F2|ALFA REPUESTOS|T9-A|500.00|" + Fecha(-40) + "|T9F2|FACT|", textos);
 			Assert.Contains("T9F3|BETA TALLER|T9-B|500.00|" + Fecha(-5) + "|T9R3|REC|", textos);
 			Assert.Contains("TOTAL CARGOS:|TOTAL CREDITOS:|575.00|550.00", textos);
@@ -246,8 +237,7 @@ namespace Galnelin.Reportes.Tests
 			Assert.Equal(new[] { "T9F2", "T9N1", "T9D1" }, alfa.GetChildRows("cuentas_credito_detalle_documentos").Select(r => (string)r["numero_documento"]));
 			Assert.Equal(2, datos.cuentas_credito.Rows.Count);
 
-			Campo<UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			string textos = Visor();
+			string textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("SUCURSAL: T9", textos);
 			Assert.Contains("TOTALES:|2,600.00|575.00|550.00|2,625.00", textos);
 		}

@@ -170,9 +170,8 @@ namespace Galnelin.Reportes.Tests
 			frmTotalesFacturasEmitidas pantalla = Abrir<frmTotalesFacturasEmitidas>("Totales de facturas emitidas");
 			Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(pantalla, "cbxFecha").Value = new DateTime(2024, 5, 10);
 			Infragistics.Win.UltraWinGrid.UltraCombo caja = Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(pantalla, "cbxCaja");
-			Infragistics.Win.Misc.UltraButton imprimir = Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdImprimir");
 			caja.Text = "Todas";
-			imprimir.PerformClick();
+			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdImprimir").PerformClick();
 
 			frmReporteador visor = Principal.MdiChildren.OfType<frmReporteador>().Last();
 			string textos = Textos(visor.viewer1.Document);
@@ -188,8 +187,7 @@ namespace Galnelin.Reportes.Tests
 			Assert.Contains("|C01|2|644.00|1,265.00|1,909.00|C02|3|445.00|0.00|445.00|TOTALES|5|1,089.00|1,265.00|2,354.00", textos);
 
 			caja.Text = "C02";
-			imprimir.PerformClick();
-			textos = Visor();
+			textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("|FA-1003|", textos);
 			Assert.Contains("|FA-NC1|", textos);
 			Assert.DoesNotContain("FA-1002", textos);
@@ -197,8 +195,7 @@ namespace Galnelin.Reportes.Tests
 
 			Campo<Infragistics.Win.UltraWinEditors.UltraOptionSet>(pantalla, "ultraOptionSet1").CheckedIndex = 1;
 			caja.Text = "Todas";
-			imprimir.PerformClick();
-			textos = Visor();
+			textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("|FA-NC1|FA-CD9|FA-1003|C02|CARLOS MEJIA|100.00|0.00|15.00|115.00|", textos);
 			Assert.Contains("|FA-NC2|FA-CD8|FA-1002|C01|ROSA PAZ|40.00|0.00|6.00|46.00|", textos);
 			Assert.Contains("|TOTALES|140.00|0.00|21.00|161.00|", textos);

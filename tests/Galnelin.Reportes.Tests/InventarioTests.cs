@@ -68,8 +68,7 @@ namespace Galnelin.Reportes.Tests
 		{
 			foreach (frmReporteador anterior in Principal.MdiChildren.OfType<frmReporteador>())
 				anterior.Close();
-			Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdImprimir").PerformClick();
-			return Visor();
+			return Reporte(pantalla, "cmdImprimir");
 		}
 
 		[Fact]
@@ -160,9 +159,8 @@ namespace Galnelin.Reportes.Tests
 				frmRptProductosSinFoto pantalla = Abrir<frmRptProductosSinFoto>("Productos sin foto");
 				Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtDesde").Text = "Z8";
 				Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtHasta").Text = "Z9-9";
-				Campo<Infragistics.Win.Misc.UltraButton>(pantalla, "cmdOk").PerformClick();
 
-				string textos = Visor();
+				string textos = Reporte(pantalla, "cmdOk");
 				Assert.Contains(P3 + "|PASTILLAS DE FRENO HILUX|04465-0K240|" + P1 + "|FILTRO DE ACEITE HILUX|", textos);
 				Assert.Contains("TOTAL DE PRODUCTOS SIN FOTO:|2|", textos);
 				Assert.DoesNotContain(P2, textos);

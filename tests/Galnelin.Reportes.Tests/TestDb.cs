@@ -148,6 +148,13 @@ namespace Galnelin.Reportes.Tests
 			return visor == null ? null : Textos(visor.viewer1.Document);
 		}
 
+		/// <summary>Clicks the screen's button and returns the texts of the report that reached the viewer.</summary>
+		protected string Reporte(Form pantalla, string boton)
+		{
+			Campo<Button>(pantalla, boton).PerformClick();
+			return Visor();
+		}
+
 		/// <summary>Shows the report in the viewer, as the Documentos entries do, and returns its texts.</summary>
 		protected static string Correr(SectionReport reporte)
 		{

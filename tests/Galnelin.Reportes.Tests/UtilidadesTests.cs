@@ -55,13 +55,6 @@ namespace Galnelin.Reportes.Tests
 				"('UC-1', 1, 'UT-1', 1, 90), ('UC-1', 2, 'UT-2', 1, 10), ('UC-2', 1, 'UT-2', 1, 50)");
 		}
 
-		/// <summary>Clicks the screen's button and returns every text of the report that reached the viewer, joined by '|'.</summary>
-		private string Reporte(Form pantalla, string boton)
-		{
-			Campo<UltraButton>(pantalla, boton).PerformClick();
-			return Visor();
-		}
-
 		private static void Fechas(Form pantalla, DateTime desde, DateTime hasta)
 		{
 			Campo<UltraDateTimeEditor>(pantalla, "cbxDesde").Value = desde;

@@ -59,8 +59,7 @@ namespace Galnelin.Reportes.Tests
 			Fijar(pantalla, final, new DateTime(2024, 5, 31));
 			for (int i = 0; i < otros.Length; i += 2)
 				Fijar(pantalla, otros[i], otros[i + 1]);
-			Campo<Button>(pantalla, boton).PerformClick();
-			return Visor();
+			return Reporte(pantalla, boton);
 		}
 
 		[Fact]
