@@ -1,16 +1,9 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
-using Galnelin.Core;
-using Galnelin.Core.Users_Login;
-using GrapeCity.ActiveReports.Document;
 using Xunit;
-using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {

@@ -1,24 +1,16 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
-using Devart.Data.PostgreSql;
-using Galnelin.Core;
-using Galnelin.Core.Users_Login;
 using Galnelin.Reportes.Cuentas_Credito;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinSchedule;
 using Xunit;
-using static Galnelin.Reportes.Tests.Pantalla;
 
 namespace Galnelin.Reportes.Tests
 {
@@ -68,11 +60,6 @@ namespace Galnelin.Reportes.Tests
 			TestDb.Exec(Datos);
 		}
 
-		private static void Llamar(object objeto, string metodo, params object[] argumentos)
-		{
-			objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, argumentos);
-		}
-
 		private static string Fecha(int dias)
 		{
 			return DateTime.Today.AddDays(dias).ToString("dd/MM/yyyy");
@@ -81,7 +68,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void ClientesCreditoDeUnaCiudad()
 		{
-			frmReporteCodigosClientes pantalla = Abrir<frmReporteCodigosClientes>("Cuentas por cobrar", "Clientes crédito por ciudad");
+			frmReporteCodigosClientes pantalla = Abrir<frmReporteCodigosClientes>("Clientes crédito por ciudad");
 			Campo<UltraCombo>(pantalla, "cbxCiudad").Text = "91";
 			string textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("CIUDAD: CIUDAD PRUEBA", textos);
@@ -93,7 +80,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void EstadoDeCuentaConLosDocumentosPendientesSuSaldoYLaAntiguedad()
 		{
-			frmReporteEstadoCuentaCliente pantalla = Abrir<frmReporteEstadoCuentaCliente>("Cuentas por cobrar", "Estado de cuenta de cliente");
+			frmReporteEstadoCuentaCliente pantalla = Abrir<frmReporteEstadoCuentaCliente>("Estado de cuenta de cliente");
 			Campo<UltraTextEditor>(pantalla, "txtCuentaCredito").Text = "T9-A";
 			string textos = Reporte(pantalla, "cmdImprimir");
 			// Each pending charge with what settled part of it, and the balance running through them.
@@ -110,7 +97,7 @@ namespace Galnelin.Reportes.Tests
 		public void EstadoDeCuentaEnviadoEnPdfPorElServidorDeCorreoDeLaConfiguracion()
 		{
 			TestDb.Exec("update localidades set correo_cobros = 'cobros@prueba' where sucursal = 'T9'");
-			frmReporteEstadoCuentaCliente pantalla = Abrir<frmReporteEstadoCuentaCliente>("Cuentas por cobrar", "Estado de cuenta de cliente");
+			frmReporteEstadoCuentaCliente pantalla = Abrir<frmReporteEstadoCuentaCliente>("Estado de cuenta de cliente");
 			string asunto = "Estado de cuenta T9-B " + Guid.NewGuid().ToString("N");
 			Campo<UltraTextEditor>(pantalla, "txtCuentaCredito").Text = "T9-B";
 			Campo<UltraTextEditor>(pantalla, "txtCorreoElectronico").Text = "beta@example.com";
@@ -137,7 +124,7 @@ namespace Galnelin.Reportes.Tests
 			// A receipt of the period on T9F1, an invoice of before it.
 			TestDb.Exec("insert into movimientosclientes (cuentacredito, sucursal, tipodocumento, numerodocumento, fechaemision, fechavencimiento, cargo, credito, numeroorden, numerodocumentoref) " +
 				"values ('T9-A', 'T9', 'REC', 'T9R5', current_date - 20, current_date - 20, 0, 100, '', 'T9F1')");
-			frmReporteMovimientosCuentaCliente pantalla = Abrir<frmReporteMovimientosCuentaCliente>("Cuentas por cobrar", "Movimientos de cuenta de cliente");
+			frmReporteMovimientosCuentaCliente pantalla = Abrir<frmReporteMovimientosCuentaCliente>("Movimientos de cuenta de cliente");
 			Campo<UltraMaskedEdit>(pantalla, "txtCuentaCredito").Text = "T9-A";
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = DateTime.Today.AddDays(-60);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = DateTime.Today;
@@ -154,7 +141,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void NotasDeCreditoDeContadoPendientesDeCobro()
 		{
-			frmReporteNCC pantalla = Abrir<frmReporteNCC>("Cuentas por cobrar", "Notas de crédito de clientes de contado");
+			frmReporteNCC pantalla = Abrir<frmReporteNCC>("Notas de crédito de clientes de contado");
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = DateTime.Today.AddDays(-30);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = DateTime.Today;
 			Campo<UltraCheckEditor>(pantalla, "chkPendientes").Checked = true;
@@ -168,7 +155,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void NotasDeCreditoYDebitoDeLaCiudad()
 		{
-			frmReporteNCND pantalla = Abrir<frmReporteNCND>("Cuentas por cobrar", "Notas de crédito y débito");
+			frmReporteNCND pantalla = Abrir<frmReporteNCND>("Notas de crédito y débito");
 			Campo<UltraCombo>(pantalla, "cbxCiudad").Text = "91";
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = DateTime.Today.AddDays(-60);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = DateTime.Today;
@@ -183,7 +170,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void SaldosDeLosClientesDeLaSucursal()
 		{
-			frmReporteSaldosClientes pantalla = Abrir<frmReporteSaldosClientes>("Cuentas por cobrar", "Saldos de clientes");
+			frmReporteSaldosClientes pantalla = Abrir<frmReporteSaldosClientes>("Saldos de clientes");
 			Campo<UltraCombo>(pantalla, "cbxCiudad").Value = "T9";
 			string textos = Reporte(pantalla, "cmdImprimir");
 			Assert.Contains("T9-A|ALFA REPUESTOS|5,000.00|1,125.00|3,875.00|T9-B|BETA TALLER|2,000.00|1,500.00|500.00|T9-C|CERO INACTIVA|1,000.00|900.00|100.00|", textos);
@@ -193,7 +180,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void SaldosVencidosDeClientesYDeProveedores()
 		{
-			frmReporteSaldosVencidosClientes clientes = Abrir<frmReporteSaldosVencidosClientes>("Cuentas por cobrar", "Saldos vencidos de clientes");
+			frmReporteSaldosVencidosClientes clientes = Abrir<frmReporteSaldosVencidosClientes>("Saldos vencidos de clientes");
 			Campo<UltraCombo>(clientes, "cbxCiudad").Text = "91";
 			string textos = Reporte(clientes, "cmdImprimir");
 			// T9-B's 60 credit days still leave its 130-day invoice overdue.
@@ -202,7 +189,7 @@ namespace Galnelin.Reportes.Tests
 			Assert.Contains("TOTALES:|75.00|450.00|0.00|600.00|1,500.00|2,625.00|2,550.00", textos);
 			Assert.DoesNotContain("CERO INACTIVA", textos);
 
-			frmReporteSaldosVencidosClientes proveedores = Abrir<frmReporteSaldosVencidosClientes>("Cuentas por cobrar", "Saldos vencidos de cuentas por pagar");
+			frmReporteSaldosVencidosClientes proveedores = Abrir<frmReporteSaldosVencidosClientes>("Saldos vencidos de cuentas por pagar");
 			Campo<UltraOptionSet>(proveedores, "OpcionesProveedores").Value = (short)2;
 			textos = Reporte(proveedores, "cmdImprimir");
 			Assert.Contains("PROVEEDORES EXTRANJEROS", textos);
@@ -213,7 +200,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void TransaccionesDiariasDeLaSucursal()
 		{
-			frmReporteTransaccionesDiarias pantalla = Abrir<frmReporteTransaccionesDiarias>("Cuentas por cobrar", "Transacciones diarias de cuentas crédito");
+			frmReporteTransaccionesDiarias pantalla = Abrir<frmReporteTransaccionesDiarias>("Transacciones diarias de cuentas crédito");
 			Campo<UltraCombo>(pantalla, "cbxCiudad").Text = "T9";
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = DateTime.Today.AddDays(-40);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = DateTime.Today.AddDays(-5);
@@ -226,7 +213,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void ConsultaDeCuentasCreditoConSusDocumentosEImpresion()
 		{
-			Cuentas_Credito.frmConsultaCuentasCreditoReporte pantalla = Abrir<Cuentas_Credito.frmConsultaCuentasCreditoReporte>("Cuentas por cobrar", "Consulta de cuentas crédito");
+			Cuentas_Credito.frmConsultaCuentasCreditoReporte pantalla = Abrir<Cuentas_Credito.frmConsultaCuentasCreditoReporte>("Consulta de cuentas crédito");
 			Campo<UltraCalendarCombo>(pantalla, "cbxFechaDesde").Value = DateTime.Today.AddDays(-60);
 			Campo<UltraCalendarCombo>(pantalla, "cbxFechaHasta").Value = DateTime.Today;
 			Campo<UltraCombo>(pantalla, "cbxSucursal").Value = "T9";
@@ -245,7 +232,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void LaBusquedaDeF2AcotaLaListaPorPalabrasYDevuelveLaCuenta()
 		{
-			frmReporteMovimientosCuentaCliente pantalla = Abrir<frmReporteMovimientosCuentaCliente>("Cuentas por cobrar", "Movimientos de cuenta de cliente");
+			frmReporteMovimientosCuentaCliente pantalla = Abrir<frmReporteMovimientosCuentaCliente>("Movimientos de cuenta de cliente");
 			string listados = null;
 			int vueltas = 0;
 			System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 100 };
@@ -268,7 +255,7 @@ namespace Galnelin.Reportes.Tests
 			};
 			ModalVacio();
 			reloj.Start();
-			Llamar(pantalla, "frmReporteMovimientosCuentaCliente_KeyDown", pantalla, new KeyEventArgs(Keys.F2));
+			pantalla.GetType().GetMethod("frmReporteMovimientosCuentaCliente_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pantalla, new object[] { pantalla, new KeyEventArgs(Keys.F2) });
 			reloj.Dispose();
 			Assert.Equal("T9-B, BETA TALLER", listados);
 			Assert.Equal("T9-B", Campo<UltraMaskedEdit>(pantalla, "txtCuentaCredito").Text);
