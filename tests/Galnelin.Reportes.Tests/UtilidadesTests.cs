@@ -55,10 +55,12 @@ namespace Galnelin.Reportes.Tests
 				"('UC-1', 1, 'UT-1', 1, 90), ('UC-1', 2, 'UT-2', 1, 10), ('UC-2', 1, 'UT-2', 1, 50)");
 		}
 
-		private static void Fechas(Form pantalla, DateTime desde, DateTime hasta)
+		/// <summary>Runs the screen's report for May 2031 and returns its texts.</summary>
+		private string Mayo(Form pantalla)
 		{
-			Campo<UltraDateTimeEditor>(pantalla, "cbxDesde").Value = desde;
-			Campo<UltraDateTimeEditor>(pantalla, "cbxHasta").Value = hasta;
+			Campo<UltraDateTimeEditor>(pantalla, "cbxDesde").Value = new DateTime(2031, 5, 1);
+			Campo<UltraDateTimeEditor>(pantalla, "cbxHasta").Value = new DateTime(2031, 5, 31);
+			return Reporte(pantalla, "cmdAceptar");
 		}
 
 		[Fact]
@@ -93,11 +95,10 @@ namespace Galnelin.Reportes.Tests
 		public void UtilidadBrutaDeLaSucursalPorFamiliaYCategoria()
 		{
 			V2.Facturacion.Utilidades.frmUtilidadBruta pantalla = Abrir<V2.Facturacion.Utilidades.frmUtilidadBruta>("Utilidad bruta");
-			Fechas(pantalla, new DateTime(2031, 5, 1), new DateTime(2031, 5, 31));
 			Campo<UltraTextEditor>(pantalla, "txtSucursal").Text = "01";
 
 			// UF-1 and UF-2 (issued on the last day): sales less discount, their cost; no void invoice, no other branch.
-			string textos = Reporte(pantalla, "cmdAceptar");
+			string textos = Mayo(pantalla);
 			Assert.Contains("01 Casa Matriz|", textos);
 			Assert.Contains("01|AUTO UT|280.00|180.00|100.00|36|Total Familia:|280.00|180.00|100.00|", textos);
 			Assert.Contains("01|DISCOS UT|50.00|20.00|30.00|60|", textos);
@@ -107,10 +108,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void UtilidadesPorTipoDeFacturacionFamiliaYVendedor()
 		{
-			V2.Facturacion.Vendedores.frmUtilidadesFamiliaVendedor pantalla = Abrir<V2.Facturacion.Vendedores.frmUtilidadesFamiliaVendedor>("Ventas y utilidades por familia y vendedor");
-			Fechas(pantalla, new DateTime(2031, 5, 1), new DateTime(2031, 5, 31));
-
-			string textos = Reporte(pantalla, "cmdAceptar");
+			string textos = Mayo(Abrir<V2.Facturacion.Vendedores.frmUtilidadesFamiliaVendedor>("Ventas y utilidades por familia y vendedor"));
 			Assert.Contains("CONTADO|", textos);
 			Assert.Contains("VENDEDOR UNO|270.00|UV1|90.00|33|", textos);
 			Assert.Contains("VENDEDOR UNO|50.00|UV1|30.00|60|", textos);
@@ -122,9 +120,8 @@ namespace Galnelin.Reportes.Tests
 		{
 			V2.Facturacion.Vendedores.frmVentasUtilidadesPorVendedor pantalla = Abrir<V2.Facturacion.Vendedores.frmVentasUtilidadesPorVendedor>("Ventas y utilidades por vendedor");
 			Campo<UltraTextEditor>(pantalla, "txtParametro").Text = "UV1";
-			Fechas(pantalla, new DateTime(2031, 5, 1), new DateTime(2031, 5, 31));
 
-			string textos = Reporte(pantalla, "cmdAceptar");
+			string textos = Mayo(pantalla);
 			Assert.Contains("UV1|VENDEDOR UNO|01|UF-1|02/05/2031|CLIENTE A|230.00|140.00|90.00|39|U2|UF-3|10/05/2031|CLIENTE C|90.00|60.00|30.00|33|", textos);
 			Assert.Contains("Total Vendedor:|320.00|200.00|120.00|", textos);
 			Assert.DoesNotContain("UV2", textos);
@@ -135,9 +132,8 @@ namespace Galnelin.Reportes.Tests
 		{
 			V2.Facturacion.Vendedores.frmVentasUtilidadesPorVendedor pantalla = Abrir<V2.Facturacion.Vendedores.frmVentasUtilidadesPorVendedor>("Resumen de ventas por sucursal por vendedor");
 			Campo<UltraTextEditor>(pantalla, "txtParametro").Text = "01";
-			Fechas(pantalla, new DateTime(2031, 5, 1), new DateTime(2031, 5, 31));
 
-			string textos = Reporte(pantalla, "cmdAceptar");
+			string textos = Mayo(pantalla);
 			Assert.Contains("230.00|70|90.00|39|UV1|VENDEDOR UNO|", textos);
 			Assert.Contains("100.00|30|40.00|40|UV2|VENDEDOR DOS|", textos);
 			Assert.Contains("Total|330.00|", textos);
