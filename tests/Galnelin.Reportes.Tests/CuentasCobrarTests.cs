@@ -281,8 +281,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void EstadoDeCuentaDePuntosMarcadosConSuSaldo()
 		{
-			frmReporteador visor = new frmReporteador(new Lealtad.rptDetalleEstadoCuenta(conexion, "9009", "01/01/2024", "31/12/2024", true, "CARLOS"));
-			string textos = Textos(visor.viewer1.Document);
+			string textos = Correr(new Lealtad.rptDetalleEstadoCuenta(conexion, "9009", "01/01/2024", "31/12/2024", true, "CARLOS"));
 			Assert.Contains("Cliente:  CARLOS", textos);
 			Assert.Contains("Marcados para actualizar", textos);
 			// The unmarked 120 points are left out but still count in the balance.
