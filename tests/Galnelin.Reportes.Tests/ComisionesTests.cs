@@ -40,31 +40,15 @@ namespace Galnelin.Reportes.Tests
 				"('KCD1', 'K1', 'KV1', '2024-03-20', 200, 0, 30, 230, 'KF1', 1)");
 		}
 
-		/// <summary>
-		/// Opens the menu item of the main window, lets entrada fill the screen and press its button, and
-		/// returns the texts of the viewer that opened.
-		/// </summary>
-		private string Menu<T>(string area, string item, Action<T> entrada) where T : Form
-		{
-			entrada(Abrir<T>(area, item));
-			return Visor();
-		}
-
-		private static Action<Form> Fechas(DateTime desde, DateTime hasta, string codigo)
-		{
-			return pantalla =>
-			{
-				Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = desde;
-				Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = hasta;
-				if (codigo != null)
-					Campo<Control>(pantalla, pantalla is frmComisionesMecanicos ? "txtCodigoMecanico" : "txtCodigoVendedor").Text = codigo;
-				Campo<Button>(pantalla, "cmdImprimir").PerformClick();
-			};
-		}
-
+		/// <summary>Opens the Comisiones item, fills its period and the optional code, prints, and returns the viewer's texts.</summary>
 		private string Comisiones(string item, DateTime desde, DateTime hasta, string codigo)
 		{
-			return Menu("Comisiones", item, Fechas(desde, hasta, codigo));
+			Form pantalla = Abrir<Form>(item);
+			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = desde;
+			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = hasta;
+			if (codigo != null)
+				Campo<Control>(pantalla, pantalla is frmComisionesMecanicos ? "txtCodigoMecanico" : "txtCodigoVendedor").Text = codigo;
+			return Reporte(pantalla, "cmdImprimir");
 		}
 
 		[Fact]
@@ -103,19 +87,18 @@ namespace Galnelin.Reportes.Tests
 			Assert.Contains("VENDEDOR:|KV2|LUIS DIAZ|02/04/2024|KF3|CLIENTE TRES|500.00|15.00|TOTAL VENDEDOR:|500.00|15.00|TOTALES|3,400.00|105.00", textos);
 		}
 
-		private static Action<Form> Ano(string ano)
+		/// <summary>Opens the Comisiones item of a year's months and prints 2024.</summary>
+		private string Mensuales(string item)
 		{
-			return pantalla =>
-			{
-				Campo<Control>(pantalla, "txtAno").Text = ano;
-				Campo<Button>(pantalla, "cmdImprimir").PerformClick();
-			};
+			Form pantalla = Abrir<Form>(item);
+			Campo<Control>(pantalla, "txtAno").Text = "2024";
+			return Reporte(pantalla, "cmdImprimir");
 		}
 
 		[Fact]
 		public void LasMensualesDeMecanicosTomanLasSucursalesDeLaCiudadYDejanAbiertaLaConexionDelPrograma()
 		{
-			string textos = Menu("Comisiones", "Comisiones mensuales de mecánicos", Ano("2024"));
+			string textos = Mensuales("Comisiones mensuales de mecánicos");
 			// Per row: the total, December back to January, the name and the code. KM2's May is of K2,
 			// in the same city; KN6 is of another city and KN4 of a void invoice.
 			Assert.Contains("|130.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|130.00|0.00|0.00|JUAN PEREZ|KM1|" +
@@ -127,7 +110,7 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void LasMensualesDeVendedoresSonLasDeLaSucursal()
 		{
-			string textos = Menu("Comisiones", "Comisiones mensuales de vendedores", Ano("2024"));
+			string textos = Mensuales("Comisiones mensuales de vendedores");
 			// KV2's 999 on K2's invoice stays out.
 			Assert.Contains("|90.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|90.00|0.00|0.00|ANA GOMEZ|KV1|" +
 				"15.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|15.00|0.00|0.00|0.00|LUIS DIAZ|KV2|105.00|", textos);
@@ -153,15 +136,14 @@ namespace Galnelin.Reportes.Tests
 			return texto;
 		}
 
-		private static Action<frmRptPartidadeVentas> Partida(Action<frmRptPartidadeVentas> despues)
+		/// <summary>Opens the sales entry of 01/06/2024 with March's commissions.</summary>
+		private frmRptPartidadeVentas Partida()
 		{
-			return pantalla =>
-			{
-				Campo<UltraDateTimeEditor>(pantalla, "cbxFecha").Value = new DateTime(2024, 6, 1);
-				Campo<UltraDateTimeEditor>(pantalla, "cmbfechacomisionesdesde").Value = new DateTime(2024, 3, 1);
-				Campo<UltraDateTimeEditor>(pantalla, "cmbcomisioneshasta").Value = new DateTime(2024, 3, 31);
-				despues(pantalla);
-			};
+			frmRptPartidadeVentas pantalla = Abrir<frmRptPartidadeVentas>("Contabilidad", "Partida de ventas");
+			Campo<UltraDateTimeEditor>(pantalla, "cbxFecha").Value = new DateTime(2024, 6, 1);
+			Campo<UltraDateTimeEditor>(pantalla, "cmbfechacomisionesdesde").Value = new DateTime(2024, 3, 1);
+			Campo<UltraDateTimeEditor>(pantalla, "cmbcomisioneshasta").Value = new DateTime(2024, 3, 31);
+			return pantalla;
 		}
 
 		private static string Contabilizar(frmRptPartidadeVentas pantalla)
@@ -186,12 +168,9 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void LaPartidaDeVentasSeImprimeCuadradaYContabilizarMarcaSusFacturasYDevoluciones()
 		{
-			string numero = null;
-			string textos = Menu("Contabilidad", "Partida de ventas", Partida(pantalla =>
-			{
-				Campo<Button>(pantalla, "cmdImprimir").PerformClick();
-				numero = Contabilizar(pantalla);
-			}));
+			frmRptPartidadeVentas pantalla = Partida();
+			string textos = Reporte(pantalla, "cmdImprimir");
+			string numero = Contabilizar(pantalla);
 			// KF1 and KF3 cash, KF2 credit, KCD1 returns part of cash KF1; commissions of March: 150 + 90.
 			Assert.Contains("1101-01|CAJA GENERAL|1,610.00|230.00|1103-01|CUENTAS POR COBRAR CLIENTES|2,300.00|0.00|" +
 				"4102-01|DESCUENTOS SOBRE VENTAS|100.00|0.00|4103-01|DEVOLUCIONES SOBRE VENTAS|200.00|0.00|6105-01|GASTO POR COMISIONES|240.00|0.00|" +
@@ -205,17 +184,13 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void UnaFechaYaContabilizadaNoVuelveAMarcarNiAImprimirSusVentas()
 		{
-			string primera = null, segunda = null;
-			Menu("Contabilidad", "Partida de ventas", Partida(pantalla =>
-			{
-				primera = Contabilizar(pantalla);
-				segunda = Contabilizar(pantalla);
-			}));
+			frmRptPartidadeVentas pantalla = Partida();
+			string primera = Contabilizar(pantalla), segunda = Contabilizar(pantalla);
 			Assert.NotEqual(primera, segunda);
 			string partida = primera.Substring(primera.IndexOf(':') + 1).Trim();
 			Assert.Equal(string.Format("KCD1:{0} KF1:{0} KF2:{0} KF3:{0} KF4:- KF5:- KF6:- KF7:-", partida), Partidas());
 			// Without posted sales, only the commissions of the period are left; the export has none.
-			string textos = Menu("Contabilidad", "Partida de ventas", Partida(pantalla => Campo<Button>(pantalla, "cmdImprimir").PerformClick()));
+			string textos = Reporte(Partida(), "cmdImprimir");
 			Assert.Contains("CUENTA CONTABLE|DESCRIPCION DE CUENTA|DEBE|HABER|6105-01|GASTO POR COMISIONES|240.00|0.00|2105-01|COMISIONES POR PAGAR|0.00|240.00", textos);
 			Assert.DoesNotContain("VENTAS|", textos.Replace("PARTIDA DE VENTAS|", ""));
 			PartidaVentas1 exportada = new PartidaVentas1(conexion, "K1", new DateTime(2024, 6, 1));
