@@ -55,7 +55,10 @@ namespace GrapeCity.ActiveReports.Document
 
         public class TextItem : Item
         {
-            public string Text { get; internal set; }
+            private string text;
+            private bool? unaLinea;
+
+            public string Text { get { return text; } internal set { text = value; unaLinea = null; } }
             public Font Font { get; internal set; }
             public Color ForeColor { get; internal set; }
             public Color BackColor { get; internal set; }
@@ -71,10 +74,12 @@ namespace GrapeCity.ActiveReports.Document
                 return f;
             }
 
-            /// <summary>Whether the text fits its box on one line on paper (see Estilo.Ancho).</summary>
+            /// <summary>Whether the text fits its box on one line on paper (see Estilo.Ancho); measured once for each text.</summary>
             internal bool UnaLinea()
             {
-                return !Text.Contains("\n") && Estilo.Ancho(Text, Font) <= Bounds.Width;
+                if (unaLinea == null)
+                    unaLinea = !Text.Contains("\n") && Estilo.Ancho(Text, Font) <= Bounds.Width;
+                return unaLinea.Value;
             }
 
             /// <summary>

@@ -97,7 +97,7 @@ namespace GrapeCity.ActiveReports
         /// <summary>The height a wrapped text takes in a box of the given width, in inches (0 for one line).</summary>
         public static float Alto(string texto, Font f, float ancho)
         {
-            if (string.IsNullOrEmpty(texto) || ancho <= 0 || !texto.Contains("\n") && Ancho(texto, f) <= ancho)
+            if (string.IsNullOrEmpty(texto) || ancho <= 0)
                 return 0;
             int caracteres, lineas;
             medidor.MeasureString(texto, f, new SizeF(ancho * medidor.DpiX, 100000F), StringFormat.GenericDefault, out caracteres, out lineas);

@@ -309,7 +309,7 @@ namespace GrapeCity.ActiveReports
                     Estilo e = Estilo.De(reporte.StyleSheet.Normal, t.Style);
                     SectionDocument.TextItem item = new SectionDocument.TextItem
                     {
-                        Text = t.Text, Font = e.Fuente, ForeColor = e.Color, BackColor = e.Fondo,
+                        Bounds = r, Text = t.Text, Font = e.Fuente, ForeColor = e.Color, BackColor = e.Fondo,
                         Alignment = e.Alineacion, LineAlignment = e.AlineacionVertical, Wrap = e.Ajustar
                     };
                     if (caja != null && !caja.ForeColor.IsEmpty)
@@ -317,11 +317,14 @@ namespace GrapeCity.ActiveReports
                     if (caja != null && caja.Alignment.HasValue)
                         item.Alignment = caja.Alignment == TextAlignment.Center ? StringAlignment.Center
                             : caja.Alignment == TextAlignment.Right ? StringAlignment.Far : StringAlignment.Near;
-                    if (caja != null && caja.CanGrow && s.CanGrow && e.Ajustar)
+                    // A text that fits on one line keeps its height; the item measures that once, for drawing too.
+                    if (caja != null && caja.CanGrow && s.CanGrow && e.Ajustar && !item.UnaLinea())
+                    {
                         r.Height = Math.Max(r.Height, Estilo.Alto(t.Text, e.Fuente, r.Width));
+                        item.Bounds = r;
+                    }
                     if (caja != null && caja.SummaryType == SummaryType.PageCount && caja.SummaryRunning != SummaryRunning.All)
                         totalesPaginas.Add(new KeyValuePair<SectionDocument.TextItem, TextBox>(item, caja));
-                    item.Bounds = r;
                     items.Add(item);
                     marcas[marcas.Count - 1] = Tuple.Create(c, marcas[marcas.Count - 1].Item2, r.Height - c.Height);
                     h = Math.Max(h, r.Bottom > c.Top + c.Height ? r.Bottom : 0);
