@@ -54,19 +54,9 @@ namespace Infragistics.Win.Misc
 		private void Aplicar()
 		{
 			if (appearance == null) return;
-			if (appearance.BackColor.IsEmpty)
-			{
-				ResetBackColor();
-				UseVisualStyleBackColor = true;
-			}
-			else
-			{
-				BackColor = appearance.BackColor;
-				UseVisualStyleBackColor = false;
-			}
-			if (!appearance.ForeColor.IsEmpty) ForeColor = appearance.ForeColor;
-			Font fuente = appearance.FontData.Apply(Font);
-			if (fuente != null) Font = fuente;
+			if (appearance.BackColor.IsEmpty) ResetBackColor();
+			appearance.ApplyTo(this, Font);
+			UseVisualStyleBackColor = appearance.BackColor.IsEmpty;
 			Image imagen = appearance.ResolveImage(imageList);
 			if (imagen != null && !imageSize.IsEmpty && imagen.Size != imageSize)
 				imagen = new Bitmap(imagen, imageSize);
