@@ -6,15 +6,14 @@ namespace DDCssLib
     {
         public StyleSheetRule(string cssText, string name) : this(cssText, name, null) { }
 
+        /// <summary>The base rule's name is not kept: no style of the reports names a rule.</summary>
         public StyleSheetRule(string cssText, string name, string baseName)
         {
             CssText = cssText;
             Name = name;
-            BaseName = baseName;
         }
 
         public string CssText { get; }
         public string Name { get; }
-        public string BaseName { get; }
     }
 }

@@ -107,7 +107,7 @@ namespace GrapeCity.ActiveReports.Document.Section
 {
     public enum PageOrientation { Default, Portrait, Landscape }
 
-    public enum TextAlignment { Left, Center, Right, Justify }
+    public enum TextAlignment { Left, Center, Right }
 
     public class Margins
     {

@@ -360,9 +360,8 @@ namespace Infragistics.Win.UltraWinGrid
 		private readonly UltraGridOverride over = new UltraGridOverride();
 		private readonly GroupByBox groupByBox = new GroupByBox();
 
-		internal UltraGridLayout(UltraGridBase grid) { Grid = grid; }
+		internal UltraGridLayout() { }
 
-		internal readonly UltraGridBase Grid;
 		public BandsCollection Bands { get { return bands; } }
 		public BandsSerializer BandsSerializer { get { return serializer; } }
 		public UltraGridOverride Override { get { return over; } }
@@ -532,7 +531,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 		protected UltraGridBase()
 		{
-			layout = new UltraGridLayout(this);
+			layout = new UltraGridLayout();
 		}
 
 		public object DataSource { get { return dataSource; } set { dataSource = value; Enlazar(); } }
