@@ -261,11 +261,13 @@ namespace Galnelin.Reportes.Contabilidad
             {
                 this.adap.Fill(this.ds_reportes_fiscales_contabilidad1.registro_ventas);
                 
-                // Rows are walked after the fill, so the grid must already be bound to
+                // Only the sales register has detail; the domestic purchases share its table. Rows
+                // are walked after the fill, so the grid must already be bound to
                 // registro_ventas. Blank RTN with a positive total loads consumer-invoice detail;
                 // a total of zero or less loads credit-note detail whatever the RTN is. A row with
                 // an RTN and a positive total gets no detail. A null RTN converts to "" and counts
                 // as blank, but a null importe_total makes Decimal.Parse throw.
+                if (tipo == seleccion.REGISTRO_VENTAS)
                 foreach (UltraGridRow row in ugridDetalle.Rows)
                 {
                     if (string.IsNullOrEmpty(row.Cells["rtn_comprador"].Value.ToString()) 
