@@ -70,6 +70,7 @@ namespace Galnelin.Reportes
             this.cpPool = ConnectionPool.InstanceOf(sConnectionstring);
             this.pscConnection = cpPool.Open();
             this.usaPool = true;
+            this.ReportEnd += new EventHandler(this.CrptComisionMecanicoEditD_ReportEnd);
 
             this.sNumeroFactura = psNumeroFactura;
             this.sSucursal = new Sucursal(this.pscConnection);
@@ -112,6 +113,7 @@ namespace Galnelin.Reportes
             this.cpPool = ConnectionPool.InstanceOf(sConnectionstring);
             this.pscConnection = cpPool.Open();
             this.usaPool = true;
+            this.ReportEnd += new EventHandler(this.CrptComisionMecanicoEditD_ReportEnd);
 
             this.sNumeroFactura = psNumeroFactura;
             this.sSucursal = new Sucursal(this.pscConnection);
