@@ -159,7 +159,7 @@ namespace Galnelin.CuentasxCobrar.Reporte
             this.txtobservaciones.Text = Factura1.Observaciones;
 
 
-            decimal porcentajeImpuesto = Factura1.Impuesto / Factura1.SubTotal * 100;
+            decimal porcentajeImpuesto = Factura1.SubTotal != 0 ? Factura1.Impuesto / Factura1.SubTotal * 100 : 0;
 
             // The tax rate shown in the labels comes from the invoice's own branch record,
             // trimmed, not from the sucursal argument. The two can differ, and the ratio computed
@@ -302,7 +302,7 @@ namespace Galnelin.CuentasxCobrar.Reporte
             this.txtobservaciones.Text = Factura1.Observaciones;
 
 
-            decimal porcentajeImpuesto = Factura1.Impuesto / Factura1.SubTotal * 100;
+            decimal porcentajeImpuesto = Factura1.SubTotal != 0 ? Factura1.Impuesto / Factura1.SubTotal * 100 : 0;
 
 
             Galnelin.Core.Sucursal SucursalImpuesto = new Galnelin.Core.Sucursal(pscConnection);
@@ -433,7 +433,7 @@ namespace Galnelin.CuentasxCobrar.Reporte
             this.txtobservaciones.Text = Factura1.Observaciones;
 
 
-            decimal porcentajeImpuesto = Factura1.Impuesto / Factura1.SubTotal * 100;
+            decimal porcentajeImpuesto = Factura1.SubTotal != 0 ? Factura1.Impuesto / Factura1.SubTotal * 100 : 0;
 
             Galnelin.Core.Sucursal SucursalImpuesto = new Galnelin.Core.Sucursal(pscConnection);
             SucursalImpuesto.RecuperarRegistro(Factura1.Sucursal.Trim());
