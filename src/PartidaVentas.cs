@@ -66,7 +66,7 @@ namespace Galnelin.Reportes
 			//
 			InitializeComponent();
 			TimeSpan Hora;
-			if (Convert.ToString(pfechaComisionDesde)=="" && Convert.ToString(pfechaComisionHasta)=="")
+			if (pfechaComisionDesde == default(DateTime) && pfechaComisionHasta == default(DateTime))
 			{
 				// This is the two-argument form of the function, without a commission range.
 				PgSqlDataAdapter da = new PgSqlDataAdapter("SELECT * FROM funciones.rpt_partidadeventas(:sucursal, :fecha);", pscConnection);
