@@ -161,7 +161,7 @@ namespace Devart.Data.PostgreSql
     }
 
     /// <summary>Walks rows already read, so the connection is free while it is open.</summary>
-    public class PgSqlDataReader
+    public class PgSqlDataReader : IDisposable
     {
         private readonly DataTable table;
         private int row = -1;
@@ -170,6 +170,7 @@ namespace Devart.Data.PostgreSql
 
         public bool Read() { return ++row < table.Rows.Count; }
         public void Close() { row = table.Rows.Count; }
+        public void Dispose() { Close(); }
 
         private object Get(int i)
         {

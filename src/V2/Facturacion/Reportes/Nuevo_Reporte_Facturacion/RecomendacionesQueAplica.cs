@@ -113,8 +113,7 @@ namespace Galnelin.Reportes.V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion
                 // Trim keeps padding around the invoice number out of the lookup; it also requires
                 // nFactura to be non-null, which the constructor guarantees before calling this.
                 pgsqlCommand.Parameters.Add("p_num_factura", PgSqlType.VarChar).Value = nFactura.Trim();
-                PgSqlDataReader psdr = pgsqlCommand.ExecuteReader();
-
+                using (PgSqlDataReader psdr = pgsqlCommand.ExecuteReader())
                 while (psdr.Read())
                 {
                     // Only column 0 is read, as a string product code; a NULL there throws and
@@ -145,8 +144,7 @@ namespace Galnelin.Reportes.V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion
                 
                 PgSqlCommand pgsqlCommand = new PgSqlCommand("select * from public.ft_cargar_recomendaciones_reporte()", psConnection);
                 
-                PgSqlDataReader psdr = pgsqlCommand.ExecuteReader();
-
+                using (PgSqlDataReader psdr = pgsqlCommand.ExecuteReader())
                 while (psdr.Read())
                 {
                     ListaDeRecomendaciones.Add(psdr.GetInt32(0));
