@@ -64,13 +64,14 @@ namespace Galnelin.Reportes.V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion
                 string sQueryRestriccionDetalle = sQueryProductosPertenecientesARestriccion;
                 PgSqlCommand pgsqlCommand = new PgSqlCommand(sQueryRestriccionDetalle, psConnection);
 
-                PgSqlDataReader psdr = pgsqlCommand.ExecuteReader();
-
-                while (psdr.Read() == true)
+                using (PgSqlDataReader psdr = pgsqlCommand.ExecuteReader())
                 {
-                    // The list is never cleared; calling this twice on one instance searches the
-                    // products of both restrictions together.
-                    ListaProductosInRestriccion.Add(psdr.GetString(0));
+                    while (psdr.Read() == true)
+                    {
+                        // The list is never cleared; calling this twice on one instance searches the
+                        // products of both restrictions together.
+                        ListaProductosInRestriccion.Add(psdr.GetString(0));
+                    }
                 }
 
                 Recuperado = true;
