@@ -40,8 +40,7 @@ namespace Galnelin.Reportes.V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion
                 PgSqlCommand pgsqlCommand = new PgSqlCommand(sQuery, psConnection);
 
                 pgsqlCommand.Parameters.Add("p_id", PgSqlType.Int4).Value = id;
-                PgSqlDataReader psdr = pgsqlCommand.ExecuteReader();
-
+                using (PgSqlDataReader psdr = pgsqlCommand.ExecuteReader())
                 // Only the first row is read; an unknown id leaves every field unchanged and
                 // returns false.
                 if (psdr.Read() == true)
