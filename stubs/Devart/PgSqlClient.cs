@@ -112,7 +112,7 @@ namespace Devart.Data.PostgreSql
         internal IEnumerable<PgSqlParameter> Items { get { return items; } }
     }
 
-    public class PgSqlCommand
+    public class PgSqlCommand : IDisposable
     {
         private readonly PgSqlParameterCollection parameters = new PgSqlParameterCollection();
 
@@ -122,6 +122,9 @@ namespace Devart.Data.PostgreSql
         public string CommandText { get; set; }
         public PgSqlConnection Connection { get; set; }
         public PgSqlParameterCollection Parameters { get { return parameters; } }
+
+        /// <summary>Nothing to release: each call builds and disposes its own Npgsql command.</summary>
+        public void Dispose() { }
 
         internal NpgsqlCommand ToNpgsql()
         {

@@ -40,17 +40,19 @@ namespace Galnelin.Reportes.V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion
                 try
                 {
                     string sQuery = "select * from public.ft_carga_cambio_lleva_rutero (:p_ticket_id, :p_num_fact);";
-                    PgSqlCommand pgsqlCommand = new PgSqlCommand(sQuery, psConnection);
-
-                    pgsqlCommand.Parameters.Add("p_ticket_id", PgSqlType.Int4).Value = Ticket.TicketID;
-                    // Passed untrimmed, unlike the invoice lookups in RecomendacionesQueAplica.
-                    pgsqlCommand.Parameters.Add("p_num_fact", PgSqlType.VarChar).Value = NumeroFactura;
-                    PgSqlDataReader psdr = pgsqlCommand.ExecuteReader();
-
-                    if (psdr.Read()==true)
+                    using (PgSqlCommand pgsqlCommand = new PgSqlCommand(sQuery, psConnection))
                     {
-                        txtCambio.Value = psdr.GetDecimal(0);
-                        lblNombreRutero.Text = psdr.GetString(1);
+                        pgsqlCommand.Parameters.Add("p_ticket_id", PgSqlType.Int4).Value = Ticket.TicketID;
+                        // Passed untrimmed, unlike the invoice lookups in RecomendacionesQueAplica.
+                        pgsqlCommand.Parameters.Add("p_num_fact", PgSqlType.VarChar).Value = NumeroFactura;
+                        using (PgSqlDataReader psdr = pgsqlCommand.ExecuteReader())
+                        {
+                            if (psdr.Read()==true)
+                            {
+                                txtCambio.Value = psdr.GetDecimal(0);
+                                lblNombreRutero.Text = psdr.GetString(1);
+                            }
+                        }
                     }
 
                 }
