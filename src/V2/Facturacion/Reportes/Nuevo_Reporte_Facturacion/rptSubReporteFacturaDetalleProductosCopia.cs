@@ -104,7 +104,8 @@ namespace Galnelin.Reportes.V2.Facturacion.Reportes.Nuevo_Reporte_Facturacion
             dcCmdValidacion.Parameters.Add("p_num_fact", PgSqlType.VarChar).Value = numerofactura;
             dcCmdValidacion.Parameters.Add("p_num_transaccion", PgSqlType.Integer).Value = num_transaccion;
 
-            return Convert.ToBoolean(dcCmdValidacion.ExecuteScalar());
+            object resultado = dcCmdValidacion.ExecuteScalar();
+            return resultado != DBNull.Value && Convert.ToBoolean(resultado);
         }
 		protected override void Dispose(bool disposing)
 		{
