@@ -47,6 +47,7 @@ namespace Galnelin.Reportes.V2.Facturacion.Vendedores
                 this.Text = "Resumen de Ventas x Vendedor";
                 this.ultraLabel4.Visible = false;
                 this.txtVendedor.Visible = false;
+                this.lblParametro.Text = "Sucursal:";
             }
         }
 
