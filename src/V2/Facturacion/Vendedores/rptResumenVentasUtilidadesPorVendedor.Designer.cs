@@ -425,6 +425,7 @@ namespace Galnelin.Reportes.V2.Facturacion.Vendedores
             this.ventas_promedio1.OutputFormat = resources.GetString("ventas_promedio1.OutputFormat");
             this.ventas_promedio1.Style = "text-align: center; font-weight: bold; font-size: 9.75pt; font-family: Tahoma; ";
             this.ventas_promedio1.SummaryRunning = SummaryRunning.All;
+            this.ventas_promedio1.SummaryType = SummaryType.GrandTotal;
             this.ventas_promedio1.Text = "ventas_promedio1";
             this.ventas_promedio1.Top = 0f;
             this.ventas_promedio1.Width = 0.9375f;
