@@ -178,7 +178,7 @@ namespace Galnelin.Reportes
             dtTabla.Columns.Add( "Nombre", System.Type.GetType( "System.String" ) );
             try
             {
-                PgSqlDataReader pdrDatos = pscDatos.ExecuteReader();
+                using( PgSqlDataReader pdrDatos = pscDatos.ExecuteReader() )
                 while( pdrDatos.Read() )
                 {
                     DataRow drFila = dtTabla.NewRow();
@@ -192,6 +192,10 @@ namespace Galnelin.Reportes
                 // Any failure, including a null in either column, reaches the caller as a
                 // GalnelinException carrying only the original message.
                 throw new GalnelinException( e.Message );
+            }
+            finally
+            {
+                pscDatos.Dispose();
             }
         }
 
