@@ -284,6 +284,11 @@ namespace Galnelin.Reportes
 			if (txtCodigoMecanico.Text.Trim() != "") sCodigoMecanico = txtCodigoMecanico.Text.Trim();
 			// Each press opens a new report window under the same MDI parent, using the dates and
 			// code as they stand at that moment.
+			if (!(cbxFechaInicio.Value is DateTime) || !(cbxFechaFinal.Value is DateTime))
+			{
+				MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
 			new frmReporteador(new rptComisionesMecanicos(pscConnection, sSucursal.NumSucursal, (DateTime)cbxFechaInicio.Value, (DateTime)cbxFechaFinal.Value, sCodigoMecanico)) { MdiParent = MdiParent }.Show();
 		}
 
