@@ -229,8 +229,14 @@ namespace Galnelin.Reportes
 		private void cmdImprimir_Click(object sender, System.EventArgs e)
 		{
 
-			// The year box edits as an integer, so an empty box leaves Value unset and the int
-			// cast fails before the viewer opens.
+			// The year box edits as an integer, so an empty box leaves Value unset; the user is
+			// asked for a year before the viewer opens.
+			if (this.txtAno.Value == null || this.txtAno.Value is DBNull)
+			{
+				MessageBox.Show("Debe ingresar el año a listar.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				this.txtAno.Focus();
+				return;
+			}
 			frmReporteador lfrm = new frmReporteador(new rptComisionesMensualesMecanicos(pscConnection, (string) this.sSucursal.NumSucursal, (int) this.txtAno.Value));
 			// Sharing this form's MdiParent makes the viewer a sibling window, so it stays open
 			// after this dialog closes.
