@@ -232,7 +232,13 @@ namespace Galnelin.Reportes
 		{
 
 			// The report gets the branch number from the loaded record, not the raw argument, and
-			// the int cast throws if no year was entered.
+			// nothing is printed if no year was entered.
+			if (this.txtAno.Value == null || this.txtAno.Value is DBNull)
+			{
+				MessageBox.Show("Debe ingresar el año a listar.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				this.txtAno.Focus();
+				return;
+			}
 			frmReporteador lfrm = new frmReporteador(new rptComisionesMensualesVendedores(pscConnection, (string) this.sSucursal.NumSucursal, (int) this.txtAno.Value));
 			// The viewer joins the same MDI parent, so it outlives this dialog and keeps using
 			// pscConnection; when that connection came from the pool, closing this dialog first
