@@ -281,9 +281,14 @@ namespace Galnelin.Reportes
             if (this.txtCodigoVendedor.Text.Trim() != "")
             { cCodigoVendedor = this.txtCodigoVendedor.Text.Trim(); }
 
-            // The casts throw if a date editor is empty, since Value is then not a DateTime. The
+            // An empty date editor stops the print, since Value is then not a DateTime. The
             // report shares this form's connection, so closing the form can leave an open report
             // with a returned pooled connection.
+            if (!(this.cbxFechaInicio.Value is DateTime) || !(this.cbxFechaFinal.Value is DateTime))
+            {
+                MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             rptComisionesVendedores rComisionesVendedores = new rptComisionesVendedores(pscConnection, this.sSucursal.NumSucursal,
                                                                                                     (DateTime)this.cbxFechaInicio.Value,
                                                                                                     (DateTime)this.cbxFechaFinal.Value, 
