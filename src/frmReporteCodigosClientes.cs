@@ -215,7 +215,7 @@ namespace Galnelin.Reportes
 			// Cleared first so a reload does not duplicate rows.
 			dtTable.Clear();
 			
-			PgSqlDataReader drReader;
+			PgSqlDataReader drReader = null;
 			try
 			{
 				drReader = psCommand.ExecuteReader();
@@ -233,6 +233,11 @@ namespace Galnelin.Reportes
 			{
 				// A failure shows the message and keeps whatever rows were read before it.
 				MessageBox.Show(ex.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			}
+			finally
+			{
+				if (drReader != null && !drReader.IsClosed)
+					drReader.Close();
 			}
 		}
 		
