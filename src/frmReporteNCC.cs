@@ -272,8 +272,12 @@ namespace Galnelin.Reportes
 		
 		private void cmdImprimir_Click(object sender, System.EventArgs e) 
 		{
-			// The casts assume both date editors hold a value; an empty editor makes the cast
-			// fail. The report keeps using this form's connection after the form is shown.
+			// The dates are only cast once both editors hold a value.
+			if (!(cbxFechaInicio.Value is DateTime) || !(cbxFechaFinal.Value is DateTime))
+			{
+				MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
 			frmReporteador frmRep = new frmReporteador(new rptListadoNCC(pscConnection, sSucursal.NumSucursal, (DateTime)cbxFechaInicio.Value, (DateTime)cbxFechaFinal.Value, chkPendientes.Checked));
 			// The report opens as a sibling under the same MDI parent, so closing this dialog does
 			// not close the report.
