@@ -329,8 +329,13 @@ namespace Galnelin.Reportes
 
         private void cmdImprimir_Click(object sender, System.EventArgs e)
         {
-            // The casts assume both date editors hold a value; an empty editor makes the cast
-            // fail. The city code sent is the trimmed text of the combo, not a selected row.
+            // Both date editors must hold a value before the report is built. The city code sent
+            // is the trimmed text of the combo, not a selected row.
+            if (!(cbxFechaInicio.Value is DateTime) || !(cbxFechaFinal.Value is DateTime))
+            {
+                MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             GrapeCity.ActiveReports.SectionReport report = new rptListadoNCND(pscConnection, sSucursal.NumSucursal, (DateTime)cbxFechaInicio.Value, (DateTime)cbxFechaFinal.Value, cbxCiudad.Text.Trim());
 
             frmReporteador frmR = new frmReporteador(report);
