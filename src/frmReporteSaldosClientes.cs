@@ -248,8 +248,13 @@ namespace Galnelin.Reportes
     {
       Form frmImpresion;
       
-      // Throws if no branch is chosen, since Value is then null. Each press opens another preview
+      // Nothing is printed if no branch is chosen, since Value is then null. Each press opens another preview
       // window sharing the same connection.
+      if (this.cbxCiudad.Value == null)
+      {
+        MessageBox.Show("Seleccione una sucursal", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        return;
+      }
       rptSaldosClientes objReporte = new rptSaldosClientes(this.pscConnection, this.cbxCiudad.Value.ToString().Trim());
       frmImpresion = new frmReporteador(objReporte);
 
