@@ -326,6 +326,8 @@ namespace Galnelin.Reportes
       if (!bCuentasxPagar)
       {
         this.LlenarComboBox();
+        //por default se toma la plaza del Distrito
+        this.cbxCiudad.Text = "1";
       }
     }
 
