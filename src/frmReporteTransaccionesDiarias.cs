@@ -298,8 +298,13 @@ namespace Galnelin.Reportes
 
 		private void cmdImprimir_Click(object sender, System.EventArgs e)
 		{
-			// The combo text is trimmed so padded branch codes match; a null date value makes the
-			// DateTime cast throw, and the range order is not checked.
+			// The combo text is trimmed so padded branch codes match; an empty date stops the
+			// print, and the range order is not checked.
+			if (!(cbxFechaInicio.Value is System.DateTime) || !(cbxFechaFinal.Value is System.DateTime))
+			{
+				MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
 			frmReporteador pfReporteador = new frmReporteador( new rptTransaccionesDiarias( pscConnection, cbxCiudad.Text.Trim(), (System.DateTime)cbxFechaInicio.Value, (System.DateTime)cbxFechaFinal.Value ));
 			// Sharing the MDI parent opens the viewer beside this dialog instead of inside it, so
 			// the dialog can stay open for another run.
