@@ -489,7 +489,7 @@ namespace Galnelin.Reportes
             ultraTreeNode13,
             ultraTreeNode14,
             ultraTreeNode15});
-            _override1.SelectionType = Infragistics.Win.UltraWinTree.SelectType.None;
+            _override1.SelectionType = Infragistics.Win.UltraWinTree.SelectType.Single;
             this.tReportes.Override = _override1;
             this.tReportes.Size = new System.Drawing.Size(284, 408);
             this.tReportes.TabIndex = 0;
@@ -543,6 +543,8 @@ namespace Galnelin.Reportes
 
             // The key compared here must match the node keys set in InitializeComponent, or the
             // preview does nothing.
+            if (tReportes.SelectedNodes.Count == 0)
+                return;
             skey = tReportes.SelectedNodes[0].Key;
             if (skey == "b_ajustes")
             {

@@ -1,6 +1,5 @@
 // Stand-in for Infragistics.Win.UltraWinTree: a WinForms TreeView whose nodes carry a Key, with the
-// AfterSelect event giving the new selection and SelectedNodes. Single selection always works, as the
-// screen's code relies on a selected node.
+// AfterSelect event giving the new selection and SelectedNodes, with single selection.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-	public enum SelectType { None }
+	public enum SelectType { None, Single }
 
 	public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
 
@@ -21,6 +20,7 @@ namespace Infragistics.Win.UltraWinTree
 	{
 		private readonly List<UltraTreeNode> nodos = new List<UltraTreeNode>();
 		internal SelectedNodesCollection(UltraTreeNode nodo) { if (nodo != null) nodos.Add(nodo); }
+		public int Count { get { return nodos.Count; } }
 		public UltraTreeNode this[int index] { get { return nodos[index]; } }
 	}
 
