@@ -412,17 +412,27 @@ namespace Galnelin.Reportes
 			psqlComando.Parameters.Add("fecha", PgSqlType.TimeStamp).Value = (DateTime)cbxFecha.Value;
 			psqlComando2.Parameters.Add("fecha", PgSqlType.TimeStamp).Value = (DateTime)cbxFecha.Value;
 
-			// The two updates run one after the other with no transaction. If the second fails,
-			// the invoices stay posted under the number while the returns are not, and the empty
-			// catch hides that failure from the user.
+			// The two updates run in one transaction. If either fails, both are rolled back and
+			// the error is shown to the user.
+			PgSqlTransaction trx = pscConnection.BeginTransaction();
 			try
 			{
+				psqlComando.Transaction = trx;
+				psqlComando2.Transaction = trx;
 				psqlComando.ExecuteScalar();
 				psqlComando2.ExecuteScalar();
+				trx.Commit();
 				MessageBox.Show("Numero de Partida creada : " + iNumeroPartida.ToString());
 		
 			}
-			catch{}
+			catch(Exception E)
+			{
+				if (trx.Connection != null)
+				{
+					trx.Rollback();
+				}
+				MessageBox.Show("Error: Ocurrió un error al ejecutar el comando.\n\n" + E.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			
 		}
 

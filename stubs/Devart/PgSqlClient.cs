@@ -46,16 +46,19 @@ namespace Devart.Data.PostgreSql
 
         public PgSqlTransaction BeginTransaction()
         {
-            return new PgSqlTransaction(PgSqlCommand.Wrap(() => Npgsql.BeginTransaction()));
+            return new PgSqlTransaction(this, PgSqlCommand.Wrap(() => Npgsql.BeginTransaction()));
         }
     }
 
     public class PgSqlTransaction
     {
-        private readonly NpgsqlTransaction transaction;
-        internal PgSqlTransaction(NpgsqlTransaction transaction) { this.transaction = transaction; }
-        public void Commit() { PgSqlCommand.Wrap(() => { transaction.Commit(); return 0; }); }
-        public void Rollback() { PgSqlCommand.Wrap(() => { transaction.Rollback(); return 0; }); }
+        private readonly PgSqlConnection connection;
+        internal readonly NpgsqlTransaction Npgsql;
+        internal PgSqlTransaction(PgSqlConnection connection, NpgsqlTransaction transaction) { this.connection = connection; Npgsql = transaction; }
+        /// <summary>The connection while the transaction is pending; null once it is committed or rolled back.</summary>
+        public PgSqlConnection Connection { get { return Npgsql.IsCompleted ? null : connection; } }
+        public void Commit() { PgSqlCommand.Wrap(() => { Npgsql.Commit(); return 0; }); }
+        public void Rollback() { PgSqlCommand.Wrap(() => { Npgsql.Rollback(); return 0; }); }
     }
 
     public class PgSqlParameter
@@ -121,6 +124,7 @@ namespace Devart.Data.PostgreSql
 
         public string CommandText { get; set; }
         public PgSqlConnection Connection { get; set; }
+        public PgSqlTransaction Transaction { get; set; }
         public PgSqlParameterCollection Parameters { get { return parameters; } }
 
         /// <summary>Nothing to release: each call builds and disposes its own Npgsql command.</summary>
@@ -128,7 +132,7 @@ namespace Devart.Data.PostgreSql
 
         internal NpgsqlCommand ToNpgsql()
         {
-            NpgsqlCommand command = new NpgsqlCommand(CommandText, Connection == null ? null : Connection.Npgsql);
+            NpgsqlCommand command = new NpgsqlCommand(CommandText, Connection == null ? null : Connection.Npgsql, Transaction == null ? null : Transaction.Npgsql);
             foreach (PgSqlParameter p in parameters.Items)
                 command.Parameters.Add(p.ToNpgsql());
             return command;
