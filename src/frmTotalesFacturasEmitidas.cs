@@ -378,6 +378,12 @@ namespace Galnelin.Reportes
         private void ImprimirReporteNotasCredito()
         {
             SectionReport srReporte = null;
+            if (this.cbxCaja.Value == null)
+            {
+                MessageBox.Show("¡Debe Seleccionar una Opcion de Caja!");
+                this.cbxCaja.Focus();
+                return;
+            }
             string lscCaja = this.cbxCaja.Value.ToString();
             srReporte = new Galnelin.CuentasxCobrar.Reportes.rptListadoNotasCredito(this.pscConnection, this.sSucursal.NumSucursal, Convert.ToDateTime(this.cbxFecha.Value), lscCaja);
             frmReporteador f = new frmReporteador(srReporte);
