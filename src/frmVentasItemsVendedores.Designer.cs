@@ -247,6 +247,12 @@ namespace Galnelin.Reportes
 				lsCodigoVendedor = this.txtCodigoVendedor.Text.Trim();
 			}
 
+			if (!(this.cbxFechaInicio.Value is DateTime) || !(this.cbxFechaFinal.Value is DateTime))
+			{
+				MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
+
 			rptVentasItemsVendedores reporteVentasItemsVendedores =
 				new rptVentasItemsVendedores(pscConnection,
 											 sSucursal.NumSucursal,
