@@ -26,6 +26,7 @@ namespace Galnelin.Reportes
 		private Core.ConnectionPool cpPool;
 		private bool usaPool;
 		private Devart.Data.PostgreSql.PgSqlConnection pscConnection;
+		private bool abrioConexion;
 		private Core.Sucursal sSucursal;
 
         /// <summary>
@@ -227,16 +228,21 @@ namespace Galnelin.Reportes
         /// </summary>
         private void frmVentasPerdidas2_Load(object sender, EventArgs e)
         {
-            pscConnection.Open();
+            if (pscConnection.State != System.Data.ConnectionState.Open)
+            {
+                pscConnection.Open();
+                abrioConexion = true;
+            }
         }
 
 		/// <summary>
-		/// Closes the connection when the form closes, even if the caller passed it in and still
-		/// holds it.
+		/// Closes the connection when the form closes, unless the caller passed it in already open
+		/// and still holds it.
 		/// </summary>
 		private void frmVentasPerdidas2_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-            pscConnection.Close();
+            if (usaPool || abrioConexion)
+                pscConnection.Close();
 		}
 
 		/// <summary>
