@@ -271,6 +271,12 @@ namespace Galnelin.Reportes
 
             // Both date editors must hold a value, because casting a null Value to DateTime
             // throws. The text boxes are passed exactly as typed, even when empty.
+            if (!(cbxFecha.Value is DateTime) || !(cbxFecha1.Value is DateTime))
+            {
+                MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
             rpcConsolidadoPedidosDev = new rptCompararTransferencia(pscConnection, txtSucursal.Text, txtCodigoProducto.Text, (DateTime)cbxFecha.Value, (DateTime)cbxFecha1.Value, txtNumeroTransferencia.Text);
 
             // The report is run before it is handed to the viewer, so the viewer gets a report
