@@ -149,14 +149,29 @@ namespace Galnelin.Reportes
             pscConnection = cpPool.Open();
             usaPool = true;
 
-            // This constructor does not set the barcodes, note number or title, so those keep
-            // their designer values.
+            // The barcodes, note number and title are set as in the other constructors.
             this.sNumeroDocumento = psNumeroDocumento;
 
             this.sSucursal = new Sucursal(pscConnection);
             this.sSucursal.RecuperarRegistro(psSucursal);
 
             this.pictEncabezadoGALNELINAutoparts.Image = ToImage(this.sSucursal.Imagen_Sucursal);
+            this.barcode1.Text = "CD$$" + psNumeroDocumento;
+            this.barcode2.Text = "CD$$" + psNumeroDocumento;
+
+            Galnelin.Core.CambioDevolucion mCambioDevolucion = new CambioDevolucion(pscConnection);
+            if (mCambioDevolucion.RecuperarRegistro2(psNumeroDocumento, psSucursal))
+            {
+                txtNumNota.Text = mCambioDevolucion.NumeroDocumentoCorrelativo;
+                if (mCambioDevolucion.TipoNotaCorrelativa == (int)modCambioDevolucion.ENUM_TIPO_NOTA.Debito)
+                {
+                    lblTituloDocumento.Text = "NOTA DE DEBITO";
+                }
+                else if (mCambioDevolucion.TipoNotaCorrelativa == (int)modCambioDevolucion.ENUM_TIPO_NOTA.Credito)
+                {
+                    lblTituloDocumento.Text = "NOTA DE CREDITO";
+                }
+            }
 
             this.CargarDatos();
         }
