@@ -17,8 +17,8 @@ namespace Galnelin.Reportes
 	{
 
         /// <summary>
-        /// Shared by the branch lookup and CargarDatos; both constructors close it once data is
-        /// loaded.
+        /// Shared by the branch lookup and CargarDatos; it is closed once data is loaded unless the
+        /// caller supplied it already open.
         /// </summary>
         private PgSqlConnection pscConnection;
         private ConnectionPool cpPool = null;
@@ -39,6 +39,7 @@ namespace Galnelin.Reportes
             InitializeComponent();
 
             pscConnection = ppscConnection;
+            bool bAbiertaPorLlamador = pscConnection.State == ConnectionState.Open;
             usaPool = false;
 
             sSucursal = new Sucursal(pscConnection);
@@ -49,8 +50,9 @@ namespace Galnelin.Reportes
             CargarDatos();
 
             // The data is already filled into a DataSet, so the report renders without an open
-            // connection.
-            pscConnection.Close();
+            // connection; a connection the caller passed in open is left open for the caller.
+            if (!bAbiertaPorLlamador)
+                pscConnection.Close();
         }
 
         /// <summary>
