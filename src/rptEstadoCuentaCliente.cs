@@ -129,8 +129,7 @@ namespace Galnelin.Reportes
             lblLimiteCredito.Visible = txtLimiteCredito.Visible = true;
             ClienteCredito cliente = new ClienteCredito(pscConnection);
             cliente.RecuperarRegistro(psCuentaCredito);
-            // Assigning Value here sets the branch text, although the control's DataField is also
-            // bound to "cuentacredito".
+            // Assigning Value here sets the branch text; the control has no DataField binding.
             txtSucursal.Value = cliente.Sucursal;
             txtLimiteCredito.Value = cliente.LimiteCredito;
             CargarDatos();
@@ -1170,7 +1169,7 @@ namespace Galnelin.Reportes
             // txtSucursal
             // 
             this.txtSucursal.CanGrow = false;
-            this.txtSucursal.DataField = "cuentacredito";
+            this.txtSucursal.DataField = "";
             this.txtSucursal.Height = 0.2F;
             this.txtSucursal.Left = 7.01F;
             this.txtSucursal.Name = "txtSucursal";
@@ -1395,13 +1394,17 @@ namespace Galnelin.Reportes
                 dtFiltered.Columns.Add("credito", typeof(decimal));
                 dtFiltered.Columns.Add("numeroorden", typeof(string));
                 dtFiltered.Columns.Add("numerodocumentoref", typeof(string));
+                ArrayList referencias = new ArrayList();
                 for (int i = 0; i < facturas.Count; i++)
                 {
                     string invoice = ((DataRow)(facturas[i]))["numerodocumentoref"].ToString();
+                    if (referencias.Contains(invoice))
+                        continue;
+                    referencias.Add(invoice);
                     // Collects every row sharing this row's reference, ordered by document type
                     // then issue date, so payments and notes print right under the invoice they
-                    // settle. A reference that appears on two FACT or N/D rows is collected twice,
-                    // and its rows are added twice. Rows whose reference has no FACT or N/D row
+                    // settle. A reference that appears on two FACT or N/D rows is collected once.
+                    // Rows whose reference has no FACT or N/D row
                     // are left out entirely.
                     foreach (DataRow dr in dsDatos.Tables[0].Select("numerodocumentoref = '" + invoice + "'", "tipodocumento, fechaemision"))
                     {
@@ -1533,9 +1536,13 @@ namespace Galnelin.Reportes
                 dtFiltered.Columns.Add("credito", typeof(decimal));
                 dtFiltered.Columns.Add("numeroorden", typeof(string));
                 dtFiltered.Columns.Add("numerodocumentoref", typeof(string));
+                ArrayList referencias = new ArrayList();
                 for (int i = 0; i < facturas.Count; i++)
                 {
                     string invoice = ((DataRow)(facturas[i]))["numerodocumentoref"].ToString();
+                    if (referencias.Contains(invoice))
+                        continue;
+                    referencias.Add(invoice);
                     foreach (DataRow dr in dsDatos.Tables[0].Select("numerodocumentoref = '" + invoice + "'", "tipodocumento, fechaemision"))
                     {
                         dtFiltered.Rows.Add(dr.ItemArray);
