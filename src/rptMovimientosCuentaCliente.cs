@@ -133,11 +133,17 @@ namespace Galnelin.Reportes
             dtDatosReporte.Columns.Add("numeroorden", typeof(string));
             dtDatosReporte.Columns.Add("numerodocumentoref", typeof(string));
 
+            ArrayList alReferenciasAgregadas = new ArrayList();
             for (int i = 0; i < alFacturasQPresentanCargoOCredito.Count; i++)
             {
                 string sNumeroDocumentoRef = ((DataRow)alFacturasQPresentanCargoOCredito[i])["numerodocumentoref"].ToString();
+                if (alReferenciasAgregadas.Contains(sNumeroDocumentoRef))
+                {
+                    continue;
+                }
+                alReferenciasAgregadas.Add(sNumeroDocumentoRef);
 
-                // Each FACT or N/D row pulls in every row sharing its numerodocumentoref, ordered
+                // The first FACT or N/D row of each reference pulls in every row sharing it, ordered
                 // by tipodocumento and then fechaemision. Rows of one reference stay next to each
                 // other, as GroupHeader1 expects.
                 foreach (DataRow drFila in dsDataSet.Tables[0].Select("numerodocumentoref = '" + sNumeroDocumentoRef + "'", "tipodocumento, fechaemision"))
@@ -1430,11 +1436,17 @@ namespace Galnelin.Reportes
 			dtDatosReporte.Columns.Add( "numeroorden", typeof( string ) );
 			dtDatosReporte.Columns.Add( "numerodocumentoref", typeof( string ) );
 
+			ArrayList alReferenciasAgregadas = new ArrayList();
 			for ( int i = 0; i < alFacturasQPresentanCargoOCredito.Count; i++ )
 			{
 				string sNumeroDocumentoRef = ((DataRow)alFacturasQPresentanCargoOCredito[i])["numerodocumentoref"].ToString();
+				if ( alReferenciasAgregadas.Contains( sNumeroDocumentoRef ) )
+				{
+					continue;
+				}
+				alReferenciasAgregadas.Add( sNumeroDocumentoRef );
 
-				// Each FACT or N/D row pulls in every row sharing its numerodocumentoref, ordered
+				// The first FACT or N/D row of each reference pulls in every row sharing it, ordered
 				// by tipodocumento and then fechaemision. Rows of one reference therefore stay
 				// next to each other, which GroupHeader1 needs because it groups on
 				// numerodocumentoref.
