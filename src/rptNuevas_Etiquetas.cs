@@ -44,7 +44,7 @@ namespace Galnelin.Reportes
         private int iCantidadEtiquetasPorFila = 1;
 
         /// <summary>
-        /// Single product constructor. It sets scalar product fields but never assigns
+        /// Single product constructor. It sets scalar product fields and a one-row
         /// dtListaProductos, which the start-up handler iterates.
         /// </summary>
         public rptNuevas_Etiquetas(PgSqlConnection pConnection, string pNumeroDocumento, string pCodigoProveedor, string pSucursal, string pCodigoProducto, string pOem, int pCantidad, int pCantidadEtiquetasPorFila, UsersLogin ulLogin)
@@ -62,6 +62,12 @@ namespace Galnelin.Reportes
             sCodigoProducto = pCodigoProducto;
             sOem = pOem;
             iCantidad = pCantidad;
+            dtListaProductos = new DataTable();
+            dtListaProductos.Columns.Add("descripcion_oem");
+            dtListaProductos.Columns.Add("codigoproducto");
+            dtListaProductos.Columns.Add("oem");
+            dtListaProductos.Columns.Add("cantidad", typeof(int));
+            dtListaProductos.Rows.Add(pOem, pCodigoProducto, pOem, pCantidad);
             this.iCantidadEtiquetasPorFila = pCantidadEtiquetasPorFila;
             // The barcode's designed size is captured at construction, before any data binding.
             tamanio1 = barcode2.Size;
@@ -123,7 +129,7 @@ namespace Galnelin.Reportes
         {
             // Only the range constructor sets bReporteNuevoEtiquetas; the other two constructors
             // default it to false and take the list path, which reads dtListaProductos. The first
-            // constructor never sets that table, so this path needs it to be non-null.
+            // constructor fills that table with a single row for its one product.
             if (!bReporteNuevoEtiquetas)
             {
                 dsData = new DataSet();
