@@ -104,12 +104,13 @@ namespace Galnelin.Reportes
             CargarDatos();
         }
         /// <summary>
-        /// This overload never sets proTipoReporte, so it stays null when CargarDatos runs. That
-        /// takes the per-register branch with a null cajaid.
+        /// This overload sets proTipoReporte to "Todas", so CargarDatos runs the all-register
+        /// query.
         /// </summary>
         public rptTotalesFacturasEmitidasD(string sConnectionstring, string psSucursal, DateTime pdtFecha)
         {
             InitializeComponent();
+            proTipoReporte = "Todas";
             // Here the connection is taken from a pool, and the report owns it. ReportEnd hands it
             // back, so the connection stays open until the report has finished running.
             cpPool = ConnectionPool.InstanceOf(sConnectionstring);
@@ -1002,7 +1003,7 @@ namespace Galnelin.Reportes
     "r-set: 0";
 			this.txtSubTotal.SummaryGroup = "GroupHeader1";
 			this.txtSubTotal.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
-			this.txtSubTotal.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.PageTotal;
+			this.txtSubTotal.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtSubTotal.Text = null;
 			this.txtSubTotal.Top = 0F;
 			this.txtSubTotal.Width = 1F;
@@ -1019,7 +1020,7 @@ namespace Galnelin.Reportes
     "r-set: 0";
 			this.txtTotalCredito.SummaryGroup = "GroupHeader1";
 			this.txtTotalCredito.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
-			this.txtTotalCredito.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.PageTotal;
+			this.txtTotalCredito.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTotalCredito.Text = null;
 			this.txtTotalCredito.Top = 0F;
 			this.txtTotalCredito.Width = 1.0625F;
@@ -1036,7 +1037,7 @@ namespace Galnelin.Reportes
     "r-set: 0";
 			this.txtTotalContado.SummaryGroup = "GroupHeader1";
 			this.txtTotalContado.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
-			this.txtTotalContado.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.PageTotal;
+			this.txtTotalContado.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtTotalContado.Text = null;
 			this.txtTotalContado.Top = 0F;
 			this.txtTotalContado.Width = 1.0625F;
@@ -1053,7 +1054,7 @@ namespace Galnelin.Reportes
     "r-set: 0";
 			this.txtComisionMecanico.SummaryGroup = "GroupHeader1";
 			this.txtComisionMecanico.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
-			this.txtComisionMecanico.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.PageTotal;
+			this.txtComisionMecanico.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.txtComisionMecanico.Text = null;
 			this.txtComisionMecanico.Top = 0F;
 			this.txtComisionMecanico.Width = 0.75F;
