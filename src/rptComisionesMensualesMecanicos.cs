@@ -93,7 +93,8 @@ namespace Galnelin.Reportes
 
         /// <summary>
         /// The caller owns this connection. It is opened only to load the branch and the data, then
-        /// closed; it is not returned or released when the report ends.
+        /// closed unless the caller passed it in open; it is not returned or released when the
+        /// report ends.
         /// </summary>
         public rptComisionesMensualesMecanicos(Devart.Data.PostgreSql.PgSqlConnection ppscConnection, string psSucursal, int piAno)
 		{
@@ -101,6 +102,7 @@ namespace Galnelin.Reportes
 
 			pscConnection = ppscConnection;
 			usaPool = false;
+			bool bAbiertaPorLlamador = this.pscConnection.State == ConnectionState.Open;
 			// The data is filled into a DataTable before the connection closes, so rendering the
 			// report needs no open connection.
 			this.pscConnection.Open();
@@ -108,7 +110,8 @@ namespace Galnelin.Reportes
 			sSucursal.RecuperarRegistro(psSucursal);
 			iAno = piAno;
 			this.CargarDatos();
-			this.pscConnection.Close();
+			if (!bAbiertaPorLlamador)
+				this.pscConnection.Close();
 		}
         /// <summary>
         /// Takes its connection from the pool. That connection stays checked out until ReportEnd
