@@ -48,9 +48,8 @@ namespace Galnelin.Reportes
 			Item(comisiones, "Comisiones acumuladas por vendedor", () => new frmComisionesAcumuladasVendedores(conexion, suc));
 			Item(comisiones, "Comisiones de mecánicos", () => new frmComisionesMecanicos(conexion, suc));
 			Item(comisiones, "Comisiones de vendedores", () => new frmComisionesVendedores(conexion, suc));
-			// These two reports close the connection they are given once loaded: the screens take one of their own.
-			Item(comisiones, "Comisiones mensuales de mecánicos", () => new frmComisionesMensualesMecanicos(conexion.ConnectionString, suc));
-			Item(comisiones, "Comisiones mensuales de vendedores", () => new frmComisionesMensualesVendedores(conexion.ConnectionString, suc));
+			Item(comisiones, "Comisiones mensuales de mecánicos", () => new frmComisionesMensualesMecanicos(conexion, suc));
+			Item(comisiones, "Comisiones mensuales de vendedores", () => new frmComisionesMensualesVendedores(conexion, suc));
 			Documento(documentos, "Comprobante de comisiones de mecánico", new[] { "Factura o documento No.", "Factura modificada (CD)", "Cajero", "Caja", "ORIGINAL o COPIA" },
 				v =>
 				{

@@ -103,17 +103,17 @@ namespace Galnelin.Reportes.Tests
 			// in the same city; KN6 is of another city and KN4 of a void invoice.
 			Assert.Contains("|130.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|130.00|0.00|0.00|JUAN PEREZ|KM1|" +
 				"85.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|40.00|25.00|20.00|0.00|0.00|PEDRO LOPEZ|KM2|215.00|", textos);
-			// Its report closes the connection it loads with: the screen takes its own, not the program's.
 			Assert.Equal(ConnectionState.Open, conexion.State);
 		}
 
 		[Fact]
-		public void LasMensualesDeVendedoresSonLasDeLaSucursal()
+		public void LasMensualesDeVendedoresSonLasDeLaSucursalYDejanAbiertaLaConexionDelPrograma()
 		{
 			string textos = Mensuales("Comisiones mensuales de vendedores");
 			// KV2's 999 on K2's invoice stays out.
 			Assert.Contains("|90.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|90.00|0.00|0.00|ANA GOMEZ|KV1|" +
 				"15.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|15.00|0.00|0.00|0.00|LUIS DIAZ|KV2|105.00|", textos);
+			Assert.Equal(ConnectionState.Open, conexion.State);
 		}
 
 		/// <summary>Runs accion while a timer closes the message box it shows; returns the box's text.</summary>
