@@ -307,6 +307,7 @@ namespace Galnelin.Reportes
         private void frmReporteNCND_Load(object sender, EventArgs e)
         {
             LlenarComboBox();
+            cbxCiudad.Text = "1";
         }
 
         private void frmReporteNCND_Closing(object sender, System.ComponentModel.CancelEventArgs e)
