@@ -235,8 +235,13 @@ namespace Galnelin.Reportes
 
         private void cmdImprimir_Click(object sender, System.EventArgs e)
         {
-            // Both date editors must hold a date, because the casts require a non-null Value. The
-            // report receives this form's connection and branch number.
+            // Both date editors must hold a date before the casts. The report receives this form's
+            // connection and branch number.
+            if (!(cbxFechaInicio.Value is DateTime) || !(cbxFechaFinal.Value is DateTime))
+            {
+                System.Windows.Forms.MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                return;
+            }
             rptComisionesAcumuladasMecanicos rpt = new rptComisionesAcumuladasMecanicos(pscConnection, sSucursal.NumSucursal, (DateTime)cbxFechaInicio.Value, (DateTime)cbxFechaFinal.Value);
             frmReporteador frm = new frmReporteador( rpt );
             // The report opens in the same MDI parent as this form.

@@ -258,6 +258,11 @@ namespace Galnelin.Reportes
 		{
 			// Each press opens a new report window under the same MDI parent, reading both dates
 			// as they stand at that moment.
+			if (!(cbxFechaInicio.Value is DateTime) || !(cbxFechaFinal.Value is DateTime))
+			{
+				MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
 			new frmReporteador(new rptComisionesAcumuladasVendedores(pscConnection, sSucursal.NumSucursal, (DateTime)cbxFechaInicio.Value, (DateTime)cbxFechaFinal.Value)) { MdiParent = MdiParent }.Show();
 		}
 

@@ -118,6 +118,11 @@ namespace Galnelin.Reportes
 
         private void cmdImprimir_Click(object sender, EventArgs e)
         {
+            if (!(cbxFecha.Value is DateTime))
+            {
+                MessageBox.Show("Debe ingresar la fecha.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             if (this.txtCuentaCredito.Text.Trim() != "")
             {
                 if (Convert.ToInt32(this.OpcionEstadoCuenta.Value) == 1)
@@ -357,6 +362,11 @@ namespace Galnelin.Reportes
         private void cmdExportar_Click(object sender, EventArgs e)
         {
             int nrow = 0;
+            if (!(cbxFecha.Value is DateTime))
+            {
+                MessageBox.Show("Debe ingresar la fecha.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // Unlike print and send, this test does not trim, so a box holding only spaces passes
             // it.
             if (txtCuentaCredito.Text != "")

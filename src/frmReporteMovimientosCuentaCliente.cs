@@ -307,6 +307,11 @@ namespace Galnelin.Reportes
 		private void cmdImprimir_Click(object sender, System.EventArgs e)
 		{
 
+            if (!(cbxFechaInicio.Value is DateTime) || !(cbxFechaFinal.Value is DateTime))
+            {
+                MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // Both date editors are cast straight to DateTime, so each must hold a value when
             // printing; the account text is trimmed but not rechecked here. The report opens as a
             // sibling of this window under the same MDI parent.

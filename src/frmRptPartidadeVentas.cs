@@ -388,6 +388,11 @@ namespace Galnelin.Reportes
 			int iNumeroPartida;
 			string sSql, sSql2;
 
+			if (!(cbxFecha.Value is DateTime))
+			{
+				MessageBox.Show("Debe ingresar la fecha.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
 			// A new entry number is drawn before any update runs. If both updates then touch no
 			// rows, the number is still used up.
 			iNumeroPartida = Convert.ToInt32((new PgSqlCommand("select * from public.sp_numeropartida()",pscConnection)).ExecuteScalar());
@@ -407,8 +412,7 @@ namespace Galnelin.Reportes
 			psqlComando2.Parameters.Add("numero", PgSqlType.Int).Value = iNumeroPartida;
 			psqlComando.Parameters.Add("suc", PgSqlType.Char).Value = sSucursal.NumSucursal;
 			psqlComando2.Parameters.Add("suc", PgSqlType.Char).Value = sSucursal.NumSucursal;
-			// The same value fills the cut-off filter and the processing date. The cast throws if
-			// the date editor is empty, and that exception is raised before the try block.
+			// The same value fills the cut-off filter and the processing date.
 			psqlComando.Parameters.Add("fecha", PgSqlType.TimeStamp).Value = (DateTime)cbxFecha.Value;
 			psqlComando2.Parameters.Add("fecha", PgSqlType.TimeStamp).Value = (DateTime)cbxFecha.Value;
 
@@ -441,6 +445,11 @@ namespace Galnelin.Reportes
 			PartidaVentas1 Reporte1;
 			string archivo;
 
+			if (!(cbxFecha.Value is DateTime))
+			{
+				MessageBox.Show("Debe ingresar la fecha.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
 			// The report runs before the dialog opens, so cancelling the dialog still costs a full
 			// run. This report takes only the cut-off date and ignores the commission period.
 			Reporte1 = new PartidaVentas1(pscConnection, sSucursal.NumSucursal, (DateTime)cbxFecha.Value);

@@ -278,8 +278,12 @@ namespace Galnelin.Reportes
 			{
 				vsCodigoCliente = txtCodigoCliente.Text.Trim();
 			}
-			// The casts throw if an editor holds no date, because Value is then not a DateTime. No
-			// check is made that the start date comes before the end date.
+			if (!(cbxFechaInicio.Value is DateTime) || !(cbxFechaFinal.Value is DateTime))
+			{
+				MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
+			// No check is made that the start date comes before the end date.
 			rptVentasAcumuladasClientes loReporte = new 
 				rptVentasAcumuladasClientes(pscConnection, sSucursal.NumSucursal, (DateTime)cbxFechaInicio.Value
 				, (DateTime)cbxFechaFinal.Value, vsCodigoCliente);

@@ -255,6 +255,11 @@ namespace Galnelin.Reportes
 				lsCodigoVendedor = this.txtCodigoVendedor.Text.Trim();
 			}
 
+			if (!(this.cbxFechaInicio.Value is DateTime) || !(this.cbxFechaFinal.Value is DateTime))
+			{
+				MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
 			rptVentasFamiliasVendedores reporteVentasFamiliasVendedores =
 				new rptVentasFamiliasVendedores(pscConnection,
 												sSucursal.NumSucursal,

@@ -261,11 +261,16 @@ namespace Galnelin.Reportes
 		}
 
         /// <summary>
-        /// Both editors must hold a date when printing, because the cast from Value throws on null.
+        /// Both editors must hold a date when printing, else a message asks for them.
         /// The report uses this form's connection, which Closing closes.
         /// </summary>
         private void cmdImprimir_Click(object sender, EventArgs e)
         {
+            if (!(cbxFechaInicio.Value is DateTime) || !(cbxFechaFinal.Value is DateTime))
+            {
+                MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             frmReporteador frmReporteador = new frmReporteador(new rptVentasPerdidas2(pscConnection, sSucursal.NumSucursal, (DateTime)cbxFechaInicio.Value, (DateTime)cbxFechaFinal.Value));
             frmReporteador.MdiParent = this.MdiParent;
             frmReporteador.Show();

@@ -233,6 +233,11 @@ namespace Galnelin.Reportes
 
 		private void cmdImprimir_Click(object sender, System.EventArgs e)
 		{
+			if (!(this.cbxFechaInicio.Value is DateTime) || !(this.cbxFechaFinal.Value is DateTime))
+			{
+				System.Windows.Forms.MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+				return;
+			}
 			frmReporteador ReporteForm = new frmReporteador(new rptVentasPerdidas3(this.pscConnection, this.sSucursal.NumSucursal, (DateTime)this.cbxFechaInicio.Value, (DateTime)this.cbxFechaFinal.Value));
 			ReporteForm.MdiParent = this.MdiParent;
 			ReporteForm.Show();

@@ -354,6 +354,11 @@ namespace Galnelin.Reportes.V2.Facturacion.Vendedores
 		private void cmdAceptar_Click(object sender, System.EventArgs e)
 		{
 			GrapeCity.ActiveReports.SectionReport oReporte;
+            if (!(this.cbxDesde.Value is DateTime) || !(this.cbxHasta.Value is DateTime))
+            {
+                MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // The meaning of txtParametro depends on sTipo. In "detalle" it is the salesperson
             // code and the branch comes from the hidden txtSucursal. In every other mode it is the
             // branch code and the salesperson comes from the hidden txtVendedor.
