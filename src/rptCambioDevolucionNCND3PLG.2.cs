@@ -53,8 +53,8 @@ namespace Galnelin.Reportes
 
 
         /// <summary>
-        /// This constructor sets neither the branch image nor the barcode text, so both keep their
-        /// designer values. The pooled connection is released in ReportEnd.
+        /// Sets the branch image and the barcode text as the other constructors do. The pooled
+        /// connection is released in ReportEnd.
         /// </summary>
         public rptCambioDevolucionNCND3PLG(string sConnectionstring, string psNumeroDocumento,string psSucursal)
         {
@@ -68,6 +68,10 @@ namespace Galnelin.Reportes
            
             sSucursal = new Sucursal(pscConnection);
             sSucursal.RecuperarRegistro(psSucursal);
+            pictEncabezadoGALNELINAutoparts.Image = ToImage((byte[])sSucursal.Imagen_Sucursal);
+
+            barcode1.Text = "CD$$" + psNumeroDocumento;
+            barcode2.Text = "CD$$" + psNumeroDocumento;
             CargarDatos();
         }
 
