@@ -136,7 +136,7 @@ namespace Galnelin.Reportes.Tests
 			string textos = Mayo(pantalla);
 			Assert.Contains("230.00|70|90.00|39|UV1|VENDEDOR UNO|", textos);
 			Assert.Contains("100.00|30|40.00|40|UV2|VENDEDOR DOS|", textos);
-			Assert.Contains("Total|330.00|", textos);
+			Assert.Contains("Total|330.00|100|130.00|39", textos);
 		}
 
 		[Fact]

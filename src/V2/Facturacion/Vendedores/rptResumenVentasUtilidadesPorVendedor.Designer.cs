@@ -119,6 +119,7 @@ namespace Galnelin.Reportes.V2.Facturacion.Vendedores
             this.ReportFooter.Controls.AddRange(new ARControl[] { this.Label35, this.ventas1, this.ventas_promedio1, this.utilidades1, this.utilidad_promedio1 });
             this.ReportFooter.Height = 0.2076389f;
             this.ReportFooter.Name = "ReportFooter";
+            this.ReportFooter.Format += new System.EventHandler(this.ReportFooter_Format);
 
             // PageHeader
             this.PageHeader.Controls.AddRange(new ARControl[] { this.Label28, this.Label29, this.Label30, this.Label31, this.Label32, this.Label33 });

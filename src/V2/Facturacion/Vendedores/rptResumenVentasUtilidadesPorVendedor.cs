@@ -74,5 +74,15 @@ namespace Galnelin.Reportes.V2.Facturacion.Vendedores
         {
 
         }
+
+        /// <summary>
+        /// The footer's profit per hundred is that of the totals; a sum or the last row's value of
+        /// utilidad_promedio would not be.
+        /// </summary>
+        private void ReportFooter_Format(object sender, EventArgs eArgs)
+        {
+            decimal ventas = Convert.ToDecimal(this.ventas1.Value);
+            this.utilidad_promedio1.Value = ventas == 0 ? 0 : 100 * Convert.ToDecimal(this.utilidades1.Value) / ventas;
+        }
     }
 }
