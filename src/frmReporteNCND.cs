@@ -283,8 +283,7 @@ namespace Galnelin.Reportes
             dt.Clear();
             try
             {
-                PgSqlDataReader dr = myCommand.ExecuteReader();
-
+                using (PgSqlDataReader dr = myCommand.ExecuteReader())
                 while (dr.Read())
                 {
                     DataRow dtRow = dt.NewRow();
@@ -295,8 +294,6 @@ namespace Galnelin.Reportes
                     dtRow["Nombre"] = dr.GetString(1);
                     dt.Rows.Add(dtRow);
                 }
-
-                dr.Close();
             }
             catch (Exception eError)
             {

@@ -301,7 +301,7 @@ namespace Galnelin.Reportes
       dt.Clear();
       try
       {
-        PgSqlDataReader PSCReader = PSCCommand.ExecuteReader();
+        using (PgSqlDataReader PSCReader = PSCCommand.ExecuteReader())
         while (PSCReader.Read())
         {
           DataRow drRegistro = dt.NewRow();
@@ -311,7 +311,6 @@ namespace Galnelin.Reportes
           drRegistro["Nombre"] = PSCReader.GetString(1);
           dt.Rows.Add(drRegistro);
         }
-        PSCReader.Close();
       }
       catch (Exception ex)
       {

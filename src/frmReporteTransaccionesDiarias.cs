@@ -251,7 +251,7 @@ namespace Galnelin.Reportes
 
 			try
 			{
-				PgSqlDataReader pdrCiudades = paCommand.ExecuteReader();
+				using (PgSqlDataReader pdrCiudades = paCommand.ExecuteReader())
 				while (pdrCiudades.Read())
 				{
 					System.Data.DataRow nrFila = ptCiudades.NewRow();
@@ -260,7 +260,6 @@ namespace Galnelin.Reportes
 					nrFila["Nombre"] = pdrCiudades.GetString(1);
 					ptCiudades.Rows.Add(nrFila);
 				}
-				pdrCiudades.Close();
 			}
 			catch (Exception e)
 			{
