@@ -91,6 +91,7 @@ namespace Galnelin.Reportes.Tests
 			// Aging: current 75, 31-60 450, 91-120 600; overdue (past its 30 days) 1,050 of the 1,125.
 			Assert.Contains("CORRIENTE|75.00| 31 - 60 DIAS|450.00| 61 - 90 DIAS|0.00| 91 - 120 DIAS|600.00|", textos);
 			Assert.Contains("TOTAL SALDO A LA FECHA:|1,050.00|1,125.00|", textos);
+			Assert.Contains("SUCRSL:|T9|", textos);
 		}
 
 		[Fact]
@@ -121,19 +122,19 @@ namespace Galnelin.Reportes.Tests
 		[Fact]
 		public void MovimientosDeCuentaDesdeElSaldoAnterior()
 		{
-			// A receipt of the period on T9F1, an invoice of before it.
+			// A receipt of the period on T9F1, an invoice of before it, and a debit note on T9F2.
 			TestDb.Exec("insert into movimientosclientes (cuentacredito, sucursal, tipodocumento, numerodocumento, fechaemision, fechavencimiento, cargo, credito, numeroorden, numerodocumentoref) " +
-				"values ('T9-A', 'T9', 'REC', 'T9R5', current_date - 20, current_date - 20, 0, 100, '', 'T9F1')");
+				"values ('T9-A', 'T9', 'REC', 'T9R5', current_date - 20, current_date - 20, 0, 100, '', 'T9F1'), ('T9-A', 'T9', 'N/D', 'T9D2', current_date - 30, current_date, 20, 0, '', 'T9F2')");
 			frmReporteMovimientosCuentaCliente pantalla = Abrir<frmReporteMovimientosCuentaCliente>("Movimientos de cuenta de cliente");
 			Campo<UltraMaskedEdit>(pantalla, "txtCuentaCredito").Text = "T9-A";
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaInicio").Value = DateTime.Today.AddDays(-60);
 			Campo<UltraDateTimeEditor>(pantalla, "cbxFechaFinal").Value = DateTime.Today;
 			string textos = Reporte(pantalla, "cmdImprimir");
 			// Before the period T9F1 still owes 600; the period's documents run from there, the receipt
-			// under T9F1 with no charge, and end at 600 + 575 - 150.
+			// under T9F1 with no charge, T9F2's notes under it once, and end at 600 + 595 - 150.
 			Assert.Contains("|600.00|SALDO ANT:|", textos);
 			Assert.Contains("FACT|" + Fecha(-100) + "|T9F1|||600.00|OC-1|REC|" + Fecha(-20) + "|T9R5||100.00|500.00||FACT|" + Fecha(-40) + "|T9F2|500.00||1,000.00||N/C|" +
-				Fecha(-35) + "|T9N1||50.00|950.00||N/D|" + Fecha(-10) + "|T9D1|75.00||1,025.00|", textos);
+				Fecha(-35) + "|T9N1||50.00|950.00||N/D|" + Fecha(-30) + "|T9D2|20.00||970.00||N/D|" + Fecha(-10) + "|T9D1|75.00||1,045.00|", textos);
 			Assert.DoesNotContain("T9R1", textos);
 			Assert.DoesNotContain("T9F0", textos);
 		}
