@@ -223,7 +223,7 @@ namespace Galnelin.Reportes
                 //Existe el Archivo ???
                 try
                 {
-                    // The filter foo = false in the update makes it a no-op for rows already
+                    // The filter foto = false in the update makes it a no-op for rows already
                     // flagged, so rerunning the same range changes nothing twice.
                     if (ExisteImagen(file))
                     {
