@@ -283,8 +283,7 @@ namespace Galnelin.Reportes
             dt.Clear();
             try
             {
-                PgSqlDataReader dr = myCommand.ExecuteReader();
-
+                using (PgSqlDataReader dr = myCommand.ExecuteReader())
                 while (dr.Read())
                 {
                     DataRow dtRow = dt.NewRow();
@@ -295,8 +294,6 @@ namespace Galnelin.Reportes
                     dtRow["Nombre"] = dr.GetString(1);
                     dt.Rows.Add(dtRow);
                 }
-
-                dr.Close();
             }
             catch (Exception eError)
             {
@@ -307,6 +304,7 @@ namespace Galnelin.Reportes
         private void frmReporteNCND_Load(object sender, EventArgs e)
         {
             LlenarComboBox();
+            cbxCiudad.Text = "1";
         }
 
         private void frmReporteNCND_Closing(object sender, System.ComponentModel.CancelEventArgs e)
@@ -329,8 +327,13 @@ namespace Galnelin.Reportes
 
         private void cmdImprimir_Click(object sender, System.EventArgs e)
         {
-            // The casts assume both date editors hold a value; an empty editor makes the cast
-            // fail. The city code sent is the trimmed text of the combo, not a selected row.
+            // Both date editors must hold a value before the report is built. The city code sent
+            // is the trimmed text of the combo, not a selected row.
+            if (!(cbxFechaInicio.Value is DateTime) || !(cbxFechaFinal.Value is DateTime))
+            {
+                MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             GrapeCity.ActiveReports.SectionReport report = new rptListadoNCND(pscConnection, sSucursal.NumSucursal, (DateTime)cbxFechaInicio.Value, (DateTime)cbxFechaFinal.Value, cbxCiudad.Text.Trim());
 
             frmReporteador frmR = new frmReporteador(report);

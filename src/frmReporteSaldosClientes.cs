@@ -203,7 +203,7 @@ namespace Galnelin.Reportes
       dt.Clear();
       try
       {
-        PgSqlDataReader PSCReader = PSCCommand.ExecuteReader();
+        using (PgSqlDataReader PSCReader = PSCCommand.ExecuteReader())
         while (PSCReader.Read())
         {
           DataRow drRegistro = dt.NewRow();
@@ -211,7 +211,6 @@ namespace Galnelin.Reportes
           drRegistro["Nombre"] = PSCReader.GetString(1);
           dt.Rows.Add(drRegistro);
         }
-        PSCReader.Close();
       }
       catch (Exception ex)
       {
@@ -248,8 +247,13 @@ namespace Galnelin.Reportes
     {
       Form frmImpresion;
       
-      // Throws if no branch is chosen, since Value is then null. Each press opens another preview
+      // Nothing is printed if no branch is chosen, since Value is then null. Each press opens another preview
       // window sharing the same connection.
+      if (this.cbxCiudad.Value == null)
+      {
+        MessageBox.Show("Seleccione una sucursal", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        return;
+      }
       rptSaldosClientes objReporte = new rptSaldosClientes(this.pscConnection, this.cbxCiudad.Value.ToString().Trim());
       frmImpresion = new frmReporteador(objReporte);
 

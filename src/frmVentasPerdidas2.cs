@@ -26,6 +26,7 @@ namespace Galnelin.Reportes
 		private Core.ConnectionPool cpPool;
 		private bool usaPool;
 		private Devart.Data.PostgreSql.PgSqlConnection pscConnection;
+		private bool abrioConexion;
 		private Core.Sucursal sSucursal;
 
         /// <summary>
@@ -227,16 +228,21 @@ namespace Galnelin.Reportes
         /// </summary>
         private void frmVentasPerdidas2_Load(object sender, EventArgs e)
         {
-            pscConnection.Open();
+            if (pscConnection.State != System.Data.ConnectionState.Open)
+            {
+                pscConnection.Open();
+                abrioConexion = true;
+            }
         }
 
 		/// <summary>
-		/// Closes the connection when the form closes, even if the caller passed it in and still
-		/// holds it.
+		/// Closes the connection when the form closes, unless the caller passed it in already open
+		/// and still holds it.
 		/// </summary>
 		private void frmVentasPerdidas2_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-            pscConnection.Close();
+            if (usaPool || abrioConexion)
+                pscConnection.Close();
 		}
 
 		/// <summary>
@@ -255,11 +261,16 @@ namespace Galnelin.Reportes
 		}
 
         /// <summary>
-        /// Both editors must hold a date when printing, because the cast from Value throws on null.
+        /// Both editors must hold a date when printing, else a message asks for them.
         /// The report uses this form's connection, which Closing closes.
         /// </summary>
         private void cmdImprimir_Click(object sender, EventArgs e)
         {
+            if (!(cbxFechaInicio.Value is DateTime) || !(cbxFechaFinal.Value is DateTime))
+            {
+                MessageBox.Show("Debe ingresar la fecha de inicio y la fecha final.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             frmReporteador frmReporteador = new frmReporteador(new rptVentasPerdidas2(pscConnection, sSucursal.NumSucursal, (DateTime)cbxFechaInicio.Value, (DateTime)cbxFechaFinal.Value));
             frmReporteador.MdiParent = this.MdiParent;
             frmReporteador.Show();
