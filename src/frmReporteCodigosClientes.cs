@@ -215,10 +215,9 @@ namespace Galnelin.Reportes
 			// Cleared first so a reload does not duplicate rows.
 			dtTable.Clear();
 			
-			PgSqlDataReader drReader = null;
 			try
 			{
-				drReader = psCommand.ExecuteReader();
+				using (PgSqlDataReader drReader = psCommand.ExecuteReader())
 				while (drReader.Read())
 				{
 					DataRow drRow = dtTable.NewRow();
@@ -227,17 +226,11 @@ namespace Galnelin.Reportes
 					drRow["Nombre"] = drReader.GetString(1);
 					dtTable.Rows.Add(drRow);
 				}
-				drReader.Close();
 			}
 			catch(Exception ex)
 			{
 				// A failure shows the message and keeps whatever rows were read before it.
 				MessageBox.Show(ex.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
-			}
-			finally
-			{
-				if (drReader != null && !drReader.IsClosed)
-					drReader.Close();
 			}
 		}
 		

@@ -175,9 +175,8 @@ namespace Devart.Data.PostgreSql
 
         internal PgSqlDataReader(DataTable table) { this.table = table; }
 
-        public bool IsClosed { get; private set; }
         public bool Read() { return ++row < table.Rows.Count; }
-        public void Close() { row = table.Rows.Count; IsClosed = true; }
+        public void Close() { row = table.Rows.Count; }
         public void Dispose() { Close(); }
 
         private object Get(int i)

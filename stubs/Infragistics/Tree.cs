@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-	public enum SelectType { None, Single }
+	public enum SelectType { Single }
 
 	public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
 
