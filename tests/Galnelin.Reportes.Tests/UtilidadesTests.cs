@@ -137,6 +137,13 @@ namespace Galnelin.Reportes.Tests
 			Assert.Contains("230.00|70|90.00|39|UV1|VENDEDOR UNO|", textos);
 			Assert.Contains("100.00|30|40.00|40|UV2|VENDEDOR DOS|", textos);
 			Assert.Contains("Total|330.00|100|130.00|39", textos);
+
+			// A branch with no sales opens the viewer with no rows, and no message stops it.
+			int visores = Principal.MdiChildren.OfType<frmReporteador>().Count();
+			Campo<UltraTextEditor>(pantalla, "txtParametro").Text = "99";
+			string vacio = Mayo(pantalla);
+			Assert.Equal(visores + 1, Principal.MdiChildren.OfType<frmReporteador>().Count());
+			Assert.DoesNotContain("VENDEDOR UNO", vacio);
 		}
 
 		[Fact]

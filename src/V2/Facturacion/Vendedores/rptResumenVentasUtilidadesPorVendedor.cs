@@ -77,11 +77,14 @@ namespace Galnelin.Reportes.V2.Facturacion.Vendedores
 
         /// <summary>
         /// The footer's profit per hundred is that of the totals; a sum or the last row's value of
-        /// utilidad_promedio would not be.
+        /// utilidad_promedio would not be. With no rows the totals keep their design text and the
+        /// footer is left as it is.
         /// </summary>
         private void ReportFooter_Format(object sender, EventArgs eArgs)
         {
-            decimal ventas = Convert.ToDecimal(this.ventas1.Value);
+            decimal ventas;
+            if (!decimal.TryParse(Convert.ToString(this.ventas1.Value), out ventas))
+                return;
             this.utilidad_promedio1.Value = ventas == 0 ? 0 : 100 * Convert.ToDecimal(this.utilidades1.Value) / ventas;
         }
     }
