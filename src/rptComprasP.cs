@@ -81,7 +81,7 @@ namespace Galnelin.Reportes
 			soSucursal.RecuperarRegistro(sSucursal);
 			mcCambio = new Galnelin.Core.MonedaCambio(pscConnection,soSucursal);
 
-			barcode1.Text = "COM$$" + pNumeroDocumento.Trim() + "-" + pCodigoProveedor.Trim();
+			barcode1.Text = "COM$$" + pNumeroDocumento.Trim() + "%" + pCodigoProveedor.Trim();
 		}
 
 		#endregion

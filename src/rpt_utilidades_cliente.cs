@@ -112,8 +112,8 @@ namespace Galnelin.Reportes
         /// <summary>
         /// Invoice ratio of profit to cost, for example 250 / 1000 = 0.25. The value is stored as a
         /// fraction, not multiplied by 100, and display is left to OutputFormat. With zero or empty
-        /// cost the division throws, the exception is swallowed, and the field keeps its previous
-        /// text.
+        /// cost the division throws and the field is cleared, so it prints blank and not the
+        /// previous invoice's ratio.
         /// </summary>
         private void grpftrnumerofactura_BeforePrint(object sender, EventArgs eArgs)
         {
@@ -122,7 +122,7 @@ namespace Galnelin.Reportes
                 // Reads the group subtotals, which are already accumulated when the footer's
                 // BeforePrint runs.
                 porcentaje.Value = Convert.ToDecimal(utilidad.Value) / Convert.ToDecimal(costofactura.Value);
-            } catch (Exception) { }
+            } catch (Exception) { porcentaje.Value = null; }
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace Galnelin.Reportes
             {
                 porccuenta.Value = Convert.ToDecimal(utilidadcuenta.Value) / Convert.ToDecimal(totalcostocuenta.Value);
             }
-            catch (Exception) { }
+            catch (Exception) { porccuenta.Value = null; }
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace Galnelin.Reportes
             {
                 porcsucursal.Value = Convert.ToDecimal(utilidadsucursal.Value) / Convert.ToDecimal(totalcostosucursal.Value);
             }
-            catch (Exception) { }
+            catch (Exception) { porcsucursal.Value = null; }
         }
         #endregion
 

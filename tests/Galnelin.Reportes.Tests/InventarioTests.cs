@@ -196,7 +196,8 @@ namespace Galnelin.Reportes.Tests
 			TestDb.Exec("UPDATE producto SET foto = true WHERE codigoproducto = '" + P2 + "'");
 			SectionDocument documento = new frmReporteador(new rptComprasP(TestDb.ConnectionString, "Z9D-2", "Z9P2", "Z1")).viewer1.Document;
 			string textos = Textos(documento);
-			Assert.Contains("COM$$Z9D-2-Z9P2", textos);
+			// As the other constructor writes it: '%' keeps the document's '-' apart from the supplier.
+			Assert.Contains("COM$$Z9D-2%Z9P2", textos);
 			Assert.Contains("|LEMPIRAS|", textos);
 			// One line's product has a photo, the other's not: one check box checked, one not.
 			Assert.Equal(new[] { false, true }, documento.Pages.SelectMany(p => p.Items.OfType<SectionDocument.CheckItem>()).Select(m => m.Checked).OrderBy(x => x));

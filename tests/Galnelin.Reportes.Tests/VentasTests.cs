@@ -160,6 +160,15 @@ namespace Galnelin.Reportes.Tests
 			Assert.Contains("31/05/2024|VT-3|70.00|100.00|30.00|42.86%|", textos);
 			Assert.Contains("Otra Tienda|VTCC1|ANA LOPEZ|", textos);
 			Assert.Contains("|570.00|880.00|310.00|54.39%", textos);
+			// An invoice with no lines costs nothing: its ratio prints blank, not the one of the invoice before it.
+			TestDb.Exec("INSERT INTO facturas (numerofactura, sucursal, codigocliente, cuentacredito, nombrecliente, fechaemision, tipofacturacion, subtotal, descuento, impuesto, total, nula) " +
+				"VALUES ('VT-7', 'VT', 'VTC1', 'VTCC1', 'ANA LOPEZ', '2024-07-01', 'DETALLE', 50, 0, 0, 50, false), ('VT-8', 'VX', 'VTC1', 'VTCC1', 'ANA LOPEZ', '2024-07-01', 'DETALLE', 50, 0, 0, 50, false)");
+			reporte = new rpt_utilidades_cliente(conexion, "VTC1", new DateTime(2024, 6, 1), new DateTime(2024, 7, 31));
+			reporte.Run();
+			textos = Textos(reporte.Document);
+			Assert.Contains("|VT-5|9.00|999.00|990.00|11000.00%|01/07/2024|VT-7|0.00|50.00|50.00||", textos);
+			// So do the account and the branch whose invoices cost nothing, after those of the branch before.
+			Assert.Contains("|VT-8|0.00|50.00|50.00||0.00|50.00|50.00||SubTotal X Cuenta|0.00|50.00|50.00||SubTotal X Sucursal|", textos);
 		}
 	}
 }
